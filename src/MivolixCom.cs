@@ -3,188 +3,188 @@ using System;
 public class MivolixCom
 {
     //Control Character
-    public const string sDeviceInitial = "" + ((char) 27) + "@";
+    public static readonly string sDeviceInitial = "" + ((char) 27) + "@";
 
-    public const string DleEot1 = "" + ((char) 16) + ((char) 4) + ((char) 1);
-    public const string DleEot2 = "" + ((char) 16) + ((char) 4) + ((char) 2);
-    public const string DleEot3 = "" + ((char) 16) + ((char) 4) + ((char) 3);
-    public const string DleEot4 = "" + ((char) 16) + ((char) 4) + ((char) 4);
-    public const string DleEot5 = "" + ((char) 16) + ((char) 4) + ((char) 5);
-    public const string DleEot6 = "" + ((char) 16) + ((char) 4) + ((char) 6);
+    public static readonly string DleEot1 = "" + ((char) 16) + ((char) 4) + ((char) 1);
+    public static readonly string DleEot2 = "" + ((char) 16) + ((char) 4) + ((char) 2);
+    public static readonly string DleEot3 = "" + ((char) 16) + ((char) 4) + ((char) 3);
+    public static readonly string DleEot4 = "" + ((char) 16) + ((char) 4) + ((char) 4);
+    public static readonly string DleEot5 = "" + ((char) 16) + ((char) 4) + ((char) 5);
+    public static readonly string DleEot6 = "" + ((char) 16) + ((char) 4) + ((char) 6);
 
     //Real-Time Commands
-    public const string AsbOn = "" + ((char) 0x1D) + "a" + ((char) 0x0F);        //Automatic Stutus Back(ASB) Enable
-    public const string AsbOff = "" + ((char) 0x1D) + "a" + ((char) 0x00);       //Automatic Stutus Back(ASB) Disable
+    public static readonly string AsbOn = "" + ((char) 0x1D) + "a" + ((char) 0x0F);        //Automatic Stutus Back(ASB) Enable
+    public static readonly string AsbOff = "" + ((char) 0x1D) + "a" + ((char) 0x00);       //Automatic Stutus Back(ASB) Disable
 
-    public const string TransmitPaperStatus = "" + ((char) 0x1D) + "r" + ((char) 0x01);        //Transmission of Paper Sensor Status
+    public static readonly string TransmitPaperStatus = "" + ((char) 0x1D) + "r" + ((char) 0x01);        //Transmission of Paper Sensor Status
 
-    public const string TransmitDrawerStatus = "" + ((char) 0x1D) + "r" + ((char) 0x02);       //Transmission of Peripheral Device Status
+    public static readonly string TransmitDrawerStatus = "" + ((char) 0x1D) + "r" + ((char) 0x02);       //Transmission of Peripheral Device Status
 
     //General Setting Commands
-    public const string PrintFeed0Dot = "" + ((char) 0x1B) + "J" + ((char) 0x00);                //Print and Feed Paper  0 Dot
-    public const string SetLineSpace30Dots = "" + ((char) 0x1B) + "3" + ((char) 0x1E);               //Set Line Space 30 Dots
-    public const string SetLineSpace44Dots = "" + ((char) 0x1B) + "3" + ((char) 0x2C);               //Set Line Space 44 Dots
-    public const string SetLineSpace54Dots = "" + ((char) 0x1B) + "3" + ((char) 0x36);               //Set Line Space 54 Dots
-    public const string SetLineSpace80Dots = "" + ((char) 0x1B) + "3" + ((char) 0x50);               //Set Line Space 80 Dots
-    public const string SetLineSpaceDotsN = "" + ((char) 0x1B) + "3";               //Set Line Space n Dots
+    public static readonly string PrintFeed0Dot = "" + ((char) 0x1B) + "J" + ((char) 0x00);                //Print and Feed Paper  0 Dot
+    public static readonly string SetLineSpace30Dots = "" + ((char) 0x1B) + "3" + ((char) 0x1E);               //Set Line Space 30 Dots
+    public static readonly string SetLineSpace44Dots = "" + ((char) 0x1B) + "3" + ((char) 0x2C);               //Set Line Space 44 Dots
+    public static readonly string SetLineSpace54Dots = "" + ((char) 0x1B) + "3" + ((char) 0x36);               //Set Line Space 54 Dots
+    public static readonly string SetLineSpace80Dots = "" + ((char) 0x1B) + "3" + ((char) 0x50);               //Set Line Space 80 Dots
+    public static readonly string SetLineSpaceDotsN = "" + ((char) 0x1B) + "3";               //Set Line Space n Dots
 
     //Printing Setting Commands
-    public const string FullCut = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '0');               //Full Cut
-    public const string PartialCut1 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '1');           //Partial Cut
-    public const string PartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '2');           //Partial Cut
-    public const string FeedFullCut = "" + ((char) 0x1D) + ((char) 0x56) + ((char) 'A') + ((char) 0x00); //Feed and Full Cut
-    public const string FeedPartialCut1 = "" + ((char) 0x1D) + "V" + ((char) 'B') + ((char) 0x00);    //Feed and Partial Cut
-    public const string FeedPartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) 'C') + ((char) 0x00);    //Feed and Partial Cut
-    public const string DrawOut1 = "" + ((char) 0x1B) + "p" + ((char) '0') + ((char) '0') + ((char) '0');
-    public const string DrawOut2 = "" + ((char) 0x1B) + "p" + ((char) '1') + ((char) '0') + ((char) '0');
+    public static readonly string FullCut = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '0');               //Full Cut
+    public static readonly string PartialCut1 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '1');           //Partial Cut
+    public static readonly string PartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '2');           //Partial Cut
+    public static readonly string FeedFullCut = "" + ((char) 0x1D) + ((char) 0x56) + ((char) 'A') + ((char) 0x00); //Feed and Full Cut
+    public static readonly string FeedPartialCut1 = "" + ((char) 0x1D) + "V" + ((char) 'B') + ((char) 0x00);    //Feed and Partial Cut
+    public static readonly string FeedPartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) 'C') + ((char) 0x00);    //Feed and Partial Cut
+    public static readonly string DrawOut1 = "" + ((char) 0x1B) + "p" + ((char) '0') + ((char) '0') + ((char) '0');
+    public static readonly string DrawOut2 = "" + ((char) 0x1B) + "p" + ((char) '1') + ((char) '0') + ((char) '0');
 
     //Printing Setting commands
-    public const string SelectPrintColorRed = ""  + ((char) 0x1B) + "r" + ((char) '1');
-    public const string SelectPrintColorBlack = ""  + ((char) 0x1B) + "r" + ((char) '0');
+    public static readonly string SelectPrintColorRed = ""  + ((char) 0x1B) + "r" + ((char) '1');
+    public static readonly string SelectPrintColorBlack = ""  + ((char) 0x1B) + "r" + ((char) '0');
 
     //Code Setting Commands
-    public const string SelectCodePage = "" + ((char) 0x1B) + "t" + ((char) 0x00);
-    public const string SelectCodePage0 = "" + ((char) 0x1B) + "t" + ((char) 0x00);
-    public const string SelectCodePagePc862 = "" + ((char) 0x1B) + "t" + ((char) 0x3E);    //CP862
-    public const string SelectCodePagePc864 = "" + ((char) 0x1B) + "t" + ((char) 0x25);    //Arabic, CP864
-    public const string SelectNsCom = "" + ((char) 0x1B) + "R" + ((char) 0x00);
+    public static readonly string SelectCodePage = "" + ((char) 0x1B) + "t" + ((char) 0x00);
+    public static readonly string SelectCodePage0 = "" + ((char) 0x1B) + "t" + ((char) 0x00);
+    public static readonly string SelectCodePagePc862 = "" + ((char) 0x1B) + "t" + ((char) 0x3E);    //CP862
+    public static readonly string SelectCodePagePc864 = "" + ((char) 0x1B) + "t" + ((char) 0x25);    //Arabic, CP864
+    public static readonly string SelectNsCom = "" + ((char) 0x1B) + "R" + ((char) 0x00);
     public const string CodePageData = "";
 
     //Global font Commands
-    public const string SelectGlobalFontW1H1 = "" + ((char) 0x1D) + "!" + ((char) 0x00);
-    public const string SelectGlobalFontW1H2 = "" + ((char) 0x1D) + "!" + ((char) 0x01);
-    public const string SelectGlobalFontW1H3 = "" + ((char) 0x1D) + "!" + ((char) 0x02);
-    public const string SelectGlobalFontW1H4 = "" + ((char) 0x1D) + "!" + ((char) 0x03);
-    public const string SelectGlobalFontW1H5 = "" + ((char) 0x1D) + "!" + ((char) 0x04);
-    public const string SelectGlobalFontW1H6 = "" + ((char) 0x1D) + "!" + ((char) 0x05);
-    public const string SelectGlobalFontW1H7 = "" + ((char) 0x1D) + "!" + ((char) 0x06);
-    public const string SelectGlobalFontW1H8 = "" + ((char) 0x1D) + "!" + ((char) 0x07);
+    public static readonly string SelectGlobalFontW1H1 = "" + ((char) 0x1D) + "!" + ((char) 0x00);
+    public static readonly string SelectGlobalFontW1H2 = "" + ((char) 0x1D) + "!" + ((char) 0x01);
+    public static readonly string SelectGlobalFontW1H3 = "" + ((char) 0x1D) + "!" + ((char) 0x02);
+    public static readonly string SelectGlobalFontW1H4 = "" + ((char) 0x1D) + "!" + ((char) 0x03);
+    public static readonly string SelectGlobalFontW1H5 = "" + ((char) 0x1D) + "!" + ((char) 0x04);
+    public static readonly string SelectGlobalFontW1H6 = "" + ((char) 0x1D) + "!" + ((char) 0x05);
+    public static readonly string SelectGlobalFontW1H7 = "" + ((char) 0x1D) + "!" + ((char) 0x06);
+    public static readonly string SelectGlobalFontW1H8 = "" + ((char) 0x1D) + "!" + ((char) 0x07);
 
-    public const string SelectGlobalFontW2H1 = "" + ((char) 0x1D) + "!" + ((char) 0x10);
-    public const string SelectGlobalFontW2H2 = "" + ((char) 0x1D) + "!" + ((char) 0x11);
-    public const string SelectGlobalFontW2H3 = "" + ((char) 0x1D) + "!" + ((char) 0x12);
-    public const string SelectGlobalFontW3H3 = "" + ((char) 0x1D) + "!" + ((char) 0x22);
-    public const string SelectGlobalFontW4H4 = "" + ((char) 0x1D) + "!" + ((char) 0x33);
-    public const string SelectGlobalFontW5H5 = "" + ((char) 0x1D) + "!" + ((char) 0x44);
-    public const string SelectGlobalFontW6H6 = "" + ((char) 0x1D) + "!" + ((char) 0x55);
-    public const string SelectGlobalFontW8H8 = "" + ((char) 0x1D) + "!" + ((char) 0x77);
+    public static readonly string SelectGlobalFontW2H1 = "" + ((char) 0x1D) + "!" + ((char) 0x10);
+    public static readonly string SelectGlobalFontW2H2 = "" + ((char) 0x1D) + "!" + ((char) 0x11);
+    public static readonly string SelectGlobalFontW2H3 = "" + ((char) 0x1D) + "!" + ((char) 0x12);
+    public static readonly string SelectGlobalFontW3H3 = "" + ((char) 0x1D) + "!" + ((char) 0x22);
+    public static readonly string SelectGlobalFontW4H4 = "" + ((char) 0x1D) + "!" + ((char) 0x33);
+    public static readonly string SelectGlobalFontW5H5 = "" + ((char) 0x1D) + "!" + ((char) 0x44);
+    public static readonly string SelectGlobalFontW6H6 = "" + ((char) 0x1D) + "!" + ((char) 0x55);
+    public static readonly string SelectGlobalFontW8H8 = "" + ((char) 0x1D) + "!" + ((char) 0x77);
 
     //Ascii font Commands
-    public const string SelectAsciiFontMode = "" + ((char) 0x1B) + "!" + ((char) 0x00);
-    public const string Select2AsciiFontA = "" + ((char) 0x1B) + "M" + ((char) 0x00);
-    public const string Select2AsciiFontB = "" + ((char) 0x1B) + "M" + ((char) 0x01);
+    public static readonly string SelectAsciiFontMode = "" + ((char) 0x1B) + "!" + ((char) 0x00);
+    public static readonly string Select2AsciiFontA = "" + ((char) 0x1B) + "M" + ((char) 0x00);
+    public static readonly string Select2AsciiFontB = "" + ((char) 0x1B) + "M" + ((char) 0x01);
 
     //Ascii font Commands (ESC !)
     public static byte AsciiPrintMode = 0;
 
-    public const string SelectAsciiFontAW1H1 = "" + ((char) 0x1B) + "!" + ((char) 0x00);
-    public const string SelectAsciiFontAW1H2 = "" + ((char) 0x1B) + "!" + ((char) 0x10);
-    public const string SelectAsciiFontAW2H1 = "" + ((char) 0x1B) + "!" + ((char) 0x20);
-    public const string SelectAsciiFontAW2H2 = "" + ((char) 0x1B) + "!" + ((char) 0x30);
+    public static readonly string SelectAsciiFontAW1H1 = "" + ((char) 0x1B) + "!" + ((char) 0x00);
+    public static readonly string SelectAsciiFontAW1H2 = "" + ((char) 0x1B) + "!" + ((char) 0x10);
+    public static readonly string SelectAsciiFontAW2H1 = "" + ((char) 0x1B) + "!" + ((char) 0x20);
+    public static readonly string SelectAsciiFontAW2H2 = "" + ((char) 0x1B) + "!" + ((char) 0x30);
 
-    public const string SelectAsciiFontBW1H1 = "" + ((char) 0x1B) + "!" + ((char) 0x01);
-    public const string SelectAsciiFontBW1H2 = "" + ((char) 0x1B) + "!" + ((char) 0x11);
-    public const string SelectAsciiFontBW2H1 = "" + ((char) 0x1B) + "!" + ((char) 0x21);
-    public const string SelectAsciiFontBW2H2 = "" + ((char) 0x1B) + "!" + ((char) 0x31);
-    public const string SelectPrintEmphasizeMode = "" + ((char) 0x1B) + "E" + ((char) 0x01);
-    public const string CancelPrintEmphasizeMode = "" + ((char) 0x1B) + "E" + ((char) 0x00);
-    public const string SelectPrintDoubleStrike = "" + ((char) 0x1B) + "G" + ((char) 0x01);
-    public const string CancelPrintDoubleStrike = "" + ((char) 0x1B) + "G" + ((char) 0x00);
-    public const string SelectPrintBwReverse = "" + ((char) 0x1D) + "B" + ((char) 0x01);
-    public const string CancelPrintBwReverse = "" + ((char) 0x1D) + "B" + ((char) 0x00);
-    public const string SelectPrintUpsideDown = "" + ((char) 0x1B) + "{" + ((char) 0x01);
-    public const string CancelPrintUpsideDown = "" + ((char) 0x1B) + "{" + ((char) 0x00);
+    public static readonly string SelectAsciiFontBW1H1 = "" + ((char) 0x1B) + "!" + ((char) 0x01);
+    public static readonly string SelectAsciiFontBW1H2 = "" + ((char) 0x1B) + "!" + ((char) 0x11);
+    public static readonly string SelectAsciiFontBW2H1 = "" + ((char) 0x1B) + "!" + ((char) 0x21);
+    public static readonly string SelectAsciiFontBW2H2 = "" + ((char) 0x1B) + "!" + ((char) 0x31);
+    public static readonly string SelectPrintEmphasizeMode = "" + ((char) 0x1B) + "E" + ((char) 0x01);
+    public static readonly string CancelPrintEmphasizeMode = "" + ((char) 0x1B) + "E" + ((char) 0x00);
+    public static readonly string SelectPrintDoubleStrike = "" + ((char) 0x1B) + "G" + ((char) 0x01);
+    public static readonly string CancelPrintDoubleStrike = "" + ((char) 0x1B) + "G" + ((char) 0x00);
+    public static readonly string SelectPrintBwReverse = "" + ((char) 0x1D) + "B" + ((char) 0x01);
+    public static readonly string CancelPrintBwReverse = "" + ((char) 0x1D) + "B" + ((char) 0x00);
+    public static readonly string SelectPrintUpsideDown = "" + ((char) 0x1B) + "{" + ((char) 0x01);
+    public static readonly string CancelPrintUpsideDown = "" + ((char) 0x1B) + "{" + ((char) 0x00);
     public static byte NsSelect = 0;
     public static byte CodePageNo = 0;
 
     //Ascii Under-Line
-    public const string CancelAsciiUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x00);        // Cancel Mode:
-    public const string SelectAsciiUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x01);
-    public const string SelectAscii1DotUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x01);    // (n & 0000 0011) = (0000 0001)    : //Select Mode (1-Dot-Thick Underline)
-    public const string SelectAscii2DotUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x02);    // (n & 0000 0011) = (0000 0010)    : //Select Mode (2-Dot-Thick Underline
+    public static readonly string CancelAsciiUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x00);        // Cancel Mode:
+    public static readonly string SelectAsciiUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x01);
+    public static readonly string SelectAscii1DotUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x01);    // (n & 0000 0011) = (0000 0001)    : //Select Mode (1-Dot-Thick Underline)
+    public static readonly string SelectAscii2DotUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x02);    // (n & 0000 0011) = (0000 0010)    : //Select Mode (2-Dot-Thick Underline
 
     //Ascii Char Rotate
-    public const string CancelCharRotate = "" + ((char) 0x1B) + "V" + ((char) '0');            // Cancel Mode:
-    public const string SelectCharRotateRight = "" + ((char) 0x1B) + "V" + ((char) '1');
-    public const string SelectCharRotateLeft = "" + ((char) 0x1B) + "V" + ((char) '2');
+    public static readonly string CancelCharRotate = "" + ((char) 0x1B) + "V" + ((char) '0');            // Cancel Mode:
+    public static readonly string SelectCharRotateRight = "" + ((char) 0x1B) + "V" + ((char) '1');
+    public static readonly string SelectCharRotateLeft = "" + ((char) 0x1B) + "V" + ((char) '2');
 
 
     //Kanji Function Commands
-    public const string EnableKanji = "" + ((char) 0x1C) + ((char) 0x26);
-    public const string DisableKanji = "" + ((char) 0x1C) + ((char) 0x2E);
-    public const string SelectKanjiFontMode = "" + ((char) 0x1C) + "!" + ((char) 0x00);
-    public const string SelectKanjiFontW1H1 = "" + ((char) 0x1C) + "!" + ((char) 0x00);
-    public const string SelectKanjiFontW2H1 = "" + ((char) 0x1C) + "!" + ((char) 0x04);
+    public static readonly string EnableKanji = "" + ((char) 0x1C) + ((char) 0x26);
+    public static readonly string DisableKanji = "" + ((char) 0x1C) + ((char) 0x2E);
+    public static readonly string SelectKanjiFontMode = "" + ((char) 0x1C) + "!" + ((char) 0x00);
+    public static readonly string SelectKanjiFontW1H1 = "" + ((char) 0x1C) + "!" + ((char) 0x00);
+    public static readonly string SelectKanjiFontW2H1 = "" + ((char) 0x1C) + "!" + ((char) 0x04);
 
     public static byte KanjiPrintMode = 0;
 
     //Kanji Under-line
-    public const string SelectKanjiUnderLine = "" + ((char) 0x1C) + ((char) 0x2D) + ((char) 0x01);
-    public const string CancelKanjiUnderLine = "" + ((char) 0x1C) + ((char) 0x2D) + ((char) 0x00); //Cancel Mode:
-    public const string SelectKanjiCodeSystem = "" + ((char) 0x1C) + ((char) 0x43) + ((char) 0x00);
-    public const string SelectKanjiCodeSystemJis = "" + ((char) 0x1C) + ((char) 0x43) + ((char) 0x00);
-    public const string SelectKanjiCodeSystemSjis = "" + ((char) 0x1C) + ((char) 0x43) + ((char) 0x01);
-    public const string SelectKanjiSpace = "" + ((char) 0x1C) + ((char) 0x53) + ((char) 0x00) + ((char) 0x00);
-    public const string SelectKanjiQuadruple = "" + ((char) 0x1C) + ((char) 0x57) + ((char) 0x01);
-    public const string CancelKanjiQuadruple = "" + ((char) 0x1C) + ((char) 0x57) + ((char) 0x00);
+    public static readonly string SelectKanjiUnderLine = "" + ((char) 0x1C) + ((char) 0x2D) + ((char) 0x01);
+    public static readonly string CancelKanjiUnderLine = "" + ((char) 0x1C) + ((char) 0x2D) + ((char) 0x00); //Cancel Mode:
+    public static readonly string SelectKanjiCodeSystem = "" + ((char) 0x1C) + ((char) 0x43) + ((char) 0x00);
+    public static readonly string SelectKanjiCodeSystemJis = "" + ((char) 0x1C) + ((char) 0x43) + ((char) 0x00);
+    public static readonly string SelectKanjiCodeSystemSjis = "" + ((char) 0x1C) + ((char) 0x43) + ((char) 0x01);
+    public static readonly string SelectKanjiSpace = "" + ((char) 0x1C) + ((char) 0x53) + ((char) 0x00) + ((char) 0x00);
+    public static readonly string SelectKanjiQuadruple = "" + ((char) 0x1C) + ((char) 0x57) + ((char) 0x01);
+    public static readonly string CancelKanjiQuadruple = "" + ((char) 0x1C) + ((char) 0x57) + ((char) 0x00);
 
     public static byte KanjiLeftSpace = 0;
     public static byte KanjiRightSpace = 0;
 
     //Hright,Barcode Character Commands
-    public const string SelectAlignLeft = "" + ((char) 0x1B) + "a" + ((char) '0');
-    public const string SelectAlignCenter = "" + ((char) 0x1B) + "a" + ((char) '1');
-    public const string SelectAlignRight = "" + ((char) 0x1B) + "a" + ((char) '2');
-    public const string SelectPrintUnidirection = "" + ((char) 0x1B) + "U" + ((char) '1');
-    public const string SelectPrintBidirection = "" + ((char) 0x1B) + "U" + ((char) '0');
-    public const string CancelPrintUnidirection = "" + ((char) 0x1B) + "U" + ((char) '0');
+    public static readonly string SelectAlignLeft = "" + ((char) 0x1B) + "a" + ((char) '0');
+    public static readonly string SelectAlignCenter = "" + ((char) 0x1B) + "a" + ((char) '1');
+    public static readonly string SelectAlignRight = "" + ((char) 0x1B) + "a" + ((char) '2');
+    public static readonly string SelectPrintUnidirection = "" + ((char) 0x1B) + "U" + ((char) '1');
+    public static readonly string SelectPrintBidirection = "" + ((char) 0x1B) + "U" + ((char) '0');
+    public static readonly string CancelPrintUnidirection = "" + ((char) 0x1B) + "U" + ((char) '0');
 
     //Bit Image Commands
-    public const string PrnBitImageMode = "" + ((char) 0x1B) + "*";
-    public const string DlImageDefine = "" + ((char) 0x1D) + "*" + ((char)'x') + ((char) 'y');        // n = x,y
-    public const string DlImagePrintNormal = "" + ((char) 0x1D) + "/" + ((char) '0');
-    public const string DlImagePrintDoubleWidth = "" + ((char) 0x1D) + "/" + ((char) '1');
-    public const string DlImagePrintDoubleHeight = "" + ((char) 0x1D) + "/" + ((char) '2');
-    public const string DlImagePrintQuadruple = "" + ((char) 0x1D) + "/" + ((char) '3');
-    public const string NvImageErase = "" + ((char) 0x1C) + "q" + ((char) 0x00);
-    public const string NvImageDefine = "" + ((char) 0x1C) + "q" + ((char) 'n');
-    public const string NvImagePrint = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '0');
-    public const string NvImagePrintNormal = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '0');
-    public const string NvImagePrintDoubleWidth = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '1');
-    public const string NvImagePrintDoubleHeight = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '2');
-    public const string NvImagePrintQuadruple = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '3');
+    public static readonly string PrnBitImageMode = "" + ((char) 0x1B) + "*";
+    public static readonly string DlImageDefine = "" + ((char) 0x1D) + "*" + ((char)'x') + ((char) 'y');        // n = x,y
+    public static readonly string DlImagePrintNormal = "" + ((char) 0x1D) + "/" + ((char) '0');
+    public static readonly string DlImagePrintDoubleWidth = "" + ((char) 0x1D) + "/" + ((char) '1');
+    public static readonly string DlImagePrintDoubleHeight = "" + ((char) 0x1D) + "/" + ((char) '2');
+    public static readonly string DlImagePrintQuadruple = "" + ((char) 0x1D) + "/" + ((char) '3');
+    public static readonly string NvImageErase = "" + ((char) 0x1C) + "q" + ((char) 0x00);
+    public static readonly string NvImageDefine = "" + ((char) 0x1C) + "q" + ((char) 'n');
+    public static readonly string NvImagePrint = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '0');
+    public static readonly string NvImagePrintNormal = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '0');
+    public static readonly string NvImagePrintDoubleWidth = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '1');
+    public static readonly string NvImagePrintDoubleHeight = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '2');
+    public static readonly string NvImagePrintQuadruple = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '3');
 
-    public const string PanelEnable = "" + ((char) 0x1B) + "c" + ((char) '5') + ((char) '0');
-    public const string PanelDisable = "" + ((char) 0x1B) + "c" + ((char) '5') + ((char) '1');
+    public static readonly string PanelEnable = "" + ((char) 0x1B) + "c" + ((char) '5') + ((char) '0');
+    public static readonly string PanelDisable = "" + ((char) 0x1B) + "c" + ((char) '5') + ((char) '1');
 
     //Barcode Setting
-    public const string SelectBarCodeWidth = "" + ((char) 0x1D) + "w" + ((char) '0');    //0x1D77(w) 0x30(0) n = 2 to 6 ( Default 3 100 mm : 3.0in(76.2mm)/Inch Type )
-    public const string SelectBarCodeWidthNoParameter = "" + ((char) 0x1D) + "w";
-    public const string SelectBarCodeHigh = "" + ((char) 0x1D) + "h" + ((char) '0');    //0x1D68(h) 0x30(0) n =1to 255 ( Default 100 mm : 3.94 in / Inch Type )
-    public const string SelectBarCodeHighNoParameter = "" + ((char) 0x1D) + "h";
-    public const string SelectHriNotPrinted = "" + ((char) 0x1D) + "H" + ((char) '0');    //0x1D48 0x300x00
-    public const string SelectHriAboveBarCode = "" + ((char) 0x1D) + "H" + ((char) '1');    //0x1D48 0x310x01
-    public const string SelectHriBelowBarCode = "" + ((char) 0x1D) + "H" + ((char) '2');    //0x1D48 0x320x02
-    public const string SelectHriAboveAndBelowBarCode = "" + ((char) 0x1D) + "H" + ((char) '3');    //0x1D48 0x330x03
-    public const string SelectBarCodeHriFontA = "" + ((char) 0x1D) + "f" + ((char) '0');    //0x1D66 0x300x00
-    public const string SelectBarCodeHriFontB = "" + ((char) 0x1D) + "f" + ((char) '1');    //0x1D66 0x310x01
+    public static readonly string SelectBarCodeWidth = "" + ((char) 0x1D) + "w" + ((char) '0');    //0x1D77(w) 0x30(0) n = 2 to 6 ( Default 3 100 mm : 3.0in(76.2mm)/Inch Type )
+    public static readonly string SelectBarCodeWidthNoParameter = "" + ((char) 0x1D) + "w";
+    public static readonly string SelectBarCodeHigh = "" + ((char) 0x1D) + "h" + ((char) '0');    //0x1D68(h) 0x30(0) n =1to 255 ( Default 100 mm : 3.94 in / Inch Type )
+    public static readonly string SelectBarCodeHighNoParameter = "" + ((char) 0x1D) + "h";
+    public static readonly string SelectHriNotPrinted = "" + ((char) 0x1D) + "H" + ((char) '0');    //0x1D48 0x300x00
+    public static readonly string SelectHriAboveBarCode = "" + ((char) 0x1D) + "H" + ((char) '1');    //0x1D48 0x310x01
+    public static readonly string SelectHriBelowBarCode = "" + ((char) 0x1D) + "H" + ((char) '2');    //0x1D48 0x320x02
+    public static readonly string SelectHriAboveAndBelowBarCode = "" + ((char) 0x1D) + "H" + ((char) '3');    //0x1D48 0x330x03
+    public static readonly string SelectBarCodeHriFontA = "" + ((char) 0x1D) + "f" + ((char) '0');    //0x1D66 0x300x00
+    public static readonly string SelectBarCodeHriFontB = "" + ((char) 0x1D) + "f" + ((char) '1');    //0x1D66 0x310x01
     public static byte[] SelectBarCodeHriPosition = { 0x1D, (byte) 'H', 0 };            //HRI rendering
     public static byte[] SelectBarCodeHriFont = { 0x1D, (byte) 'f', 0 };            //HRI rendering
 
     //Barcode Output
-    public const string PrnBarCode39EndByCount = "" + ((char) 0x1D) + "k" + ((char) 'E'); 
+    public static readonly string PrnBarCode39EndByCount = "" + ((char) 0x1D) + "k" + ((char) 'E'); 
 
-    public const string BarCode128SampleA = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{ACODE128A";
-    public const string BarCode128SampleB = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{BCode128B";
-    public const string BarCode128SampleC = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + ((char) 7) + "{" + ((char) 'C') + ((char) (0xC)) + "\"8NZ";
-    public const string BarCode128Sample1 = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{BNo." + "{" + ((char) 'C') + ((char) (0xC)) + "\"8";
+    public static readonly string BarCode128SampleA = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{ACODE128A";
+    public static readonly string BarCode128SampleB = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{BCode128B";
+    public static readonly string BarCode128SampleC = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + ((char) 7) + "{" + ((char) 'C') + ((char) (0xC)) + "\"8NZ";
+    public static readonly string BarCode128Sample1 = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{BNo." + "{" + ((char) 'C') + ((char) (0xC)) + "\"8";
 
-    public const string BarCode93Sample1 = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('H')) + ((char) 7) + "Code" + "\r" + "93";
+    public static readonly string BarCode93Sample1 = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('H')) + ((char) 7) + "Code" + "\r" + "93";
 
     //User-define character Command
-    public const string EnableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + ((char) '1');
-    public const string DisableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + ((char) '0');
-    public const string CancelUserDefinedChar = "" + ((char) 0x1B) + "?" + ((char) '0');
+    public static readonly string EnableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + ((char) '1');
+    public static readonly string DisableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + ((char) '0');
+    public static readonly string CancelUserDefinedChar = "" + ((char) 0x1B) + "?" + ((char) '0');
 
     public static byte[] bDeviceInitial = { 0x1B, 0x40 };
     public static byte[] bReadDeviceId =            { (byte)0x1D, (byte)'I', 0x01 };
@@ -197,53 +197,53 @@ public class MivolixCom
     public static byte[] ReadSerialNumber =         { (byte)0x1D, (byte)'I', 0x44 };
     public static byte[] ReadKanjiFontId =          { (byte)0x1D, (byte)'I', 0x45 };
 
-    public const string ExecuteTestHexDump = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x01 + 'A';
-    public const string ExecuteTestPrintStatus = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x02 + 'A';
-    public const string ExecuteTestLoopData = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x04 + 'A';
-    public const string ExecuteTestDipSwSetting = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x05 + 'A';
-    public const string ExecuteTestTripData = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x07 + 'A';
-    public const string ExecuteTestSensorVoltage = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x08 + 'A';
+    public static readonly string ExecuteTestHexDump = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x01 + 'A';
+    public static readonly string ExecuteTestPrintStatus = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x02 + 'A';
+    public static readonly string ExecuteTestLoopData = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x04 + 'A';
+    public static readonly string ExecuteTestDipSwSetting = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x05 + 'A';
+    public static readonly string ExecuteTestTripData = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x07 + 'A';
+    public static readonly string ExecuteTestSensorVoltage = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x08 + 'A';
 
-    public const string QrModel1Select = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)4) + ((char)0) + ((char)49) + ((char)65) + ((char)49) + ((char)0);
-    public const string QrModel2Select = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)4) + ((char)0) + ((char)49) + ((char)65) + ((char)50) + ((char)0);
-    public const string QrDotSizeSelect = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)67) + ((char)0);
+    public static readonly string QrModel1Select = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)4) + ((char)0) + ((char)49) + ((char)65) + ((char)49) + ((char)0);
+    public static readonly string QrModel2Select = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)4) + ((char)0) + ((char)49) + ((char)65) + ((char)50) + ((char)0);
+    public static readonly string QrDotSizeSelect = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)67) + ((char)0);
 
     public const string QrDotSizeSelect3 = "";
     public const string QrDotSizeSelect4 = "";
-    public const string QrErrorCorrectionLevelSelect = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)0);
-    public const string QrErrorCorrectionLevelSelectL = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)48);
-    public const string QrErrorCorrectionLevelSelectM = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)49);
-    public const string QrErrorCorrectionLevelSelectQ = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)50);
-    public const string QrErrorCorrectionLevelSelectH = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)51);
+    public static readonly string QrErrorCorrectionLevelSelect = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)0);
+    public static readonly string QrErrorCorrectionLevelSelectL = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)48);
+    public static readonly string QrErrorCorrectionLevelSelectM = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)49);
+    public static readonly string QrErrorCorrectionLevelSelectQ = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)50);
+    public static readonly string QrErrorCorrectionLevelSelectH = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)69) + ((char)51);
 
-    public const string QrDataStore = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)80) + ((char)48);
-    public const string QrDataPrint = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)81) + ((char)48);
-    public const string QrInfoRead = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)82) + ((char)48);
-    public const string QrVersionSelect = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)118) + ((char)0);
+    public static readonly string QrDataStore = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)80) + ((char)48);
+    public static readonly string QrDataPrint = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)81) + ((char)48);
+    public static readonly string QrInfoRead = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)82) + ((char)48);
+    public static readonly string QrVersionSelect = "" + ((char)0x1D) + ((char)0x28) + ((char)0x6B) + ((char)3) + ((char)0) + ((char)49) + ((char)118) + ((char)0);
 
-    public const string PrnSelectPageMode = "" + ((char)0x1B) + ((char)0x4C);
-    public const string PrnSelectStdMode = "" + ((char)0x1B) + ((char)0x53);
-    public const string PrnSelectPageDirectionA = "" + ((char)0x1B) + ((char)0x54) + ((char)0x30);
-    public const string PrnSelectPageDirectionB = "" + ((char)0x1B) + ((char)0x54) + ((char)0x31);
-    public const string PrnSelectPageDirectionC = "" + ((char)0x1B) + ((char)0x54) + ((char)0x32);
-    public const string PrnSelectPageDirectionD = "" + ((char)0x1B) + ((char)0x54) + ((char)0x33);
-    public const string PrnSelectPageAreaX1Y1X2Y2 = "" + ((char)0x1B) + ((char)0x57) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0x7e) + ((char)0x06);
-    public const string PrnSelectPageArea512x512 = "" + ((char)0x1B) + ((char)0x57) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0x0) + ((char)0x02);
-    public const string PrnSelectPageArea512x768 = "" + ((char)0x1B) + ((char)0x57) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0x0) + ((char)0x03);
-    public const string PrnSelectPageAreaNoParameter = "" + ((char)0x1B) + ((char)0x57);
-    public const string PrnPagePrint = "" + ((char)0x1B) + ((char)0x0C);
-    public const string PrnPagePrintClearBufferReturnStd = "" + ((char)0x0C);
-    public const string PrnPageSetRelativeVerticalPrintPosition = "" + ((char)0x1D) + ((char)0x5C);
-    public const string PrnPageSetAbsoluteVerticaPrintPosition = "" + ((char)0x1D) + ((char)0x24);
-    public const string PrnSelectMotionUnitNoParameter = "" + ((char)0x1D) + ((char)0x50);
-    public const string PrnSelectDefaultMotionUnit = "" + ((char)0x1D) + ((char)0x50) + ((char)0) + ((char)0);
-    public const string PrnSelectLeftMarginNoParameter = "" + ((char)0x1D) + ((char)0x4C);
-    public const string PrnSetAbsVerticalPrintPositionInPageModeNoParameter = "" + ((char)0x1D) + ((char)0x24);
-    public const string PrnSetAbsHorizontalPrintPositionNoParameter = "" + ((char)0x1B) + ((char)0x24);
-    public const string PrnSetAbsPrintPosition120Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'x') + ((char)0);
-    public const string PrnSetAbsPrintPosition64Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'@') + ((char)0);
-    public const string PrnSelectSpeed = "" + ((char)0x1D) + ((char)0x28) + ((char)0x4B) + ((char)0x02) + ((char)0) + ((char)50) + ((char)109);
-    public const string PrnDeleteDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x05) + ((char)0) + ((char)0) + ((char)0) + ((char)0);
+    public static readonly string PrnSelectPageMode = "" + ((char)0x1B) + ((char)0x4C);
+    public static readonly string PrnSelectStdMode = "" + ((char)0x1B) + ((char)0x53);
+    public static readonly string PrnSelectPageDirectionA = "" + ((char)0x1B) + ((char)0x54) + ((char)0x30);
+    public static readonly string PrnSelectPageDirectionB = "" + ((char)0x1B) + ((char)0x54) + ((char)0x31);
+    public static readonly string PrnSelectPageDirectionC = "" + ((char)0x1B) + ((char)0x54) + ((char)0x32);
+    public static readonly string PrnSelectPageDirectionD = "" + ((char)0x1B) + ((char)0x54) + ((char)0x33);
+    public static readonly string PrnSelectPageAreaX1Y1X2Y2 = "" + ((char)0x1B) + ((char)0x57) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0x7e) + ((char)0x06);
+    public static readonly string PrnSelectPageArea512x512 = "" + ((char)0x1B) + ((char)0x57) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0x0) + ((char)0x02);
+    public static readonly string PrnSelectPageArea512x768 = "" + ((char)0x1B) + ((char)0x57) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0x0) + ((char)0x03);
+    public static readonly string PrnSelectPageAreaNoParameter = "" + ((char)0x1B) + ((char)0x57);
+    public static readonly string PrnPagePrint = "" + ((char)0x1B) + ((char)0x0C);
+    public static readonly string PrnPagePrintClearBufferReturnStd = "" + ((char)0x0C);
+    public static readonly string PrnPageSetRelativeVerticalPrintPosition = "" + ((char)0x1D) + ((char)0x5C);
+    public static readonly string PrnPageSetAbsoluteVerticaPrintPosition = "" + ((char)0x1D) + ((char)0x24);
+    public static readonly string PrnSelectMotionUnitNoParameter = "" + ((char)0x1D) + ((char)0x50);
+    public static readonly string PrnSelectDefaultMotionUnit = "" + ((char)0x1D) + ((char)0x50) + ((char)0) + ((char)0);
+    public static readonly string PrnSelectLeftMarginNoParameter = "" + ((char)0x1D) + ((char)0x4C);
+    public static readonly string PrnSetAbsVerticalPrintPositionInPageModeNoParameter = "" + ((char)0x1D) + ((char)0x24);
+    public static readonly string PrnSetAbsHorizontalPrintPositionNoParameter = "" + ((char)0x1B) + ((char)0x24);
+    public static readonly string PrnSetAbsPrintPosition120Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'x') + ((char)0);
+    public static readonly string PrnSetAbsPrintPosition64Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'@') + ((char)0);
+    public static readonly string PrnSelectSpeed = "" + ((char)0x1D) + ((char)0x28) + ((char)0x4B) + ((char)0x02) + ((char)0) + ((char)50) + ((char)109);
+    public static readonly string PrnDeleteDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x05) + ((char)0) + ((char)0) + ((char)0) + ((char)0);
     public const string PrnStoreDataOfNvUserMemory = "";
     public const string PrnGetDataOfUserNvMemory = "";
     public const string PrnGetUsedCapacityOfNvUserMemory = "";
@@ -292,8 +292,8 @@ public class MivolixCom
     public static string DspMode_OverWrite = "" + (char)0x1F + (char)0x01;
     public static string DspMode_VerticalScroll = "" + (char)0x1F + (char)0x02;
     public static string DspMode_HorizontalScroll = "" + (char)0x1F + (char)0x03;
-    public const string DspDtrMark = "" + (char)0x1F + (char)0x76 + '1';
-    public const string DspDtrSpace = "" + (char)0x1F + (char)0x76 + '0';
+    public static readonly string DspDtrMark = "" + (char)0x1F + (char)0x76 + '1';
+    public static readonly string DspDtrSpace = "" + (char)0x1F + (char)0x76 + '0';
     public static byte[] DspPageBlink = { (byte)'\x1F', (byte)'E', 10 };
     public static byte[] DspBrightness = { (byte)'\x1F', (byte)'X', 4 };
     public static byte[] DspCurrentWindowMode_256x64 = { (byte)'\x1F', (byte)'(', (byte)'D', 4, 0, 3, (byte)'A', 1, 2 };
@@ -315,9 +315,9 @@ public class MivolixCom
     public static byte[] DspUsDefineCurrentWindowDspMode = { (byte)'\x1F', (byte)'(', (byte)'D', 4, 0, 3, (byte)'m', (byte)'t', 2 };
     public static byte[] DspUsDefineWindowSelectWno = { (byte)'\x1F', (byte)'(', (byte)'D', 3, 0, 4, (byte)'n', (byte)'m' };
     public static byte[] DspRunDemo = { (byte)'\x1F', (byte)'@' };
-    public const string DisplayPeriod = "" + (char)0x1F + (char)0x2E + (char)0x30;
-    public const string DisplayComma = "" + (char)0x1f + ((char)0x2C) + (char)0x30;
-    public const string DisplaySemicolon = "" + (char)0x1f + ((char)0x3B) + (char)0x30;
+    public static readonly string DisplayPeriod = "" + (char)0x1F + (char)0x2E + (char)0x30;
+    public static readonly string DisplayComma = "" + (char)0x1f + ((char)0x2C) + (char)0x30;
+    public static readonly string DisplaySemicolon = "" + (char)0x1f + ((char)0x3B) + (char)0x30;
 
     //Ascii print mode bits (ESC !)
     public static void AsciiFontBEnable()

@@ -304,7 +304,7 @@ namespace LorvaTor
             // 
             // imageList1
             // 
-            this.imageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)resources.GetObject("imageList1.ImageStream");
+            for (int i = 0; i < 12; i++) this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "folder.ico");
             this.imageList1.Images.SetKeyName(1, "Chip Connect.ico");
