@@ -244,12 +244,12 @@ public class MivolixCom
     public static readonly string PrnSetAbsPrintPosition64Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'@') + ((char)0);
     public static readonly string PrnSelectSpeed = "" + ((char)0x1D) + ((char)0x28) + ((char)0x4B) + ((char)0x02) + ((char)0) + ((char)50) + ((char)109);
     public static readonly string PrnDeleteDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x05) + ((char)0) + ((char)0) + ((char)0) + ((char)0);
-    public const string PrnStoreDataOfNvUserMemory = "";
-    public const string PrnGetDataOfUserNvMemory = "";
-    public const string PrnGetUsedCapacityOfNvUserMemory = "";
-    public const string PrnGetRemainingCapacityOfUserNvMemory = "";
-    public const string PrnGetKeyCodeListOfUserNvMemory = "";
-    public const string PrnDeleteAllDataOfNvUserMemory = "";
+    public static readonly string PrnStoreDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0) + ((char)0) + ((char)0) + ((char)0x01) + ((char)0);
+    public static readonly string PrnGetDataOfUserNvMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x05) + ((char)0) + ((char)0) + ((char)0x02) + ((char)0);
+    public static readonly string PrnGetUsedCapacityOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x03) + ((char)0) + ((char)0) + ((char)0x03) + ((char)0);
+    public static readonly string PrnGetRemainingCapacityOfUserNvMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x03) + ((char)0) + ((char)0) + ((char)0x04) + ((char)0);
+    public static readonly string PrnGetKeyCodeListOfUserNvMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x03) + ((char)0) + ((char)0) + ((char)0x05) + ((char)0);
+    public static readonly string PrnDeleteAllDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x06) + ((char)0) + ((char)0) + ((char)0x06) + ((char)0) + ((char)'C') + ((char)'L') + ((char)'R');
 
     public static byte[] TripOdo_nLinePaperFeed = { (byte)0x1D, (byte)'g', 50, 0, 148, 0 };
     public static byte[] TripOdo_nStrobThermalHead = { (byte)0x1D, (byte)'g', 50, 0, 149, 0 };

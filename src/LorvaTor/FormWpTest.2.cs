@@ -494,11 +494,11 @@ namespace LorvaTor
             if (Baudrate == 0) goto ErrorProc;
             toolStripCmbBaudRate.Text = Baudrate.ToString();
 
-            string s = MivolixCom.UserNVM_Store + cboUserNvmKey.Text + txtUserNvmOut.Text;
+            string s = MivolixCom.PrnStoreDataOfNvUserMemory + cboUserNvmKey.Text + txtUserNvmOut.Text;
 
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
-            bUserNVM[3] = (byte)(txtUserNvmOut.Text.Length + 5);
-            bUserNVM[4] = (byte)((txtUserNvmOut.Text.Length + 5) >> 8);
+            bUserNVM[3] = (byte)(bUserNVM.Length - 5);
+            bUserNVM[4] = (byte)((bUserNVM.Length - 5) >> 8);
             RS232.WriteByte(bUserNVM, 0, bUserNVM.Length);
 
             toolStripProgressBar1.Value = 3;
@@ -536,7 +536,7 @@ namespace LorvaTor
             RS232.RxStartWaitTimeOut = 1000;
             RS232.RxEndWaitTimeOut = 1000;
 
-            string s = MivolixCom.UserNVM_Get + cboUserNvmKey.Text;
+            string s = MivolixCom.PrnGetDataOfUserNvMemory + cboUserNvmKey.Text;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             RS232.SetDataModeHex();
             RS232.ClearReceiveBuffer();
@@ -585,7 +585,7 @@ namespace LorvaTor
             RS232.SetDataModeHex();
             RS232.ClearReceiveBuffer();
 
-            string s = MivolixCom.UserNVM_Garbage;
+            string s = MivolixCom.PrnGetUsedCapacityOfNvUserMemory;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             RS232.WriteByte(bUserNVM, 0, bUserNVM.Length);
             string r = txtUserNvmInfoHex.Text = RS232.CheckRxBufferToStringCheckEndByNull();
@@ -632,7 +632,7 @@ namespace LorvaTor
             RS232.SetDataModeHex();
             RS232.ClearReceiveBuffer();
 
-            string s = MivolixCom.UserNVM_Garbage;
+            string s = MivolixCom.PrnGetRemainingCapacityOfUserNvMemory;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             RS232.WriteByte(bUserNVM, 0, bUserNVM.Length);
             string r = txtUserNvmInfoHex.Text = RS232.CheckRxBufferToStringCheckEndByNull();
@@ -680,7 +680,7 @@ namespace LorvaTor
             RS232.SetDataModeHex();
             RS232.ClearReceiveBuffer();
 
-            string s = MivolixCom.UserNVM_Garbage;
+            string s = MivolixCom.PrnGetKeyCodeListOfUserNvMemory;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             RS232.WriteByte(bUserNVM, 0, bUserNVM.Length);
             string r = txtUserNvmInfoHex.Text = RS232.CheckRxBufferToStringCheckEndByNull();
@@ -721,7 +721,7 @@ namespace LorvaTor
             if (Baudrate == 0) goto ErrorProc;
             toolStripCmbBaudRate.Text = Baudrate.ToString();
 
-            string s = MivolixCom.UserNVM_Garbage;
+            string s = MivolixCom.PrnDeleteAllDataOfNvUserMemory;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             RS232.WriteByte(bUserNVM, 0, bUserNVM.Length);
 
@@ -742,13 +742,13 @@ namespace LorvaTor
 
         private void btnTestPrint_Click(object sender, EventArgs e)
         {
-            string s = ("");
+            string s = MivolixCom.ExecuteTestPrintStatus;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             SendCommandByte_DisableButtom_ShowStatus(bUserNVM);
         }
         private void btnHexDumpTest_Click(object sender, EventArgs e)
         {
-            string s = ("");
+            string s = MivolixCom.ExecuteTestHexDump;
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             SendCommandByte_DisableButtom_ShowStatus(bUserNVM);
         }

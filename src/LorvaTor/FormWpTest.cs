@@ -8,7 +8,6 @@ namespace LorvaTor
 {
     public partial class FormWpTest : Form
     {
-        private System.ComponentModel.IContainer components = null;
         int Baudrate = 0;
         public FormWpTest()
         {
@@ -35,6 +34,7 @@ namespace LorvaTor
                 toolStripCmbCodePage.Items.Add(i.ToString());
             }
             SetToolTip();
+            WpPrn.ShowStatus = toolStripStatusLabel1;
             LoadDefaultSettings();
             RS232.InitialPort((string)toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), (string)toolStripCmbComFm.Text);
             toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbComFm.Text;
@@ -87,9 +87,13 @@ namespace LorvaTor
         }
         private void toolStripCmbBaudRate_Selected(object sender, EventArgs e)
         {
+            RS232.InitialPort((string)toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), (string)toolStripCmbComFm.Text);
+            toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbComFm.Text;
+            Baudrate = 0;
         }
         private void toolStripCmbFormat_Selected(object sender, EventArgs e)
         {
+            toolStripCmbBaudRate_Selected(sender, e);
         }
         private void AutoBaudrate()
         {
@@ -309,7 +313,7 @@ namespace LorvaTor
         {
             if (chkBoxKanjiDoubleHigh.Checked) MivolixCom.KanjiDoubleHighEnable();
             else MivolixCom.KanjiDoubleHighDisable();
-            byte[] bb = System.Text.Encoding.GetEncoding(950).GetBytes("\x1C\x43\x00");
+            byte[] bb = System.Text.Encoding.GetEncoding(950).GetBytes("\x1C\x21\x00");
             bb[2] = MivolixCom.KanjiPrintMode;
             SendCommandByte_DisableButtom_ShowStatus(bb);
         }
@@ -615,7 +619,7 @@ namespace LorvaTor
             strImage += "\x1D\x2F\x30\n"; // image mode 0
             strImage += "Mode = Normal\n";
             strImage += "\n\n";
-            strImage += "\x1D\x2F\x30\n"; // image mode 0
+            strImage += "\x1D\x2F\x31\n"; // image mode 1
             strImage += "Mode = Double Width\n";
             strImage += "\n\n";
 
