@@ -49,29 +49,4 @@ public class Ld9000Com {
     //  I/F control command (only for advanced users)
     public static string PassThruToDisplay = "!#\u0002";
     public static string PassThruToPrinter = "\u0001";
-
-    public static byte[] bDeviceInitial            = { 0x1b, 0x40 };
-    public static byte[] DspClearPage              = {0x12};
-    public static byte[] DspClearCursorLine        = {0x18};
-    public static byte[] DspCursorUp               = {0x00, 0x48};
-    /// <summary>
-    /// Chains DspCursorBottom with a second command that moves to the left edge.
-    /// </summary>
-    public static byte[] DspCursorLeftDownMost     = {0x1f, 0x42, 0x00, 0x47};
-    public static byte[] DspCursorRightMost        = {0x00, 0x4f};
-    public static byte[] DspCursorRightUpMost      = {0x0b, 0x00, 0x4f};
-    public static byte[] DspCursorBottom           = {0x1f, 0x42};
-    public static byte[] DspCursorPosition         = {0x10, 0x02};
-    public static byte[] DspPageBlink              = {0x1f, 0x45, 0x0a};
-    /// <summary>
-    /// The last byte picks the line; the matching ClrDspLineBlink uses the same index.
-    /// </summary>
-    public static byte[] SetDspLineBlink           = {0x1f, 0x11, 0x00};
-    public static byte[] ClrDspLineBlink           = {0x1f, 0x12, 0x00};
-    public static byte[] DspCharReverse            = {0x1f, 0x72, 0x01};
-
-
-
-    public static string StringWriteLowerLine = "\u001BFB";
-    public static string StringLowerLineMessageScroll = "\u001BFO";
 }

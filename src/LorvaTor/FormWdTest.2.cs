@@ -548,6 +548,7 @@ namespace LorvaTor
         {
             byte[] ba = Pos7300Com.ClrDspLineBlink;
             ba[2] = byte.Parse(comboBox7300ClrLineBlink.Text);
+            ba[2] |= 48;
             SendCommandByte_DisableButtom_ShowStatus(ba, false, true);
         }
 
@@ -772,9 +773,9 @@ namespace LorvaTor
             // matters if a case is added that leaves the value null.
             if (setCommand == null)
                 return;
-            // The text comes from the 7300 string-data box and is closed with a CR, as with the
+            // The text comes from the box beside the combo and is closed with a CR, as with the
             // 7300 string commands.
-            setCommand += textBox7300StringData.Text + "\r";
+            setCommand += textBox4.Text + "\r";
             byte[] ba = System.Text.Encoding.GetEncoding("Big5").GetBytes(setCommand);
             SendCommandByte_DisableButtom_ShowStatus(ba, false, true);
         }

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Media;
 using System.Windows.Forms;
 using System;
-using NssProductLib;
 using System.IO;				// File
 
 namespace LorvaTor

@@ -9,6 +9,1191 @@ namespace LorvaTor
 
         #region
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripCmbComNo = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripLabel2 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripCmbBaudRate = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripLabel3 = new System.Windows.Forms.ToolStripLabel();
+            this.toolStripCmbComFm = new System.Windows.Forms.ToolStripComboBox();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabMivolix1 = new System.Windows.Forms.TabPage();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.tabMivolix2 = new System.Windows.Forms.TabPage();
+            this.btnUp = new System.Windows.Forms.Button();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.btnRightMost = new System.Windows.Forms.Button();
+            this.btnLeftMost = new System.Windows.Forms.Button();
+            this.btnHome = new System.Windows.Forms.Button();
+            this.btnRight = new System.Windows.Forms.Button();
+            this.btnLeft = new System.Windows.Forms.Button();
+            this.btnDown = new System.Windows.Forms.Button();
+            this.btnRightUpMost = new System.Windows.Forms.Button();
+            this.btnLeftDownMost = new System.Windows.Forms.Button();
+            this.btnBottom = new System.Windows.Forms.Button();
+            this.chkCursorOn = new System.Windows.Forms.CheckBox();
+            this.btnGoto = new System.Windows.Forms.Button();
+            this.txtCursorY = new System.Windows.Forms.TextBox();
+            this.txtCursorX = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.btnTestAscii320 = new System.Windows.Forms.Button();
+            this.btnTestAscii = new System.Windows.Forms.Button();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.btnSetTime = new System.Windows.Forms.Button();
+            this.btnDspTime = new System.Windows.Forms.Button();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.btnDspClearPage = new System.Windows.Forms.Button();
+            this.cmbDspBlink = new System.Windows.Forms.ComboBox();
+            this.btnInitDsp = new System.Windows.Forms.Button();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.cmbBrightness = new System.Windows.Forms.ComboBox();
+            this.btnClrCursorLine = new System.Windows.Forms.Button();
+            this.btnSendTxt = new System.Windows.Forms.Button();
+            this.txtSendText = new System.Windows.Forms.TextBox();
+            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.button2 = new System.Windows.Forms.Button();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button6 = new System.Windows.Forms.Button();
+            this.button7 = new System.Windows.Forms.Button();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.button8 = new System.Windows.Forms.Button();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.button9 = new System.Windows.Forms.Button();
+            this.button10 = new System.Windows.Forms.Button();
+            this.button11 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button13 = new System.Windows.Forms.Button();
+            this.button14 = new System.Windows.Forms.Button();
+            this.button15 = new System.Windows.Forms.Button();
+            this.button16 = new System.Windows.Forms.Button();
+            this.button17 = new System.Windows.Forms.Button();
+            this.button18 = new System.Windows.Forms.Button();
+            this.button19 = new System.Windows.Forms.Button();
+            this.label13 = new System.Windows.Forms.Label();
+            this.cmbScreenMode = new System.Windows.Forms.ComboBox();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.cmbEscWinLayer = new System.Windows.Forms.ComboBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.cmbEscWinX1 = new System.Windows.Forms.ComboBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.cmbEscWinY2 = new System.Windows.Forms.ComboBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.cmbEscWinX2 = new System.Windows.Forms.ComboBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.cmbEscWinY1 = new System.Windows.Forms.ComboBox();
+            this.radEscwCanWindow = new System.Windows.Forms.RadioButton();
+            this.radEscwSelWindow = new System.Windows.Forms.RadioButton();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.label19 = new System.Windows.Forms.Label();
+            this.cmbUsDefWinYs = new System.Windows.Forms.ComboBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.cmbUsDefWinXs = new System.Windows.Forms.ComboBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.cmbUsDefWinY1 = new System.Windows.Forms.ComboBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.cmbUsDefWinX1 = new System.Windows.Forms.ComboBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.cmbUsDefWinLayer = new System.Windows.Forms.ComboBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.cmbUsDefWinDspMode = new System.Windows.Forms.ComboBox();
+            this.chkUsDefWinTransparent = new System.Windows.Forms.CheckBox();
+            this.btnUsWinCancel = new System.Windows.Forms.Button();
+            this.btnUsWinDefine = new System.Windows.Forms.Button();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.btnUsCurrentWinDefine = new System.Windows.Forms.Button();
+            this.chkUsDefCurrentWinTransparent = new System.Windows.Forms.CheckBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.cmbUsDefCurrentWinDspMode = new System.Windows.Forms.ComboBox();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.btnUsSelWinLayer = new System.Windows.Forms.Button();
+            this.label30 = new System.Windows.Forms.Label();
+            this.cmbUsSelWinLayer = new System.Windows.Forms.ComboBox();
+            this.radRxDataOnly = new System.Windows.Forms.RadioButton();
+            this.radRxDataAndDispaly = new System.Windows.Forms.RadioButton();
+            this.btnDspFillPage = new System.Windows.Forms.Button();
+            this.tabIcd2002 = new System.Windows.Forms.TabPage();
+            this.btnIcd2002Initial = new System.Windows.Forms.Button();
+            this.btnIcd2002SendUpperRow = new System.Windows.Forms.Button();
+            this.txtIcd2002UpperRow = new System.Windows.Forms.TextBox();
+            this.btnIcd2002EnableDsp = new System.Windows.Forms.Button();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripProgressBar1 = new System.Windows.Forms.ToolStripProgressBar();
+            this.toolStripStatusTime = new System.Windows.Forms.ToolStripStatusLabel();
+            this.btnIcd2002SendLowerRow = new System.Windows.Forms.Button();
+            this.txtIcd2002LowerRow = new System.Windows.Forms.TextBox();
+            this.cmbEffectRow = new System.Windows.Forms.ComboBox();
+            this.btnIcd2002EffectDsp = new System.Windows.Forms.Button();
+            this.cmbEffectMode = new System.Windows.Forms.ComboBox();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.textBoxPeriod = new System.Windows.Forms.TextBox();
+            this.buttonDspPeriod = new System.Windows.Forms.Button();
+            this.textBoxComma = new System.Windows.Forms.TextBox();
+            this.buttonDspComma = new System.Windows.Forms.Button();
+            this.textBoxSemicolon = new System.Windows.Forms.TextBox();
+            this.buttonDspSemicolon = new System.Windows.Forms.Button();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.cmbCharSizeY = new System.Windows.Forms.ComboBox();
+            this.chkCharHighlight = new System.Windows.Forms.CheckBox();
+            this.chkCharReverse = new System.Windows.Forms.CheckBox();
+            this.chkCharFontB = new System.Windows.Forms.CheckBox();
+            this.cmbCharSizeX = new System.Windows.Forms.ComboBox();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.buttonMivolixTestCodepage = new System.Windows.Forms.Button();
+            this.label3 = new System.Windows.Forms.Label();
+            this.comboBoxSelCodePage = new System.Windows.Forms.ComboBox();
+            this.tabPOS7300 = new System.Windows.Forms.TabPage();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.textBox7300CursorY = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBox7300CursorX = new System.Windows.Forms.TextBox();
+            this.checkBox7300CursorOn = new System.Windows.Forms.CheckBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.button7300Goto = new System.Windows.Forms.Button();
+            this.button7300CursorUpRightMost = new System.Windows.Forms.Button();
+            this.button7300CursorDownLeftMost = new System.Windows.Forms.Button();
+            this.button7300CursorEnd = new System.Windows.Forms.Button();
+            this.button7300CursorRightMost = new System.Windows.Forms.Button();
+            this.button7300CursorLeftMost = new System.Windows.Forms.Button();
+            this.button7300CursorHome = new System.Windows.Forms.Button();
+            this.button7300CursorRight = new System.Windows.Forms.Button();
+            this.button7300CursorLeft = new System.Windows.Forms.Button();
+            this.button7300CursorDown = new System.Windows.Forms.Button();
+            this.button7300CursorUp = new System.Windows.Forms.Button();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.button7300SetTime = new System.Windows.Forms.Button();
+            this.button7300DspTime = new System.Windows.Forms.Button();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.textBox7300SendData = new System.Windows.Forms.TextBox();
+            this.button7300SendText = new System.Windows.Forms.Button();
+            this.button7300FillDsp = new System.Windows.Forms.Button();
+            this.label27 = new System.Windows.Forms.Label();
+            this.button7300ClearCursorLine = new System.Windows.Forms.Button();
+            this.label28 = new System.Windows.Forms.Label();
+            this.button7300InitialDsp = new System.Windows.Forms.Button();
+            this.button7300ClearDsp = new System.Windows.Forms.Button();
+            this.comboBox7300Brightness = new System.Windows.Forms.ComboBox();
+            this.comboBox7300ScreenMode = new System.Windows.Forms.ComboBox();
+            this.checkBox7300CharReverse = new System.Windows.Forms.CheckBox();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.button7300TestData80ToFF = new System.Windows.Forms.Button();
+            this.label31 = new System.Windows.Forms.Label();
+            this.comboBox7300SelCodePage = new System.Windows.Forms.ComboBox();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.comboBox7300SelectIcs = new System.Windows.Forms.ComboBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.comboBox7300DspPosition = new System.Windows.Forms.ComboBox();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.comboBox7300StringCommand = new System.Windows.Forms.ComboBox();
+            this.textBox7300StringData = new System.Windows.Forms.TextBox();
+            this.tabLD9000 = new System.Windows.Forms.TabPage();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.comboBoxLd9000MessageScroll = new System.Windows.Forms.ComboBox();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.buttonLd9000TestData80ToFF = new System.Windows.Forms.Button();
+            this.label36 = new System.Windows.Forms.Label();
+            this.comboBoxLd9000SelCodePage = new System.Windows.Forms.ComboBox();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.button21 = new System.Windows.Forms.Button();
+            this.buttonLd9000FillDsp = new System.Windows.Forms.Button();
+            this.comboBoxLd9000Brightness = new System.Windows.Forms.ComboBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.button23 = new System.Windows.Forms.Button();
+            this.label43 = new System.Windows.Forms.Label();
+            this.buttonLd9000InitialDsp = new System.Windows.Forms.Button();
+            this.button25 = new System.Windows.Forms.Button();
+            this.comboBoxLd9000ScreenMode = new System.Windows.Forms.ComboBox();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.buttonLd9000DspTime = new System.Windows.Forms.Button();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.textBoxLd9000Goto = new System.Windows.Forms.TextBox();
+            this.checkBoxLd9000CursorOn = new System.Windows.Forms.CheckBox();
+            this.buttonLd9000Goto = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorUpRightMost = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorDownLeftMost = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorEnd = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorRightMost = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorLeftMost = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorHome = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorRight = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorLeft = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorDown = new System.Windows.Forms.Button();
+            this.buttonLd9000CursorUp = new System.Windows.Forms.Button();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.comboBox7300ClrLineBlink = new System.Windows.Forms.ComboBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.comboBox7300SetLineBlink = new System.Windows.Forms.ComboBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.comboBox7300SetPageBlink = new System.Windows.Forms.ComboBox();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.buttonLd9000TestAscii = new System.Windows.Forms.Button();
+            this.groupBox30 = new System.Windows.Forms.GroupBox();
+            this.label37 = new System.Windows.Forms.Label();
+            this.comboBoxLd9000SelInternationalChar = new System.Windows.Forms.ComboBox();
+            this.comboBoxLd9000PassThru = new System.Windows.Forms.ComboBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.buttonLd9000SaveCpIcsDefault = new System.Windows.Forms.Button();
+            this.buttonLd9000TestInternationalCharSet = new System.Windows.Forms.Button();
+            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.comboBoxLd9000DownLoadFont = new System.Windows.Forms.ComboBox();
+            this.tabPageSystemCommand = new System.Windows.Forms.TabPage();
+            this.groupBox33 = new System.Windows.Forms.GroupBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.comboBoxSystemSelBaudRate = new System.Windows.Forms.ComboBox();
+            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.comboBoxSystemSelIntCharCodePage = new System.Windows.Forms.ComboBox();
+            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.comboBoxSelCommandSet = new System.Windows.Forms.ComboBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.comboBoxSystemSelParityCheck = new System.Windows.Forms.ComboBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.comboBoxSystemSelIntChar = new System.Windows.Forms.ComboBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.comboBoxSystemSelCodePage = new System.Windows.Forms.ComboBox();
+            this.groupBox38 = new System.Windows.Forms.GroupBox();
+            this.buttonSystemComShowFwVer = new System.Windows.Forms.Button();
+            this.buttonSystemComDspRestart = new System.Windows.Forms.Button();
+            this.buttonSystemComSaveTitleData = new System.Windows.Forms.Button();
+            this.groupBox35 = new System.Windows.Forms.GroupBox();
+            this.buttonSystemComClearFlashTitleData = new System.Windows.Forms.Button();
+            this.buttonSystemComClearFlashSystemData = new System.Windows.Forms.Button();
+            this.buttonSystemComClearFlashAllSetupData = new System.Windows.Forms.Button();
+            this.buttonSystemComRunDemo = new System.Windows.Forms.Button();
+            this.buttonMivolixRunDemo = new System.Windows.Forms.Button();
+            this.groupBox36 = new System.Windows.Forms.GroupBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.comboBoxMivolixSelectIcs = new System.Windows.Forms.ComboBox();
+            this.comboBoxSystemSelDataLength = new System.Windows.Forms.ComboBox();
+            this.label50 = new System.Windows.Forms.Label();
+            this.buttonMivolixTestIcs = new System.Windows.Forms.Button();
+            this.tabCd5220 = new System.Windows.Forms.TabPage();
+            this.groupBox37 = new System.Windows.Forms.GroupBox();
+            this.textBox5220CursorY = new System.Windows.Forms.TextBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.textBox5220CursorX = new System.Windows.Forms.TextBox();
+            this.checkBox5220CursorOn = new System.Windows.Forms.CheckBox();
+            this.label52 = new System.Windows.Forms.Label();
+            this.button5220Goto = new System.Windows.Forms.Button();
+            this.button5220CursorUpRightMost = new System.Windows.Forms.Button();
+            this.button5220CursorDownLeftMost = new System.Windows.Forms.Button();
+            this.button5220CursorEnd = new System.Windows.Forms.Button();
+            this.button5220CursorRightMost = new System.Windows.Forms.Button();
+            this.button5220CursorLeftMost = new System.Windows.Forms.Button();
+            this.button5220CursorHome = new System.Windows.Forms.Button();
+            this.button5220CursorRight = new System.Windows.Forms.Button();
+            this.button5220CursorLeft = new System.Windows.Forms.Button();
+            this.button5220CursorDown = new System.Windows.Forms.Button();
+            this.button5220CursorUp = new System.Windows.Forms.Button();
+            this.groupBox39 = new System.Windows.Forms.GroupBox();
+            this.textBox5220SendData = new System.Windows.Forms.TextBox();
+            this.checkBox5220CharReverse = new System.Windows.Forms.CheckBox();
+            this.button5220SendText = new System.Windows.Forms.Button();
+            this.button5220FillDsp = new System.Windows.Forms.Button();
+            this.comboBox5220Brightness = new System.Windows.Forms.ComboBox();
+            this.label54 = new System.Windows.Forms.Label();
+            this.button5220ClearCursorLine = new System.Windows.Forms.Button();
+            this.label55 = new System.Windows.Forms.Label();
+            this.button5220InitialDsp = new System.Windows.Forms.Button();
+            this.button5220ClearDsp = new System.Windows.Forms.Button();
+            this.comboBox5220ScreenMode = new System.Windows.Forms.ComboBox();
+            this.groupBox40 = new System.Windows.Forms.GroupBox();
+            this.button5220TestIcs = new System.Windows.Forms.Button();
+            this.label53 = new System.Windows.Forms.Label();
+            this.comboBox5220SelectIcs = new System.Windows.Forms.ComboBox();
+            this.groupBox41 = new System.Windows.Forms.GroupBox();
+            this.button5220TestData80ToFF = new System.Windows.Forms.Button();
+            this.label56 = new System.Windows.Forms.Label();
+            this.comboBox5220SelCodePage = new System.Windows.Forms.ComboBox();
+            this.checkBox5220KanjiMode = new System.Windows.Forms.CheckBox();
+            this.groupBox42 = new System.Windows.Forms.GroupBox();
+            this.textBox5220EscQA = new System.Windows.Forms.TextBox();
+            this.button5220EscQD = new System.Windows.Forms.Button();
+            this.button5220EscQB = new System.Windows.Forms.Button();
+            this.button5220EscQA = new System.Windows.Forms.Button();
+            this.textBox5220EscQD = new System.Windows.Forms.TextBox();
+            this.textBox5220EscQB = new System.Windows.Forms.TextBox();
+            this.toolStrip1.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabMivolix1.SuspendLayout();
+            this.groupBox36.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.tabMivolix2.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.tabCd5220.SuspendLayout();
+            this.groupBox42.SuspendLayout();
+            this.groupBox40.SuspendLayout();
+            this.groupBox41.SuspendLayout();
+            this.groupBox39.SuspendLayout();
+            this.groupBox37.SuspendLayout();
+            this.tabPOS7300.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.groupBox21.SuspendLayout();
+            this.groupBox20.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.tabLD9000.SuspendLayout();
+            this.groupBox31.SuspendLayout();
+            this.groupBox30.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            this.groupBox24.SuspendLayout();
+            this.groupBox25.SuspendLayout();
+            this.groupBox27.SuspendLayout();
+            this.groupBox28.SuspendLayout();
+            this.groupBox29.SuspendLayout();
+            this.tabIcd2002.SuspendLayout();
+            this.tabPageSystemCommand.SuspendLayout();
+            this.groupBox35.SuspendLayout();
+            this.groupBox38.SuspendLayout();
+            this.groupBox34.SuspendLayout();
+            this.groupBox33.SuspendLayout();
+            this.groupBox32.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.AutoSize = false;
+            this.toolStrip1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripLabel1,
+            this.toolStripCmbComNo,
+            this.toolStripSeparator1,
+            this.toolStripLabel2,
+            this.toolStripCmbBaudRate,
+            this.toolStripSeparator2,
+            this.toolStripLabel3,
+            this.toolStripCmbComFm});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
+            this.toolStrip1.Size = new System.Drawing.Size(694, 38);
+            this.toolStrip1.TabIndex = 0;
+            this.toolStrip1.Text = "toolStrip1";
+            // 
+            // toolStripLabel1
+            // 
+            this.toolStripLabel1.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStripLabel1.Name = "toolStripLabel1";
+            this.toolStripLabel1.Size = new System.Drawing.Size(71, 35);
+            this.toolStripLabel1.Text = " ComPort";
+            // 
+            // toolStripCmbComNo
+            // 
+            this.toolStripCmbComNo.AutoSize = false;
+            this.toolStripCmbComNo.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStripCmbComNo.Name = "toolStripCmbComNo";
+            this.toolStripCmbComNo.Size = new System.Drawing.Size(120, 25);
+            this.toolStripCmbComNo.Text = "COM1";
+            this.toolStripCmbComNo.SelectedIndexChanged += new System.EventHandler(this.toolStripCmbComNo_Selected);
+            this.toolStripCmbComNo.Click += new System.EventHandler(this.toolStripCmbComNo_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 38);
+            // 
+            // toolStripLabel2
+            // 
+            this.toolStripLabel2.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStripLabel2.Name = "toolStripLabel2";
+            this.toolStripLabel2.Size = new System.Drawing.Size(73, 35);
+            this.toolStripLabel2.Text = "BaudRate";
+            // 
+            // toolStripCmbBaudRate
+            // 
+            this.toolStripCmbBaudRate.AutoSize = false;
+            this.toolStripCmbBaudRate.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStripCmbBaudRate.Items.AddRange(new object[] {
+            "4800",
+            "9600",
+            "19200",
+            "38400",
+            "115200"});
+            this.toolStripCmbBaudRate.Name = "toolStripCmbBaudRate";
+            this.toolStripCmbBaudRate.Size = new System.Drawing.Size(75, 25);
+            this.toolStripCmbBaudRate.Text = "9600";
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 38);
+            // 
+            // toolStripLabel3
+            // 
+            this.toolStripLabel3.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStripLabel3.Name = "toolStripLabel3";
+            this.toolStripLabel3.Size = new System.Drawing.Size(55, 35);
+            this.toolStripLabel3.Text = "Format";
+            // 
+            // toolStripCmbComFm
+            // 
+            this.toolStripCmbComFm.AutoSize = false;
+            this.toolStripCmbComFm.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toolStripCmbComFm.Items.AddRange(new object[] {
+            "N,8,1",
+            "E,8,1",
+            "O,8,1"});
+            this.toolStripCmbComFm.Name = "toolStripCmbComFm";
+            this.toolStripCmbComFm.Size = new System.Drawing.Size(60, 25);
+            this.toolStripCmbComFm.Text = "N,8,1";
+            // 
+            // imageList1
+            // 
+            this.imageList1.ColorDepth = System.Windows.Forms.ColorDepth.Depth8Bit;
+            this.imageList1.ImageSize = new System.Drawing.Size(16, 16);
+            this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            // Blank placeholders for the arrow icons, whose resource file is missing.
+            for (int i = 0; i < 10; i++)
+                this.imageList1.Images.Add(new System.Drawing.Bitmap(16, 16));
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabMivolix1);
+            this.tabControl1.Controls.Add(this.tabMivolix2);
+            this.tabControl1.Controls.Add(this.tabCd5220);
+            this.tabControl1.Controls.Add(this.tabPOS7300);
+            this.tabControl1.Controls.Add(this.tabLD9000);
+            this.tabControl1.Controls.Add(this.tabIcd2002);
+            this.tabControl1.Controls.Add(this.tabPageSystemCommand);
+            this.tabControl1.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tabControl1.Location = new System.Drawing.Point(0, 38);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(694, 373);
+            this.tabControl1.TabIndex = 1;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1Select);
+            // 
+            // tabMivolix1
+            // 
+            this.tabMivolix1.Controls.Add(this.buttonMivolixRunDemo);
+            this.tabMivolix1.Controls.Add(this.groupBox36);
+            this.tabMivolix1.Controls.Add(this.groupBox16);
+            this.tabMivolix1.Controls.Add(this.groupBox15);
+            this.tabMivolix1.Controls.Add(this.groupBox5);
+            this.tabMivolix1.Controls.Add(this.groupBox4);
+            this.tabMivolix1.Controls.Add(this.groupBox3);
+            this.tabMivolix1.Controls.Add(this.groupBox1);
+            this.tabMivolix1.Location = new System.Drawing.Point(4, 26);
+            this.tabMivolix1.Name = "tabMivolix1";
+            this.tabMivolix1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabMivolix1.Size = new System.Drawing.Size(686, 343);
+            this.tabMivolix1.TabIndex = 0;
+            this.tabMivolix1.Text = "Mivolix";
+            this.tabMivolix1.UseVisualStyleBackColor = true;
+            // 
+            // buttonMivolixRunDemo
+            // 
+            this.buttonMivolixRunDemo.AutoSize = true;
+            this.buttonMivolixRunDemo.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonMivolixRunDemo.Location = new System.Drawing.Point(440, 122);
+            this.buttonMivolixRunDemo.Margin = new System.Windows.Forms.Padding(0);
+            this.buttonMivolixRunDemo.Name = "buttonMivolixRunDemo";
+            this.buttonMivolixRunDemo.Size = new System.Drawing.Size(192, 30);
+            this.buttonMivolixRunDemo.TabIndex = 94;
+            this.buttonMivolixRunDemo.Text = "Run Demo";
+            this.buttonMivolixRunDemo.UseVisualStyleBackColor = true;
+            this.buttonMivolixRunDemo.Click += new System.EventHandler(this.buttonMivolixRunDemo_Click);
+            // 
+            // groupBox36
+            // 
+            this.groupBox36.Controls.Add(this.buttonMivolixTestIcs);
+            this.groupBox36.Controls.Add(this.label49);
+            this.groupBox36.Controls.Add(this.comboBoxMivolixSelectIcs);
+            this.groupBox36.Location = new System.Drawing.Point(255, 245);
+            this.groupBox36.Name = "groupBox36";
+            this.groupBox36.Size = new System.Drawing.Size(179, 89);
+            this.groupBox36.TabIndex = 93;
+            this.groupBox36.TabStop = false;
+            this.groupBox36.Text = "International Char. Set";
+            // 
+            // buttonMivolixTestIcs
+            // 
+            this.buttonMivolixTestIcs.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonMivolixTestIcs.Location = new System.Drawing.Point(5, 53);
+            this.buttonMivolixTestIcs.Margin = new System.Windows.Forms.Padding(0);
+            this.buttonMivolixTestIcs.Name = "buttonMivolixTestIcs";
+            this.buttonMivolixTestIcs.Size = new System.Drawing.Size(168, 28);
+            this.buttonMivolixTestIcs.TabIndex = 69;
+            this.buttonMivolixTestIcs.Text = "Test International Char.";
+            this.buttonMivolixTestIcs.UseVisualStyleBackColor = true;
+            this.buttonMivolixTestIcs.Click += new System.EventHandler(this.buttonMivolixTestIcs_Click);
+            // 
+            // label49
+            // 
+            this.label49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label49.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label49.Location = new System.Drawing.Point(5, 23);
+            this.label49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(115, 25);
+            this.label49.TabIndex = 68;
+            this.label49.Text = "Select ICS";
+            this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // comboBoxMivolixSelectIcs
+            // 
+            this.comboBoxMivolixSelectIcs.FormattingEnabled = true;
+            this.comboBoxMivolixSelectIcs.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13"});
+            this.comboBoxMivolixSelectIcs.Location = new System.Drawing.Point(125, 23);
+            this.comboBoxMivolixSelectIcs.Name = "comboBoxMivolixSelectIcs";
+            this.comboBoxMivolixSelectIcs.Size = new System.Drawing.Size(50, 25);
+            this.comboBoxMivolixSelectIcs.TabIndex = 67;
+            this.comboBoxMivolixSelectIcs.Text = "0";
+            this.comboBoxMivolixSelectIcs.SelectedIndexChanged += new System.EventHandler(this.comboBoxMivolixSelectIcs_SelectedIndexChanged);
+            // 
+            // groupBox16
+            // 
+            this.groupBox16.Controls.Add(this.buttonMivolixTestCodepage);
+            this.groupBox16.Controls.Add(this.label3);
+            this.groupBox16.Controls.Add(this.comboBoxSelCodePage);
+            this.groupBox16.Location = new System.Drawing.Point(255, 153);
+            this.groupBox16.Name = "groupBox16";
+            this.groupBox16.Size = new System.Drawing.Size(179, 89);
+            this.groupBox16.TabIndex = 92;
+            this.groupBox16.TabStop = false;
+            this.groupBox16.Text = "Code Page";
+            // 
+            // buttonMivolixTestCodepage
+            // 
+            this.buttonMivolixTestCodepage.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonMivolixTestCodepage.Location = new System.Drawing.Point(5, 53);
+            this.buttonMivolixTestCodepage.Margin = new System.Windows.Forms.Padding(0);
+            this.buttonMivolixTestCodepage.Name = "buttonMivolixTestCodepage";
+            this.buttonMivolixTestCodepage.Size = new System.Drawing.Size(168, 28);
+            this.buttonMivolixTestCodepage.TabIndex = 69;
+            this.buttonMivolixTestCodepage.Text = "Test 80H~FFH";
+            this.buttonMivolixTestCodepage.UseVisualStyleBackColor = true;
+            this.buttonMivolixTestCodepage.Click += new System.EventHandler(this.buttonTest80_FF_Click);
+            // 
+            // label3
+            // 
+            this.label3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label3.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label3.Location = new System.Drawing.Point(5, 23);
+            this.label3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(115, 25);
+            this.label3.TabIndex = 68;
+            this.label3.Text = "Sel. Code Page";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // comboBoxSelCodePage
+            // 
+            this.comboBoxSelCodePage.FormattingEnabled = true;
+            this.comboBoxSelCodePage.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20"});
+            this.comboBoxSelCodePage.Location = new System.Drawing.Point(125, 23);
+            this.comboBoxSelCodePage.Name = "comboBoxSelCodePage";
+            this.comboBoxSelCodePage.Size = new System.Drawing.Size(50, 25);
+            this.comboBoxSelCodePage.TabIndex = 67;
+            this.comboBoxSelCodePage.Text = "0";
+            this.comboBoxSelCodePage.SelectedIndexChanged += new System.EventHandler(this.comboBoxSelCodePage_SelectedIndexChanged);
+            // 
+            // groupBox15
+            // 
+            this.groupBox15.Controls.Add(this.textBoxSemicolon);
+            this.groupBox15.Controls.Add(this.buttonDspSemicolon);
+            this.groupBox15.Controls.Add(this.textBoxComma);
+            this.groupBox15.Controls.Add(this.buttonDspComma);
+            this.groupBox15.Controls.Add(this.textBoxPeriod);
+            this.groupBox15.Controls.Add(this.buttonDspPeriod);
+            this.groupBox15.Location = new System.Drawing.Point(440, 3);
+            this.groupBox15.Name = "groupBox15";
+            this.groupBox15.Size = new System.Drawing.Size(192, 113);
+            this.groupBox15.TabIndex = 91;
+            this.groupBox15.TabStop = false;
+            this.groupBox15.Text = "Period, Comma, Semicolon";
+            // 
+            // textBoxSemicolon
+            // 
+            this.textBoxSemicolon.Font = new System.Drawing.Font("Consolas", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxSemicolon.Location = new System.Drawing.Point(132, 82);
+            this.textBoxSemicolon.MaxLength = 1;
+            this.textBoxSemicolon.Name = "textBoxSemicolon";
+            this.textBoxSemicolon.Size = new System.Drawing.Size(50, 25);
+            this.textBoxSemicolon.TabIndex = 6;
+            this.textBoxSemicolon.Text = ";";
+            // 
+            // buttonDspSemicolon
+            // 
+            this.buttonDspSemicolon.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonDspSemicolon.Location = new System.Drawing.Point(6, 81);
+            this.buttonDspSemicolon.Margin = new System.Windows.Forms.Padding(0);
+            this.buttonDspSemicolon.Name = "buttonDspSemicolon";
+            this.buttonDspSemicolon.Size = new System.Drawing.Size(120, 28);
+            this.buttonDspSemicolon.TabIndex = 5;
+            this.buttonDspSemicolon.Text = "Semicolon";
+            this.buttonDspSemicolon.UseVisualStyleBackColor = true;
+            this.buttonDspSemicolon.Click += new System.EventHandler(this.buttonDspSemicolon_Click);
+            // 
+            // textBoxComma
+            // 
+            this.textBoxComma.Font = new System.Drawing.Font("Consolas", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxComma.Location = new System.Drawing.Point(132, 51);
+            this.textBoxComma.MaxLength = 1;
+            this.textBoxComma.Name = "textBoxComma";
+            this.textBoxComma.Size = new System.Drawing.Size(50, 25);
+            this.textBoxComma.TabIndex = 4;
+            this.textBoxComma.Text = ",";
+            // 
+            // buttonDspComma
+            // 
+            this.buttonDspComma.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonDspComma.Location = new System.Drawing.Point(6, 50);
+            this.buttonDspComma.Margin = new System.Windows.Forms.Padding(0);
+            this.buttonDspComma.Name = "buttonDspComma";
+            this.buttonDspComma.Size = new System.Drawing.Size(120, 28);
+            this.buttonDspComma.TabIndex = 3;
+            this.buttonDspComma.Text = "Comma";
+            this.buttonDspComma.UseVisualStyleBackColor = true;
+            this.buttonDspComma.Click += new System.EventHandler(this.buttonDspComma_Click);
+            // 
+            // textBoxPeriod
+            // 
+            this.textBoxPeriod.Font = new System.Drawing.Font("Consolas", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxPeriod.Location = new System.Drawing.Point(132, 20);
+            this.textBoxPeriod.MaxLength = 1;
+            this.textBoxPeriod.Name = "textBoxPeriod";
+            this.textBoxPeriod.Size = new System.Drawing.Size(50, 25);
+            this.textBoxPeriod.TabIndex = 2;
+            this.textBoxPeriod.Text = ".";
+            // 
+            // buttonDspPeriod
+            // 
+            this.buttonDspPeriod.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonDspPeriod.Location = new System.Drawing.Point(6, 19);
+            this.buttonDspPeriod.Margin = new System.Windows.Forms.Padding(0);
+            this.buttonDspPeriod.Name = "buttonDspPeriod";
+            this.buttonDspPeriod.Size = new System.Drawing.Size(120, 28);
+            this.buttonDspPeriod.TabIndex = 1;
+            this.buttonDspPeriod.Text = "Period";
+            this.buttonDspPeriod.UseVisualStyleBackColor = true;
+            this.buttonDspPeriod.Click += new System.EventHandler(this.buttonDspPeriod_Click);
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.txtSendText);
+            this.groupBox5.Controls.Add(this.btnSendTxt);
+            this.groupBox5.Controls.Add(this.cmbDspBlink);
+            this.groupBox5.Controls.Add(this.label38);
+            this.groupBox5.Controls.Add(this.cmbBrightness);
+            this.groupBox5.Controls.Add(this.label4);
+            this.groupBox5.Controls.Add(this.cmbScreenMode);
+            this.groupBox5.Controls.Add(this.label13);
+            this.groupBox5.Controls.Add(this.btnDspFillPage);
+            this.groupBox5.Controls.Add(this.btnClrCursorLine);
+            this.groupBox5.Controls.Add(this.btnDspClearPage);
+            this.groupBox5.Controls.Add(this.btnInitDsp);
+            this.groupBox5.Location = new System.Drawing.Point(4, 116);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(246, 212);
+            this.groupBox5.TabIndex = 14;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "Others";
+            // 
+            // txtSendText
+            // 
+            this.txtSendText.Font = new System.Drawing.Font("Consolas", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSendText.Location = new System.Drawing.Point(100, 177);
+            this.txtSendText.MaxLength = 40;
+            this.txtSendText.Name = "txtSendText";
+            this.txtSendText.Size = new System.Drawing.Size(137, 25);
+            this.txtSendText.TabIndex = 79;
+            this.txtSendText.Text = "0123456789012";
+            // 
+            // btnSendTxt
+            // 
+            this.btnSendTxt.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSendTxt.Location = new System.Drawing.Point(4, 177);
+            this.btnSendTxt.Margin = new System.Windows.Forms.Padding(0);
+            this.btnSendTxt.Name = "btnSendTxt";
+            this.btnSendTxt.Size = new System.Drawing.Size(93, 25);
+            this.btnSendTxt.TabIndex = 78;
+            this.btnSendTxt.Text = "Send Text";
+            this.btnSendTxt.UseVisualStyleBackColor = true;
+            this.btnSendTxt.Click += new System.EventHandler(this.btnSendTxt_Click);
+            // 
+            // cmbDspBlink
+            // 
+            this.cmbDspBlink.FormattingEnabled = true;
+            this.cmbDspBlink.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "20",
+            "30",
+            "40",
+            "50",
+            "60",
+            "70",
+            "80",
+            "90",
+            "100",
+            "200",
+            "250",
+            "255"});
+            this.cmbDspBlink.Location = new System.Drawing.Point(91, 147);
+            this.cmbDspBlink.Name = "cmbDspBlink";
+            this.cmbDspBlink.Size = new System.Drawing.Size(50, 25);
+            this.cmbDspBlink.TabIndex = 77;
+            this.cmbDspBlink.Text = "10";
+            this.cmbDspBlink.SelectedIndexChanged += new System.EventHandler(this.cboDspBlink_SelectedIndexChanged);
+            // 
+            // label38
+            // 
+            this.label38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label38.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label38.Location = new System.Drawing.Point(5, 147);
+            this.label38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(84, 25);
+            this.label38.TabIndex = 76;
+            this.label38.Text = "Dsp Blink";
+            this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cmbBrightness
+            // 
+            this.cmbBrightness.FormattingEnabled = true;
+            this.cmbBrightness.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5"});
+            this.cmbBrightness.Location = new System.Drawing.Point(91, 116);
+            this.cmbBrightness.Name = "cmbBrightness";
+            this.cmbBrightness.Size = new System.Drawing.Size(50, 25);
+            this.cmbBrightness.TabIndex = 75;
+            this.cmbBrightness.Text = "4";
+            this.cmbBrightness.SelectedIndexChanged += new System.EventHandler(this.cmbBrightness_SelectedIndexChanged);
+            // 
+            // label4
+            // 
+            this.label4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label4.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label4.Location = new System.Drawing.Point(5, 116);
+            this.label4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(84, 25);
+            this.label4.TabIndex = 74;
+            this.label4.Text = "Brightness  ";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cmbScreenMode
+            // 
+            this.cmbScreenMode.FormattingEnabled = true;
+            this.cmbScreenMode.Items.AddRange(new object[] {
+            "Overwrite",
+            "Vertical Scroll",
+            "Horzontal Scroll"});
+            this.cmbScreenMode.Location = new System.Drawing.Point(104, 86);
+            this.cmbScreenMode.Name = "cmbScreenMode";
+            this.cmbScreenMode.Size = new System.Drawing.Size(134, 25);
+            this.cmbScreenMode.TabIndex = 73;
+            this.cmbScreenMode.Text = "Overwrite";
+            this.cmbScreenMode.SelectedIndexChanged += new System.EventHandler(this.cmbScreenMode_SelectedIndexChanged);
+            // 
+            // label13
+            // 
+            this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label13.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label13.Location = new System.Drawing.Point(5, 86);
+            this.label13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(100, 25);
+            this.label13.TabIndex = 72;
+            this.label13.Text = "Screen Mode";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // btnDspFillPage
+            // 
+            this.btnDspFillPage.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDspFillPage.Location = new System.Drawing.Point(124, 52);
+            this.btnDspFillPage.Margin = new System.Windows.Forms.Padding(0);
+            this.btnDspFillPage.Name = "btnDspFillPage";
+            this.btnDspFillPage.Size = new System.Drawing.Size(115, 30);
+            this.btnDspFillPage.TabIndex = 71;
+            this.btnDspFillPage.Text = "Fill Display";
+            this.btnDspFillPage.UseVisualStyleBackColor = true;
+            this.btnDspFillPage.Click += new System.EventHandler(this.btnDspFillPage_Click);
+            // 
+            // btnClrCursorLine
+            // 
+            this.btnClrCursorLine.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnClrCursorLine.Location = new System.Drawing.Point(4, 52);
+            this.btnClrCursorLine.Margin = new System.Windows.Forms.Padding(0);
+            this.btnClrCursorLine.Name = "btnClrCursorLine";
+            this.btnClrCursorLine.Size = new System.Drawing.Size(115, 30);
+            this.btnClrCursorLine.TabIndex = 70;
+            this.btnClrCursorLine.Text = "Clr Cursor Line";
+            this.btnClrCursorLine.UseVisualStyleBackColor = true;
+            this.btnClrCursorLine.Click += new System.EventHandler(this.btnClrCursorLine_Click);
+            // 
+            // btnDspClearPage
+            // 
+            this.btnDspClearPage.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDspClearPage.Location = new System.Drawing.Point(124, 19);
+            this.btnDspClearPage.Margin = new System.Windows.Forms.Padding(0);
+            this.btnDspClearPage.Name = "btnDspClearPage";
+            this.btnDspClearPage.Size = new System.Drawing.Size(115, 30);
+            this.btnDspClearPage.TabIndex = 69;
+            this.btnDspClearPage.Text = "Clear Display";
+            this.btnDspClearPage.UseVisualStyleBackColor = true;
+            this.btnDspClearPage.Click += new System.EventHandler(this.btnDspClearPage_Click);
+            // 
+            // btnInitDsp
+            // 
+            this.btnInitDsp.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnInitDsp.Location = new System.Drawing.Point(4, 19);
+            this.btnInitDsp.Margin = new System.Windows.Forms.Padding(0);
+            this.btnInitDsp.Name = "btnInitDsp";
+            this.btnInitDsp.Size = new System.Drawing.Size(115, 30);
+            this.btnInitDsp.TabIndex = 68;
+            this.btnInitDsp.Text = "Initial Display";
+            this.btnInitDsp.UseVisualStyleBackColor = true;
+            this.btnInitDsp.Click += new System.EventHandler(this.btnInitDsp_Click);
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.btnSetTime);
+            this.groupBox4.Controls.Add(this.btnDspTime);
+            this.groupBox4.Location = new System.Drawing.Point(255, 3);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(179, 55);
+            this.groupBox4.TabIndex = 13;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Time Clock";
+            // 
+            // btnSetTime
+            // 
+            this.btnSetTime.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSetTime.Location = new System.Drawing.Point(11, 19);
+            this.btnSetTime.Margin = new System.Windows.Forms.Padding(0);
+            this.btnSetTime.Name = "btnSetTime";
+            this.btnSetTime.Size = new System.Drawing.Size(80, 30);
+            this.btnSetTime.TabIndex = 13;
+            this.btnSetTime.Text = "Set Time";
+            this.btnSetTime.UseVisualStyleBackColor = true;
+            this.btnSetTime.Click += new System.EventHandler(this.btnSetTime_Click);
+            // 
+            // btnDspTime
+            // 
+            this.btnDspTime.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDspTime.Location = new System.Drawing.Point(93, 19);
+            this.btnDspTime.Margin = new System.Windows.Forms.Padding(0);
+            this.btnDspTime.Name = "btnDspTime";
+            this.btnDspTime.Size = new System.Drawing.Size(80, 30);
+            this.btnDspTime.TabIndex = 14;
+            this.btnDspTime.Text = "Dsp Time";
+            this.btnDspTime.UseVisualStyleBackColor = true;
+            this.btnDspTime.Click += new System.EventHandler(this.btnDspTime_Click);
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.btnTestAscii);
+            this.groupBox3.Controls.Add(this.btnTestAscii320);
+            this.groupBox3.Location = new System.Drawing.Point(255, 61);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(179, 89);
+            this.groupBox3.TabIndex = 12;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "ASCII Char. Test";
+            // 
+            // btnTestAscii
+            // 
+            this.btnTestAscii.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnTestAscii.Location = new System.Drawing.Point(5, 19);
+            this.btnTestAscii.Margin = new System.Windows.Forms.Padding(0);
+            this.btnTestAscii.Name = "btnTestAscii";
+            this.btnTestAscii.Size = new System.Drawing.Size(168, 30);
+            this.btnTestAscii.TabIndex = 12;
+            this.btnTestAscii.Text = "Test 20H~7FH";
+            this.btnTestAscii.UseVisualStyleBackColor = true;
+            this.btnTestAscii.Click += new System.EventHandler(this.btnTestAscii_Click);
+            // 
+            // btnTestAscii320
+            // 
+            this.btnTestAscii320.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnTestAscii320.Location = new System.Drawing.Point(5, 52);
+            this.btnTestAscii320.Margin = new System.Windows.Forms.Padding(0);
+            this.btnTestAscii320.Name = "btnTestAscii320";
+            this.btnTestAscii320.Size = new System.Drawing.Size(168, 30);
+            this.btnTestAscii320.TabIndex = 11;
+            this.btnTestAscii320.Text = "Test 320 Char.";
+            this.btnTestAscii320.UseVisualStyleBackColor = true;
+            this.btnTestAscii320.Click += new System.EventHandler(this.btnTestAscii320_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.txtCursorY);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.txtCursorX);
+            this.groupBox1.Controls.Add(this.chkCursorOn);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.btnGoto);
+            this.groupBox1.Controls.Add(this.btnRightUpMost);
+            this.groupBox1.Controls.Add(this.btnLeftDownMost);
+            this.groupBox1.Controls.Add(this.btnBottom);
+            this.groupBox1.Controls.Add(this.btnRightMost);
+            this.groupBox1.Controls.Add(this.btnLeftMost);
+            this.groupBox1.Controls.Add(this.btnHome);
+            this.groupBox1.Controls.Add(this.btnRight);
+            this.groupBox1.Controls.Add(this.btnLeft);
+            this.groupBox1.Controls.Add(this.btnDown);
+            this.groupBox1.Controls.Add(this.btnUp);
+            this.groupBox1.Location = new System.Drawing.Point(4, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(246, 111);
+            this.groupBox1.TabIndex = 1;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "Cursor Move";
+            // 
+            // txtCursorY
+            // 
+            this.txtCursorY.Location = new System.Drawing.Point(215, 80);
+            this.txtCursorY.MaxLength = 2;
+            this.txtCursorY.Name = "txtCursorY";
+            this.txtCursorY.Size = new System.Drawing.Size(24, 25);
+            this.txtCursorY.TabIndex = 5;
+            this.txtCursorY.Text = "2";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(191, 85);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(26, 17);
+            this.label2.TabIndex = 6;
+            this.label2.Text = "Y=";
+            // 
+            // txtCursorX
+            // 
+            this.txtCursorX.Location = new System.Drawing.Point(215, 52);
+            this.txtCursorX.MaxLength = 2;
+            this.txtCursorX.Name = "txtCursorX";
+            this.txtCursorX.Size = new System.Drawing.Size(24, 25);
+            this.txtCursorX.TabIndex = 4;
+            this.txtCursorX.Text = "10";
+            // 
+            // chkCursorOn
+            // 
+            this.chkCursorOn.AutoSize = true;
+            this.chkCursorOn.Location = new System.Drawing.Point(144, 21);
+            this.chkCursorOn.Name = "chkCursorOn";
+            this.chkCursorOn.Size = new System.Drawing.Size(96, 21);
+            this.chkCursorOn.TabIndex = 11;
+            this.chkCursorOn.Text = "Cursor On";
+            this.chkCursorOn.UseVisualStyleBackColor = true;
+            this.chkCursorOn.CheckedChanged += new System.EventHandler(this.chkCursorOn_CheckedChanged);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(191, 57);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(26, 17);
+            this.label1.TabIndex = 5;
+            this.label1.Text = "X=";
+            // 
+            // btnGoto
+            // 
+            this.btnGoto.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnGoto.Location = new System.Drawing.Point(142, 51);
+            this.btnGoto.Margin = new System.Windows.Forms.Padding(0);
+            this.btnGoto.Name = "btnGoto";
+            this.btnGoto.Size = new System.Drawing.Size(48, 54);
+            this.btnGoto.TabIndex = 10;
+            this.btnGoto.Text = "Goto (x, y)";
+            this.btnGoto.UseVisualStyleBackColor = true;
+            this.btnGoto.Click += new System.EventHandler(this.btnGoto_Click);
+            // 
+            // btnRightUpMost
+            // 
+            this.btnRightUpMost.ImageIndex = 6;
+            this.btnRightUpMost.ImageList = this.imageList1;
+            this.btnRightUpMost.Location = new System.Drawing.Point(111, 21);
+            this.btnRightUpMost.Margin = new System.Windows.Forms.Padding(0);
+            this.btnRightUpMost.Name = "btnRightUpMost";
+            this.btnRightUpMost.Size = new System.Drawing.Size(28, 28);
+            this.btnRightUpMost.TabIndex = 9;
+            this.btnRightUpMost.UseVisualStyleBackColor = true;
+            this.btnRightUpMost.Click += new System.EventHandler(this.btnRightUpMost_Click);
+            // 
+            // btnLeftDownMost
+            // 
+            this.btnLeftDownMost.ImageIndex = 5;
+            this.btnLeftDownMost.ImageList = this.imageList1;
+            this.btnLeftDownMost.Location = new System.Drawing.Point(5, 77);
+            this.btnLeftDownMost.Margin = new System.Windows.Forms.Padding(0);
+            this.btnLeftDownMost.Name = "btnLeftDownMost";
+            this.btnLeftDownMost.Size = new System.Drawing.Size(28, 28);
+            this.btnLeftDownMost.TabIndex = 8;
+            this.btnLeftDownMost.UseVisualStyleBackColor = true;
+            this.btnLeftDownMost.Click += new System.EventHandler(this.btnLeftDownMost_Click);
+            // 
+            // btnBottom
+            // 
+            this.btnBottom.ImageIndex = 7;
+            this.btnBottom.ImageList = this.imageList1;
+            this.btnBottom.Location = new System.Drawing.Point(111, 77);
+            this.btnBottom.Margin = new System.Windows.Forms.Padding(0);
+            this.btnBottom.Name = "btnBottom";
+            this.btnBottom.Size = new System.Drawing.Size(28, 28);
+            this.btnBottom.TabIndex = 7;
+            this.btnBottom.UseVisualStyleBackColor = true;
+            this.btnBottom.Click += new System.EventHandler(this.btnBottom_Click);
+            // 
+            // btnRightMost
+            // 
+            this.btnRightMost.ImageIndex = 8;
+            this.btnRightMost.ImageList = this.imageList1;
+            this.btnRightMost.Location = new System.Drawing.Point(111, 49);
+            this.btnRightMost.Margin = new System.Windows.Forms.Padding(0);
+            this.btnRightMost.Name = "btnRightMost";
+            this.btnRightMost.Size = new System.Drawing.Size(28, 28);
+            this.btnRightMost.TabIndex = 6;
+            this.btnRightMost.UseVisualStyleBackColor = true;
+            this.btnRightMost.Click += new System.EventHandler(this.btnRightMost_Click);
+            // 
+            // btnLeftMost
+            // 
+            this.btnLeftMost.ImageIndex = 9;
+            this.btnLeftMost.ImageList = this.imageList1;
+            this.btnLeftMost.Location = new System.Drawing.Point(5, 49);
+            this.btnLeftMost.Margin = new System.Windows.Forms.Padding(0);
+            this.btnLeftMost.Name = "btnLeftMost";
+            this.btnLeftMost.Size = new System.Drawing.Size(28, 28);
+            this.btnLeftMost.TabIndex = 5;
+            this.btnLeftMost.UseVisualStyleBackColor = true;
+            this.btnLeftMost.Click += new System.EventHandler(this.btnLeftMost_Click);
+            // 
+            // btnHome
+            // 
+            this.btnHome.ImageIndex = 4;
+            this.btnHome.ImageList = this.imageList1;
+            this.btnHome.Location = new System.Drawing.Point(5, 21);
+            this.btnHome.Margin = new System.Windows.Forms.Padding(0);
+            this.btnHome.Name = "btnHome";
+            this.btnHome.Size = new System.Drawing.Size(28, 28);
+            this.btnHome.TabIndex = 4;
+            this.btnHome.UseVisualStyleBackColor = true;
+            this.btnHome.Click += new System.EventHandler(this.btnHome_Click);
+            // 
+            // btnRight
+            // 
+            this.btnRight.ImageIndex = 3;
+            this.btnRight.ImageList = this.imageList1;
+            this.btnRight.Location = new System.Drawing.Point(83, 49);
+            this.btnRight.Margin = new System.Windows.Forms.Padding(0);
+            this.btnRight.Name = "btnRight";
+            this.btnRight.Size = new System.Drawing.Size(28, 28);
+            this.btnRight.TabIndex = 3;
+            this.btnRight.UseVisualStyleBackColor = true;
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+        }
+
+
         private void InitializeComponentPart2()
         {
             //
@@ -127,6 +1312,7 @@ namespace LorvaTor
             this.cmbCharSizeY.Size = new System.Drawing.Size(40, 25);
             this.cmbCharSizeY.TabIndex = 72;
             this.cmbCharSizeY.Text = "1";
+            this.cmbCharSizeY.SelectedIndexChanged += new System.EventHandler(this.cmbCharSizeY_SelectedIndexChanged);
             //
             // chkCharHighlight
             //
@@ -137,6 +1323,7 @@ namespace LorvaTor
             this.chkCharHighlight.TabIndex = 74;
             this.chkCharHighlight.Text = "Char Highlight";
             this.chkCharHighlight.UseVisualStyleBackColor = true;
+            this.chkCharHighlight.CheckedChanged += new System.EventHandler(this.chkCharHighlight_CheckedChanged);
             //
             // chkCharReverse
             //
@@ -147,6 +1334,7 @@ namespace LorvaTor
             this.chkCharReverse.TabIndex = 75;
             this.chkCharReverse.Text = "Char Reverse";
             this.chkCharReverse.UseVisualStyleBackColor = true;
+            this.chkCharReverse.CheckedChanged += new System.EventHandler(this.chkCharReverse_CheckedChanged);
             //
             // chkCharFontB
             //
@@ -157,6 +1345,7 @@ namespace LorvaTor
             this.chkCharFontB.TabIndex = 76;
             this.chkCharFontB.Text = "Char Font B";
             this.chkCharFontB.UseVisualStyleBackColor = true;
+            this.chkCharFontB.CheckedChanged += new System.EventHandler(this.chkCharFontB_CheckedChanged);
             //
             // cmbCharSizeX
             //
@@ -188,6 +1377,7 @@ namespace LorvaTor
             this.cmbCharSizeX.Size = new System.Drawing.Size(40, 25);
             this.cmbCharSizeX.TabIndex = 73;
             this.cmbCharSizeX.Text = "1";
+            this.cmbCharSizeX.SelectedIndexChanged += new System.EventHandler(this.cmbCharSizeX_SelectedIndexChanged);
             //
             // groupBox14
             //
