@@ -55,6 +55,12 @@ public class RS232
         ComPort.WriteBufferSize = 4096;
         //** Com Port Event Handler **
         ComPort.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
+        // Mono never raises DataReceived on Linux, so there a background thread hands waiting bytes to it.
+        if (Type.GetType("Mono.Runtime") != null)
+            new Thread(() => { while (true) {
+                try { if (ComPort.IsOpen && ComPort.BytesToRead > 0) port_DataReceived(ComPort, null); }
+                catch (Exception) { }
+                Thread.Sleep(1); } }) { IsBackground = true }.Start();
 
         // Runs in the static constructor, so a missing registry key or a non-int value fails the
         // first use of any RS232 member.

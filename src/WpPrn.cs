@@ -157,7 +157,7 @@ public class WpPrn
 
     public static bool SendTestPrintSpecOnce()
     {
-        string str = "";
+        string str = MivolixCom.ExecuteTestPrintStatus;
 
         byte[] barr = System.Text.Encoding.GetEncoding("Big5").GetBytes(str);
         RS232.WriteByte(barr, 0, barr.Length);
