@@ -87,6 +87,7 @@ namespace LorvaTor
         }
         private void toolStripCmbBaudRate_Selected(object sender, EventArgs e)
         {
+            if (RS232.IsPortOpen()) return; // an exchange writes the found rate back here
             RS232.InitialPort((string)toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), (string)toolStripCmbComFm.Text);
             toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbComFm.Text;
             Baudrate = 0;
