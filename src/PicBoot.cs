@@ -28,6 +28,8 @@ public class PicBoot
 
 	static public void WritePicBootErrorToFile(byte[] bb)
 	{
+		File.AppendAllText(Path.Combine(Application.StartupPath, "PicBootError.log"),
+			DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + RS232.ByteArrayToHexString(bb) + Environment.NewLine);
 	}
 
 	/// <summary>
@@ -190,9 +192,9 @@ public class PicBoot
 
 		RS232.RxStartWaitTimeOut = 1000;
 		byte[] bb = RS232.CheckRxBufferToArray();
+		RS232.MsgBoxDisplay = fgMsgBoxDisplay;
 		if (bb.Length > 0)
 			if (bb[0] == 0x55) return true;
-		RS232.MsgBoxDisplay = fgMsgBoxDisplay;
 		if (RS232.MsgBoxDisplay)
 		{
 			System.Windows.Forms.MessageBox.Show("PicBoot Synchronization Error ???", "*** PicBoot Informations ***",
@@ -410,7 +412,11 @@ public class PicBoot
 				return false;
 			}
 			byte[] cc = RS232.CheckPicBootDataReceive();
-			if(cc == null) return false;
+			if (cc == null)
+			{
+				gVerifyOk = false;
+				return false;
+			}
 
 			byte[] TabRcv = CheckPicBootRxPacketData(cc);
 			if (!CheckPicBootRxPacketFormat(TabRcv))

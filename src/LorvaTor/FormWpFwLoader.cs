@@ -377,7 +377,6 @@ namespace LorvaTor
             this.btnPicBootVerify.TabIndex = 24;
             this.btnPicBootVerify.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnPicBootVerify.UseVisualStyleBackColor = true;
-            this.btnPicBootVerify.Visible = false;
             this.btnPicBootVerify.Click += new System.EventHandler(this.btnPicBootVerify_Click);
             // 
             // groupBox1
@@ -417,7 +416,6 @@ namespace LorvaTor
             this.btnPicBootRun.TabIndex = 26;
             this.btnPicBootRun.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnPicBootRun.UseVisualStyleBackColor = true;
-            this.btnPicBootRun.Visible = false;
             this.btnPicBootRun.Click += new System.EventHandler(this.btnPicBootRun_Click);
             // 
             // btnPicBootWrite
@@ -431,7 +429,6 @@ namespace LorvaTor
             this.btnPicBootWrite.TabIndex = 19;
             this.btnPicBootWrite.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnPicBootWrite.UseVisualStyleBackColor = true;
-            this.btnPicBootWrite.Visible = false;
             this.btnPicBootWrite.Click += new System.EventHandler(this.btnPicBootWrite_Click);
             // 
             // statusStrip3
@@ -491,7 +488,6 @@ namespace LorvaTor
             this.btnPicBootMakeCkSum.TabIndex = 25;
             this.btnPicBootMakeCkSum.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnPicBootMakeCkSum.UseVisualStyleBackColor = true;
-            this.btnPicBootMakeCkSum.Visible = false;
             this.btnPicBootMakeCkSum.Click += new System.EventHandler(this.btnPicBootMakeCkSum_Click);
             // 
             // btnPicBootErase
@@ -506,7 +502,6 @@ namespace LorvaTor
             this.btnPicBootErase.TabIndex = 22;
             this.btnPicBootErase.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnPicBootErase.UseVisualStyleBackColor = true;
-            this.btnPicBootErase.Visible = false;
             this.btnPicBootErase.Click += new System.EventHandler(this.btnPicBootErase_Click);
             // 
             // btnPicBootConnect
@@ -520,7 +515,6 @@ namespace LorvaTor
             this.btnPicBootConnect.TabIndex = 23;
             this.btnPicBootConnect.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnPicBootConnect.UseVisualStyleBackColor = true;
-            this.btnPicBootConnect.Visible = false;
             this.btnPicBootConnect.Click += new System.EventHandler(this.btnPicBootConnect_Click);
             // 
             // tabPage1
@@ -1044,11 +1038,9 @@ namespace LorvaTor
 
         private void btnPicBootWrite_Click(object sender, EventArgs e)
         {
-            // The elapsed time goes into the version label, overwriting the boot loader version
-            // shown after connect.
             double EndTime = DateTime.Now.Ticks;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Purple;
-            toolStripStatusLblVer.Text = "Counting...";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
+            toolStripStatusLblTime.Text = "Counting...";
 
             if (!CheckgLinkFlag()) return;
 
@@ -1060,12 +1052,13 @@ namespace LorvaTor
                 MessageBox.Show("The file name doesn't match model name ???", "*** PicBoot Informations ***", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            if (PicBoot.HexFileToByteArray(msg) == null) return;
 
             toolStripStatusLabel3.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLabel3.Text = "Writing...";
             toolStripStatusLabel7.Text = "...";
 
-            // Buttons are disabled only after both preconditions pass. An early return therefore
+            // Buttons are disabled only after the preconditions pass. An early return therefore
             // leaves them in their previous state.
             ButtonDisable();
 
@@ -1095,8 +1088,8 @@ namespace LorvaTor
             // example, 25,300,000 ticks becomes 2.53 and is shown as "2.53s". EndTime first holds
             // the start tick count, then the elapsed seconds.
             EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Blue;
-            toolStripStatusLblVer.Text = string.Format("{0:F2}", EndTime) + "s";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
+            toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
             // The port is closed even when the open or DSR check failed.
             RS232.PortClose();
@@ -1107,8 +1100,8 @@ namespace LorvaTor
         private void btnPicBootErase_Click(object sender, EventArgs e)
         {
             double EndTime = DateTime.Now.Ticks;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Purple;
-            toolStripStatusLblVer.Text = "Counting...";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
+            toolStripStatusLblTime.Text = "Counting...";
 
             if (!CheckgLinkFlag()) return;
             ButtonDisable();
@@ -1141,8 +1134,8 @@ namespace LorvaTor
             }
 
             EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Blue;
-            toolStripStatusLblVer.Text = string.Format("{0:F2}", EndTime) + "s";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
+            toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
             RS232.PortClose();
             ButtonEnable();
@@ -1172,8 +1165,8 @@ namespace LorvaTor
         private void btnPicBootConnect_Click(object sender, EventArgs e)
         {
             double EndTime = DateTime.Now.Ticks;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Purple;
-            toolStripStatusLblVer.Text = "Counting...";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
+            toolStripStatusLblTime.Text = "Counting...";
 
             toolStripStatusLabel7.Text = "...";
 
@@ -1236,8 +1229,8 @@ namespace LorvaTor
         // elapsed time is shown and the port closed.
         Finish:
             EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Blue;
-            toolStripStatusLblVer.Text = string.Format("{0:F2}", EndTime) + "s";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
+            toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
             RS232.PortClose();
             ButtonEnable();
@@ -1246,8 +1239,8 @@ namespace LorvaTor
         private void btnPicBootVerify_Click(object sender, EventArgs e)
         {
             double EndTime = DateTime.Now.Ticks;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Purple;
-            toolStripStatusLblVer.Text = "Counting...";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
+            toolStripStatusLblTime.Text = "Counting...";
             if (!CheckgLinkFlag()) return;
             string msg = txtPicBootFileName.Text;
             if (msg.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
@@ -1255,6 +1248,7 @@ namespace LorvaTor
                 MessageBox.Show("The file name doesn't match model name ???", "*** PicBoot Informations ***", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            if (PicBoot.HexFileToByteArray(msg) == null) return;
             toolStripStatusLabel3.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLabel3.Text = "Verifying...";
             toolStripStatusLabel7.Text = "...";
@@ -1279,8 +1273,8 @@ namespace LorvaTor
             }
 
             EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Blue;
-            toolStripStatusLblVer.Text = string.Format("{0:F2}", EndTime) + "s";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
+            toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";
@@ -1319,8 +1313,8 @@ namespace LorvaTor
         private void btnPicBootMakeCkSum_Click(object sender, EventArgs e)
         {
             double EndTime = DateTime.Now.Ticks;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Purple;
-            toolStripStatusLblVer.Text = "Counting...";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
+            toolStripStatusLblTime.Text = "Counting...";
             toolStripStatusLabel7.Text = "...";
 
             ButtonDisable();
@@ -1347,8 +1341,8 @@ namespace LorvaTor
             }
 
             EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
-            toolStripStatusLblVer.ForeColor = System.Drawing.Color.Blue;
-            toolStripStatusLblVer.Text = string.Format("{0:F2}", EndTime) + "s";
+            toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
+            toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";
