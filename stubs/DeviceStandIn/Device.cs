@@ -60,7 +60,10 @@ namespace DeviceStandIn
             {
                 int[] fds = { master, POLLIN };
                 if (poll(fds, 1, 50) <= 0)
+                {
+                    lock (this) if (Mode == "printer") Printer.Pause();
                     continue;
+                }
                 int n = read(master, buf, (IntPtr)buf.Length);
                 for (int i = 0; i < n; i++)
                     Receive(buf[i]);

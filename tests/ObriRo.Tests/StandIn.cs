@@ -27,9 +27,11 @@ namespace ObriRo.Tests
                 .Invoke(combo, new object[] { EventArgs.Empty });
         }
 
+        // Leaves the port as the program starts it: on a pty once opened with another format than N,8,1, Mono fails to set its baud rate.
         public void Dispose()
         {
             RS232.PortClose();
+            RS232.InitialPort("COM1", 9600, "N,8,1");
             Device.Dispose();
         }
     }
