@@ -180,6 +180,7 @@ public class Jack {
 		int    DataLen=0x00;
 		int    temp=0;
 		long   addr=0;
+		long   BaseAddr=0;
 		String Title="*** File Informations ***";
 
 		try
@@ -206,6 +207,17 @@ public class Jack {
 						
 						if((TmpCheckSum & 0xFF)!=0x00) return(false);
 					
+						// Data records go to FlashBuf at the extended address plus their own;
+						// type 02 gives a segment (value*16), type 04 the upper 16 bits.
+						if(temp==0x00)
+						{
+							for(i=0x00;i<DataLen;i++)
+								FlashBuf[BaseAddr+addr+i]=(byte)Convert.ToInt32(TmpStr.Substring(2*i+9,2),16);
+							if(BaseAddr+addr+DataLen>PeakAddr) PeakAddr=BaseAddr+addr+DataLen;
+						}
+						if(temp==0x01) return(true);
+						if(temp==0x02) BaseAddr=(long)Convert.ToInt32(TmpStr.Substring(9,4),16)<<4;
+						if(temp==0x04) BaseAddr=(long)Convert.ToInt32(TmpStr.Substring(9,4),16)<<16;
 						break;
 					case " ":break;
 					case "\t":break;

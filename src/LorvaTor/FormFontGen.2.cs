@@ -675,6 +675,37 @@ namespace LorvaTor
             return dArray;
         }
         /// <summary>
+        /// Raster layout: each of the yy dot rows gives ceil(xx/8) bytes with the leftmost dot as
+        /// bit 7, as ImageFileToBinInRasterFormat packs an image; a glyph takes one line, "},"
+        /// after its last byte.
+        /// </summary>
+        private char[,] WriteDotArrayToCformatInRaster(char[,] dArray, StreamWriter sw, int xx, int yy)
+        {
+            string sText = "  {";
+            try
+            {
+                for (int y = 0; y < yy; y++)
+                {
+                    for (int xBin = 0; xBin < (xx + 7) / 8; xBin++)
+                    {
+                        int vvv = 0;
+                        for (int x222 = 0; x222 < 8 && xBin * 8 + x222 < xx; x222++)
+                        {
+                            if (dArray[y, xBin * 8 + x222] == 'O') vvv += (int)(0x80 >> x222);
+                        }
+                        sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
+                    }
+                }
+                sw.WriteLine(sText + "},");
+                sw.WriteLine("");
+            }
+            catch (Exception ef)
+            {
+                MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Question);
+            }
+            return dArray;
+        }
+        /// <summary>
         /// Builds a 13-byte label: ';', 4 hex digits, 4 spaces, the two raw code bytes and CR LF.
         /// For example, 0xA440 gives ";A440    ", then bytes A4 40, then CR LF.
         /// </summary>
@@ -756,6 +787,20 @@ namespace LorvaTor
             TabPage1.Enabled = true;
         }
 
+        private void btnF2HVertical_Click(object sender, EventArgs e)
+        {
+            btnF2HStd_Click(sender, e);
+        }
+
+        private void btnF2HRaster_Click(object sender, EventArgs e)
+        {
+            btnF2HStd_Click(sender, e);
+        }
+
+        /// <summary>
+        /// One C header job for the three buttons: the sender picks the writer (band, column-major
+        /// or raster layout).
+        /// </summary>
         private void btnF2HStd_Click(object sender, EventArgs e)
         {
             int si = 0, sr = 0, ihigh = 0;
@@ -824,7 +869,9 @@ namespace LorvaTor
                         }
 
                         cDotCode = FileBlockToDotMatrix(srFI, sr, si);
-                        WriteDotArrayToCformat(cDotCode, swFO, sr, jjj222);
+                        if (sender == btnF2HVertical) WriteDotArrayToCformatInVertical(cDotCode, swFO, sr, jjj222, 1);
+                        else if (sender == btnF2HRaster) WriteDotArrayToCformatInRaster(cDotCode, swFO, sr, si);
+                        else WriteDotArrayToCformat(cDotCode, swFO, sr, jjj222);
                     }
                     if (Bracket != "") swFO.WriteLine("},");
                     swFO.WriteLine("//");
@@ -843,5 +890,89 @@ namespace LorvaTor
             TabPage1.Enabled = true;
         }
 #endregion "Bin2h Functions"
+
+#region "Hex2Tsk / Asm2Tsk"
+        private void btnHex2BinFileOpen_Click(object sender, EventArgs e)
+        {
+            aFileDlg.SetFileFilter("hex files (*.hex)|*.hex");
+            FinName = aFileDlg.fdlgShowOpen();
+            if (FinName == null)
+                return;
+            txtHex2TskFileInName.Text = FinName;
+        }
+
+        private void btnAsm2TskFileOpen_Click(object sender, EventArgs e)
+        {
+            aFileDlg.SetFileFilter("asm files (*.asm;*.pat;*.x51)|*.asm;*.pat;*.x51|all files (*.*)|*.*");
+            FinName = aFileDlg.fdlgShowOpen();
+            if (FinName == null)
+                return;
+            txtAsm2TskFileInName.Text = FinName;
+        }
+
+        private void btnHex2Tsk_Click(object sender, EventArgs e)
+        {
+            FileToFlashImage(".HEX", ".tsk", txtHex2TskFileOutName);
+        }
+
+        private void btnHex2Bin_Click(object sender, EventArgs e)
+        {
+            FileToFlashImage(".HEX", ".bin", txtHex2TskFileOutName);
+        }
+
+        private void btnAsm2Tsk_Click(object sender, EventArgs e)
+        {
+            FileToFlashImage("", ".tsk", txtAsm2TskFileOutName);
+        }
+
+        /// <summary>
+        /// Converts FinName (Intel HEX for sInExt ".HEX", else ASM) into Jack.FlashBuf and writes
+        /// the buffer from address 0 to the name with sOutExt: for a HEX .tsk up to the end
+        /// address chosen in cboHex2TskAddrSet, else (and for "Default") up to the highest address
+        /// written. The .wfu of chkWfuGen is not written: its format is not known.
+        /// </summary>
+        private void FileToFlashImage(string sInExt, string sOutExt, TextBox txtOut)
+        {
+            double spt = DateTime.Now.Ticks;
+            double ept = DateTime.Now.Ticks;
+            if (FinName.ToUpper().IndexOf(sInExt) < 0 || FinName == "" || FinName == "???")
+            {
+                string ErrorMessage = "The file name doesn't match model name ???";
+                string ErrorTitle = "*** File Informations ***";
+                MessageBox.Show(ErrorMessage, ErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                TabPage1.Enabled = true;
+                return;
+            }
+            TabPage1.Enabled = false;
+
+            Jack.InitFlashBuffer();
+            Jack.PeakAddr = Jack.FlashAddr = 0;
+            bool bOk;
+            if (sInExt == ".HEX") bOk = Jack.CheckHexFileFormat(FinName) && Jack.ConvertHexFileToBin(FinName);
+            else bOk = Jack.ConvertAsmFileToBin(FinName);
+            if (bOk)
+            {
+                long lLen = Jack.PeakAddr;
+                if (sInExt == ".HEX" && sOutExt == ".tsk" && cboHex2TskAddrSet.Text != "Default")
+                    lLen = Convert.ToInt32(cboHex2TskAddrSet.Text, 16) + 1;
+                FoutName = FinName.Substring(0, FinName.IndexOf(".")) + sOutExt;
+                txtOut.Text = FoutName;
+                try
+                {
+                    FileStream aFout = new FileStream(FoutName, FileMode.Create);
+                    aFout.Write(Jack.FlashBuf, 0, (int)lLen);
+                    aFout.Close();
+                    MessageBox.Show("File is transfered.", "File Status", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                catch (Exception ef)
+                {
+                    MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
+            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
+            TabPage1.Enabled = true;
+        }
+#endregion "Hex2Tsk / Asm2Tsk"
     }
 }

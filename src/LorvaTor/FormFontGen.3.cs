@@ -6,9 +6,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using WorkPlatform_Tools.Class_Modules;
-using WorkPlatform_Tools.Class_Modules.Tools;
-using WorkPlatform_Tools.Class_Modules.FontGenerator;
 
 namespace LorvaTor
 {

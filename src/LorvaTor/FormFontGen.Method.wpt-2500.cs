@@ -247,6 +247,73 @@ namespace LorvaTor
             MyWrite.Close();
             MyFileOut.Close();
         }
+        /// <summary>
+        /// Draws the one character of code (2 bytes, low first, decoded with encodingName) black on
+        /// white in the font, on an image as large as the font measures it.
+        /// </summary>
+        private Image StringToImage(byte[] code, string fontName, int fontHeight, string encodingName, FontStyle style)
+        {
+            string sChar = System.Text.Encoding.GetEncoding(encodingName).GetString(code);
+            Font MyFont = new Font(fontName, fontHeight, style, GraphicsUnit.Pixel);
+            Size MySize = Size.Ceiling(Graphics.FromImage(new Bitmap(1, 1)).MeasureString(sChar, MyFont));
+            Bitmap MyImage = new Bitmap(Math.Max(MySize.Width, 1), Math.Max(MySize.Height, 1));
+            Graphics g = Graphics.FromImage(MyImage);
+            g.Clear(Color.White);
+            g.DrawString(sChar, MyFont, Brushes.Black, 0, 0);
+            g.Dispose();
+            return MyImage;
+        }
+        /// <summary>
+        /// One 'O'/'.' string per pixel row of the picture box's image (rows padded to whole bytes).
+        /// </summary>
+        private string[] PictureBoxImageToDdt(PictureBox pb)
+        {
+            Bitmap MyImage = new Bitmap(pb.Image);
+            return ALRITRA.FONT.RasterByteArrayToDotStringArray(ALRITRA.IMAGE.BitmapImageToRasterFormat(MyImage), MyImage.Width, MyImage.Height);
+        }
+        /// <summary>
+        /// Finds the inked box of a glyph image: { height, top, left, width } in dots, all 0 when
+        /// nothing is inked (a space).
+        /// </summary>
+        private int[] ScanImageDdtTo24(string[] ddt)
+        {
+            int top = -1, bottom = 0, left = int.MaxValue, right = 0;
+            for (int y = 0; y < ddt.Length; y++)
+            {
+                if (ddt[y].IndexOf('O') < 0) continue;
+                if (top < 0) top = y;
+                bottom = y;
+                left = Math.Min(left, ddt[y].IndexOf('O'));
+                right = Math.Max(right, ddt[y].LastIndexOf('O'));
+            }
+            if (top < 0) return new int[] { 0, 0, 0, 0 };
+            return new int[] { bottom - top + 1, top, left, right - left + 1 };
+        }
+        /// <summary>
+        /// Cuts the 24 x 24 glyph from the image: the middle 24 rows, moved only as far as the inked
+        /// box needs to fit in them (so glyphs keep their baseline), and 24 columns centred on the
+        /// inked box; dots outside the image are '.'.
+        /// </summary>
+        private string[] ImageDdtToString(string[] ddt, int[] state)
+        {
+            int y0 = (ddt.Length - 24) / 2;
+            if (state[0] > 0) y0 = Math.Max(Math.Min(y0, state[1]), state[1] + state[0] - 24);
+            int x0 = state[2] - (24 - state[3]) / 2;
+            string[] sOut = new string[24];
+            for (int y = 0; y < 24; y++)
+            {
+                string sRow = (y0 + y >= 0 && y0 + y < ddt.Length) ? ddt[y0 + y] : "";
+                sOut[y] = "";
+                for (int x = x0; x < x0 + 24; x++)
+                    sOut[y] += (x >= 0 && x < sRow.Length) ? sRow[x] : '.';
+            }
+            return sOut;
+        }
+        private void comboBoxFontList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBoxFontList.Items.Clear();
+            foreach (FontFamily MyFamily in FontFamily.Families) comboBoxFontList.Items.Add(MyFamily.Name);
+        }
         private void ByteArrayToDotFileInRasterFormat(byte[] MyByteArrayIn, string FoutName, int xDot, int yDot, int IconCnt)
         {
             // Append mode is what lets one preview file collect every icon in a batch. The caller
@@ -365,8 +432,8 @@ namespace LorvaTor
         }
         private byte[] ImageFileToBinInRasterFormat(string FinName)
         {
-            pictureBox1.ImageLocation = FinName;
             Bitmap MyImage = new Bitmap(FinName);
+            pictureBox1.Image = MyImage;
             tBoxImageSize.Text = "Image Width = " + MyImage.Size.Width.ToString() + "\n";
             tBoxImageSize.Text += "Image Height = " + MyImage.Size.Height.ToString();
 
@@ -416,8 +483,8 @@ namespace LorvaTor
         }
         private byte[] ImageFileToBinInImpactFormat(string FinName)
         {
-            pictureBox1.ImageLocation = FinName;
             Bitmap MyImage = new Bitmap(FinName);
+            pictureBox1.Image = MyImage;
             tBoxImageSize.Text = "Image Width = " + MyImage.Size.Width.ToString() + "\n";
             tBoxImageSize.Text += "Image Height = " + MyImage.Size.Height.ToString();
 
@@ -556,7 +623,7 @@ namespace LorvaTor
 
                 MyFileInName = MyFileInName.Trim();
                 // Names in the list are taken relative to the list file's own folder.
-                MyFileInName = MyFilePath + "\\" + MyFileInName;
+                MyFileInName = Path.Combine(MyFilePath, MyFileInName);
                 byte[] IconByte = null;
                 if (NvIconStruct.Format == 0)
                 {
@@ -567,8 +634,8 @@ namespace LorvaTor
                     IconByte = ImageFileToBinInRasterFormat(MyFileInName);
                 }
 
-                pictureBox1.ImageLocation = MyFileInName;
                 Bitmap MyImage = new Bitmap(MyFileInName);
+                pictureBox1.Image = MyImage;
                 int xDot = MyImage.Size.Width;
                 int yDot = MyImage.Size.Height;
                 int yByte = yDot / 8;
@@ -844,6 +911,51 @@ namespace LorvaTor
 
             MyUniCodeReadIn.Close();
             MyUniCodeFileOut.Close();
+        }
+        /// <summary>
+        /// Copies the font sIn to sOut with each glyph label ";XXXX..." (up to 4 hex digits after
+        /// ';') relabelled ";" + the 4 hex digits CodeToUnicode gives; a label it gives -1 for, and
+        /// every other line, is copied as it is.
+        /// </summary>
+        private void FontLabelToUnicode(string sIn, string sOut, Func<int, int> CodeToUnicode)
+        {
+            StreamReader MyReadIn = new StreamReader(sIn);
+            StreamWriter MyWrite = new StreamWriter(sOut);
+            while (!MyReadIn.EndOfStream)
+            {
+                string MyLine = MyReadIn.ReadLine();
+                int n = 1;
+                while (MyLine.StartsWith(";") && n < MyLine.Length && n < 5 && Uri.IsHexDigit(MyLine[n])) n++;
+                int MyCode = (n > 1) ? CodeToUnicode(Convert.ToInt32(MyLine.Substring(1, n - 1), 16)) : -1;
+                if (MyCode >= 0) MyLine = ";" + MyCode.ToString("X4") + MyLine.Substring(n);
+                MyWrite.WriteLine(MyLine);
+            }
+            MyReadIn.Close();
+            MyWrite.Close();
+        }
+        private void buttonCodepageFont2Unicode_Click(object sender, EventArgs e)
+        {
+            TabPage1.Enabled = false;
+            // The .wiki table (one hex value a line, ';' lines skipped, first value for code 0x80)
+            // gives the Unicode value of glyphs 80 to FF.
+            string MyTable = "";
+            foreach (string MyLine in File.ReadAllLines(textBoxCp2UniCodeFileOpen2.Text))
+                if (MyLine.IndexOf(";") < 0) MyTable += MyLine.Trim() + ",";
+            int[] CpVsUnicode = StringTableToIntArray(MyTable);
+            FontLabelToUnicode(textBoxCp2UniCodeFileOpen1.Text, textBoxCp2UniCodeFileOpen3.Text,
+                code => (code >= 0x80 && code <= 0xFF) ? CpVsUnicode[code - 0x80] : -1);
+            TabPage1.Enabled = true;
+            MessageBox.Show("Completely!!");
+        }
+        private void buttonKnjiFont2Unicode_Click(object sender, EventArgs e)
+        {
+            TabPage1.Enabled = false;
+            // Labels are Shift-JIS codes, lead byte first (as the TTF job writes them).
+            System.Text.Encoding MySjis = System.Text.Encoding.GetEncoding("shift_jis");
+            FontLabelToUnicode(textBoxCp2UniCodeFileOpen1.Text, textBoxCp2UniCodeFileOpen3.Text,
+                code => (code > 0xFF) ? MySjis.GetString(new byte[] { (byte)(code >> 8), (byte)code })[0] : -1);
+            TabPage1.Enabled = true;
+            MessageBox.Show("Completely!!");
         }
         private void buttonWikiUniCodepagetoAsm_Click(object sender, EventArgs e)
         {

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
@@ -204,6 +206,41 @@ namespace LorvaTor
 			toolStripStatusCom.Text = "Closed"; //Status
 			TabPage1.Enabled = true;  //Enabled UI
 			return bb_ok;
+		}
+
+		private void cmbComPort_Click(object sender, EventArgs e)
+		{
+			cmbComPort.Items.Clear();
+			foreach (string port in RS232.GetPortNameArray()) cmbComPort.Items.Add(port);
+		}
+
+		private void cmbComPort_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			RS232.PortName = cmbComPort.Text;
+			Baudrate = 0;
+		}
+
+		private void cmbCodePage_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			MivolixCom.CodePageNo = byte.Parse(cmbCodePage.Text);
+		}
+
+		/// <summary>
+		/// ESC t n selects the chosen page; then the page is printed as FormWpTest's code page test
+		/// prints it: a title, Kanji mode off, codes 0x80 to 0xFF 8 a line, and the cut.
+		/// </summary>
+		private void btnCodePageDump_Click(object sender, EventArgs e)
+		{
+			List<byte> bb = new List<byte> { 0x1B, 0x74, MivolixCom.CodePageNo };
+			bb.AddRange(Encoding.ASCII.GetBytes("Code Page" + MivolixCom.CodePageNo.ToString() + "\n\n\x1C\x2E"));
+			for (int code = 0x80; code < 0x100; code++)
+			{
+				bb.Add((byte)code);
+				bb.Add(0x20);
+				if (code % 8 == 7) bb.Add(0x0A);
+			}
+			bb.AddRange(new byte[] { 0x1D, 0x56, 0x42, 0x00 }); // Card-Cutter mode (opt.)
+			SendCommandByte_DisableButtom_ShowStatus(bb.ToArray());
 		}
 
 		private void btnF2DdtFileOpen_Click(object sender, EventArgs e)
@@ -482,7 +519,7 @@ namespace LorvaTor
 				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_Mask.h" + '\n';
 				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_FormatX2.h" + '\n';
 				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_FormatY2.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_RsCodeWord.h" + '\n';
+				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_RsEccCodeWord.h" + '\n';
 				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_RsBlockOrder.h";
 				//2.index to Posiotion  -----------------------
 				//QR CODE Form V1 - V40
@@ -647,10 +684,9 @@ namespace LorvaTor
 					int line_sp = Convert.ToInt32(AfterIndexOfFile(R, "LINE SPACE="));
 					if (ss2 > 0 && rr1 > 0)
 					{
-						// Skips ahead to the line holding the start code in lower-case hex, so
-						// glyph data begins on the next line; the search upper-cases the line, so
-						// this only matches when the hex has no letters a to f.
-						AfterIndexOfFile(R, start_code.ToString("x2")); //skip text of title 
+						// Skips ahead to the line holding the start code in hex, so glyph data
+						// begins on the next line.
+						AfterIndexOfFile(R, start_code.ToString("X2")); //skip text of title 
 
 						if (ss3 == "1") W.WriteLine("{"); //add "{" can appned to pat.h file
 
@@ -756,7 +792,7 @@ namespace LorvaTor
 					int line_sp = Convert.ToInt32(AfterIndexOfFile(R, "LINE SPACE="));
 					if (ss2 > 0 && rr1 > 0)
 					{
-						AfterIndexOfFile(R, start_code.ToString("x2"));
+						AfterIndexOfFile(R, start_code.ToString("X2"));
 						// Any BRACKET value other than empty adds the braces here, while
 						// btnDdt202x adds them only for "1".
 						if (ss3 != "") W.WriteLine("{");
