@@ -91,6 +91,7 @@ namespace ObriRo.Tests
                 settings.Reload();
                 Assert.Equal(new[] { device.Path, "O,7,1" }, new[] { settings.ComPortName, settings.ComFormat });
                 settings.Reset();
+                RS232.InitialPort(device.Path, 9600, "N,8,1");
             }
         }
 
