@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using LorvaTor;
 using Xunit;
@@ -300,6 +301,22 @@ namespace ObriRo.Tests
             Assert.Equal(Enumerable.Repeat((byte)0xFF, 16).Concat(new byte[] { 0x7E, 0x90, 0x0A, 0x41, 0x34, 0x12, 0x05, 0x00, 0x48, 0x69 }),
                 File.ReadAllBytes("a.tsk"));
             Assert.Equal("a.tsk", Ui.Find<TextBox>(form, "txtAsm2TskFileOutName").Text);
+        }
+
+        [Fact]
+        public void CodePageDumpPrintsThePageTableOnThePrinter()
+        {
+            using (StandIn printer = new StandIn("printer"))
+            {
+                ComboBox port = Ui.Find<ComboBox>(form, "cmbComPort");
+                port.Items.Add(printer.Path);
+                port.SelectedItem = printer.Path;
+                Ui.Find<ComboBox>(form, "cmbCodePage").SelectedItem = 16;
+                Click("btnCodePageDump");
+                string table = string.Concat(Enumerable.Range(0x80, 128).Select(i => (char)i + (i % 8 == 7 ? " \n" : " ")));
+                for (int i = 0; i < 50 && !printer.Printout.EndsWith("\x1DVB\0"); i++) Thread.Sleep(100);
+                Assert.Equal("\x1Bt\x10" + "Code Page16\n\n\x1C." + table + "\x1DVB\0", printer.Printout);
+            }
         }
     }
 }
