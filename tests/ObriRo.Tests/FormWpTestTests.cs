@@ -300,6 +300,20 @@ namespace ObriRo.Tests
         }
 
         [Fact]
+        public void NothingIsSentAndTheUserIsToldWhileThePrinterHoldsDsrLow()
+        {
+            using (var w = new WpTestWindow())
+            {
+                Environment.SetEnvironmentVariable("MODEMLINES_DSR_LOW", "1");
+                try { w.Click("btnFullCut"); }
+                finally { Environment.SetEnvironmentVariable("MODEMLINES_DSR_LOW", null); }
+                w.Click("btnPartCut");
+                Assert.Equal("\u001DV1", w.Printout());
+                Assert.Equal(new[] { "COM DSR not ready? ??" }, w.Boxes.Texts);
+            }
+        }
+
+        [Fact]
         public void AnUnknownBarcodeTypeIsRefusedWithAMessage()
         {
             using (var w = new WpTestWindow())
