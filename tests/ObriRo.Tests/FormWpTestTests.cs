@@ -91,6 +91,7 @@ namespace ObriRo.Tests
                 settings.Reload();
                 Assert.Equal(new[] { device.Path, "O,7,1" }, new[] { settings.ComPortName, settings.ComFormat });
                 settings.Reset();
+                RS232.InitialPort(device.Path, 9600, "N,8,1");
             }
         }
 
@@ -295,6 +296,20 @@ namespace ObriRo.Tests
                 Thread.Sleep(300);
                 Assert.Equal(Repeat("04 31 ", 4), w.Device.Hex);
                 Assert.Equal(new[] { "Printer no Respone ???" }, w.Boxes.Texts);
+            }
+        }
+
+        [Fact]
+        public void NothingIsSentAndTheUserIsToldWhileThePrinterHoldsDsrLow()
+        {
+            using (var w = new WpTestWindow())
+            {
+                Environment.SetEnvironmentVariable("MODEMLINES_DSR_LOW", "1");
+                try { w.Click("btnFullCut"); }
+                finally { Environment.SetEnvironmentVariable("MODEMLINES_DSR_LOW", null); }
+                w.Click("btnPartCut");
+                Assert.Equal("\u001DV1", w.Printout());
+                Assert.Equal(new[] { "COM DSR not ready? ??" }, w.Boxes.Texts);
             }
         }
 
