@@ -3103,7 +3103,6 @@ namespace LorvaTor
             this.tabBarCode.TabIndex = 7;
             this.tabBarCode.Text = "Barcode / QR";
             this.tabBarCode.UseVisualStyleBackColor = true;
-            this.tabBarCode.Click += new System.EventHandler(this.tabQrCode_Click);
             // 
             // groupBox9
             // 
