@@ -10,21 +10,15 @@ namespace ObriRo.Tests
     public class FormWdTestTests
     {
         /// <summary>The display window on a display stand-in of its own, with one tab selected.</summary>
-        sealed class Window : IDisposable
+        sealed class Window : Window<FormWdTest>
         {
-            public readonly StandIn Device = new StandIn("display");
-            public readonly MessageBoxes Boxes = new MessageBoxes();
-            public readonly FormWdTest Form = new FormWdTest();
-
-            public Window(string tab) { Ui.Show(Form); Device.Select(Form); Tab(tab); }
+            public Window(string tab) : base("display") { Tab(tab); }
 
             public Window Tab(string name) { Ui.Find<TabControl>(Form, "tabControl1").SelectedTab = Ui.Find<TabPage>(Form, name); return this; }
             public Window Click(params string[] names) { foreach (string n in names) Ui.Find<Button>(Form, n).PerformClick(); return this; }
             public Window Set(string name, string text) { Ui.Find<Control>(Form, name).Text = text; return this; }
             public Window Check(string name) { Ui.Find<CheckBox>(Form, name).Checked = true; return this; }
             public string Hex { get { return Device.Hex; } }
-
-            public void Dispose() { Form.Dispose(); Boxes.Dispose(); Device.Dispose(); }
         }
 
         static string Hex(string text) { return string.Concat(text.Select(c => ((int)c).ToString("X2") + " ")); }

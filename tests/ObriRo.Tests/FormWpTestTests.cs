@@ -11,18 +11,9 @@ using Xunit;
 namespace ObriRo.Tests
 {
     /// <summary>The printer test window driven as a user does, against the printer stand-in on a pty of its own.</summary>
-    public sealed class WpTestWindow : IDisposable
+    public sealed class WpTestWindow : Window<FormWpTest>
     {
-        public readonly StandIn Device;
-        public readonly MessageBoxes Boxes = new MessageBoxes();
-        public readonly FormWpTest Form = new FormWpTest();
-
-        public WpTestWindow(string mode = "printer")
-        {
-            Device = new StandIn(mode);
-            Ui.Show(Form);
-            Device.Select(Form);
-        }
+        public WpTestWindow(string mode = "printer") : base(mode) { }
 
         // A control on a tab page that is not shown cannot be clicked, so its page is brought up first.
         T Shown<T>(T control) where T : Control
@@ -51,13 +42,6 @@ namespace ObriRo.Tests
             string last;
             do { last = Device.Printout; Thread.Sleep(200); } while (Device.Printout != last);
             return last;
-        }
-
-        public void Dispose()
-        {
-            Form.Dispose();
-            Boxes.Dispose();
-            Device.Dispose();
         }
     }
 

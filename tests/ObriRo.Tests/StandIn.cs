@@ -35,4 +35,26 @@ namespace ObriRo.Tests
             Device.Dispose();
         }
     }
+
+    /// <summary>A window of the program on a stand-in of its own, picked by its port combo; message boxes are closed as they open.</summary>
+    public class Window<TForm> : IDisposable where TForm : Form, new()
+    {
+        public readonly StandIn Device;
+        public readonly MessageBoxes Boxes = new MessageBoxes();
+        public readonly TForm Form = new TForm();
+
+        public Window(string mode)
+        {
+            Device = new StandIn(mode);
+            Ui.Show(Form);
+            Device.Select(Form);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            Boxes.Dispose();
+            Device.Dispose();
+        }
+    }
 }
