@@ -554,7 +554,7 @@ namespace LorvaTor
                     nBarType = 6;
                     break;
                 default:
-                    nBarType = 255;
+                    nBarType = -1;
                     break;
 
             }

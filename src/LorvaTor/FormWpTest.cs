@@ -624,11 +624,11 @@ namespace LorvaTor
             strImage += "Mode = Double Width\n";
             strImage += "\n\n";
 
-            strImage += "\x1D\x2F\x31\n"; // image mode 1 Double High
+            strImage += "\x1D\x2F\x32\n"; // image mode 2 Double High
             strImage += "Mode = Double Height\n";
             strImage += "\n\n\n\n";
 
-            strImage += "\x1D\x2F\x32\n"; // image mode 2 Syare
+            strImage += "\x1D\x2F\x33\n"; // image mode 3 Syare
             strImage += "Mode = Quadruple\n";
             strImage += "\n\n\n\n";
 

@@ -154,7 +154,7 @@ namespace ObriRo.Tests
                 string box = "\u00FF\u00FF" + Repeat("\u00C0\u0003", 14) + "\u00FF\u00FF";
                 string p = w.Printout();
                 Assert.StartsWith("\u001B* \u0010\0\u00FF\u00FF\u00FF" + Repeat("\u0080\0\u0001", 14) + "\u00FF\u00FF\u00FF\n\u001DVB\0\u001D*\u0002\u0002" + box + "\u001B@\u001BL", p);
-                Assert.Contains("\u001D/0\nMode = Normal\n\n\n\u001D/1\nMode = Double Width\n", p);
+                Assert.Contains("\u001D/0\nMode = Normal\n\n\n\u001D/1\nMode = Double Width\n\n\n\u001D/2\nMode = Double Height\n\n\n\n\n\u001D/3\nMode = Quadruple\n", p);
                 Assert.EndsWith("\u001Cq\u0001\u0002\0\u0002\0" + box + "\u001Cp\u00010\n\u001DVB\0", p);
             }
         }
@@ -303,9 +303,9 @@ namespace ObriRo.Tests
             using (var w = new WpTestWindow())
             {
                 Ui.Find<ComboBox>(w.Form, "cboBarType").Text = "PDF417";
-                w.Click("btnBarPrint2");
+                w.Click("btnBarPrint1", "btnBarPrint2");
                 Assert.Equal("", w.Printout());
-                Assert.Equal(new[] { "This barcode type isn't supported." }, w.Boxes.Texts);
+                Assert.Equal(new[] { "This barcode type isn't supported.", "This barcode type isn't supported." }, w.Boxes.Texts);
             }
         }
     }
