@@ -812,7 +812,7 @@ namespace LorvaTor
             {
                 FileStream aFileIn = new FileStream(txtF2xFileInName.Text, FileMode.Open, FileAccess.Read);
                 StreamReader srFI = new StreamReader(aFileIn);
-                FileStream aFileOut = new FileStream(txtF2xFileOutName.Text, FileMode.OpenOrCreate, FileAccess.Write);
+                FileStream aFileOut = new FileStream(txtF2xFileOutName.Text, FileMode.Create, FileAccess.Write);
                 StreamWriter swFO = new StreamWriter(aFileOut);
                 btnF2HStd.Enabled = false;
                 TabPage1.Enabled = false;

@@ -950,10 +950,15 @@ namespace LorvaTor
         private void buttonKnjiFont2Unicode_Click(object sender, EventArgs e)
         {
             TabPage1.Enabled = false;
-            // Labels are Shift-JIS codes, lead byte first (as the TTF job writes them).
+            // Labels are Shift-JIS codes, lead byte first (as the TTF job writes them). A code with
+            // no Shift-JIS character decodes to '?' and keeps its label.
             System.Text.Encoding MySjis = System.Text.Encoding.GetEncoding("shift_jis");
             FontLabelToUnicode(textBoxCp2UniCodeFileOpen1.Text, textBoxCp2UniCodeFileOpen3.Text,
-                code => (code > 0xFF) ? MySjis.GetString(new byte[] { (byte)(code >> 8), (byte)code })[0] : -1);
+                code =>
+                {
+                    char MyChar = (code > 0xFF) ? MySjis.GetString(new byte[] { (byte)(code >> 8), (byte)code })[0] : '?';
+                    return (MyChar != '?') ? MyChar : -1;
+                });
             TabPage1.Enabled = true;
             MessageBox.Show("Completely!!");
         }

@@ -80,6 +80,7 @@ namespace ObriRo.Tests
             File.WriteAllLines("H2x9.F", new[] { "TITLE=const unsigned char F[]", "COLUMN=2", "ROW=9", "BRACKET=1", "START CODE=65",
                 ";", ";---", ";A", "O.", ".O", "..", "..", "..", "..", "..", "..", "OO", ";END" });
             Ui.Find<TextBox>(form, "txtF2xFileInName").Text = "H2x9.F";
+            File.WriteAllText("H2x9.h", new string('x', 200));
             Click(button);
             string expected = "//|//|const unsigned char F[]=|{|  //0x41|" + glyph + "},|//|";
             Assert.Equal(expected.Replace("|", Environment.NewLine), File.ReadAllText("H2x9.h"));
@@ -255,11 +256,11 @@ namespace ObriRo.Tests
         [Fact]
         public void KanjiFontToUnicodeRelabelsShiftJisCodes()
         {
-            File.WriteAllLines("sjis.f", new[] { ";889F, F24", "O.", ";END" });
+            File.WriteAllLines("sjis.f", new[] { ";889F, F24", "O.", ";FC4B", ";END" });
             Ui.Find<TextBox>(form, "textBoxCp2UniCodeFileOpen1").Text = "sjis.f";
             Ui.Find<TextBox>(form, "textBoxCp2UniCodeFileOpen3").Text = "uni.f";
             Click("buttonKnjiFont2Unicode");
-            Assert.Equal(new[] { ";4E9C, F24", "O.", ";END" }, File.ReadAllLines("uni.f"));
+            Assert.Equal(new[] { ";4E9C, F24", "O.", ";FC4B", ";END" }, File.ReadAllLines("uni.f"));
         }
 
         [Fact]
