@@ -57,10 +57,25 @@ public class RS232
         ComPort.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
         // Mono never raises DataReceived on Linux, so there a background thread hands waiting bytes to it.
         if (Type.GetType("Mono.Runtime") != null)
-            new Thread(() => { while (true) {
-                try { if (ComPort.IsOpen && ComPort.BytesToRead > 0) port_DataReceived(ComPort, null); }
-                catch (Exception) { }
-                Thread.Sleep(1); } }) { IsBackground = true }.Start();
+        {
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    try
+                    {
+                        if (ComPort.IsOpen && ComPort.BytesToRead > 0)
+                        {
+                            port_DataReceived(ComPort, null);
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    Thread.Sleep(1);
+                }
+            }) { IsBackground = true }.Start();
+        }
 
         // Runs in the static constructor, so a missing registry key or a non-int value fails the
         // first use of any RS232 member.
