@@ -426,11 +426,6 @@ public class RS232
         return true;
     }
 
-    static public bool WriteStringX(string ss)
-    {
-        return WriteString(ss);
-    }
-
     //** Rx byte read functions **
     static public void ClearPortReadBuffer()
     {

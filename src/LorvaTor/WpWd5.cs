@@ -35,12 +35,12 @@ namespace LorvaTor
         public static bool HealthCheck()
         {
             if (RS232.IsDsrSpace())
-                RS232.WriteStringX("\u001Fv1");
+                RS232.WriteString("\u001Fv1");
             else
                 return false;
 
             if (RS232.IsDsrMark())
-                RS232.WriteStringX("\u001Fv0");
+                RS232.WriteString("\u001Fv0");
             else
                 return false;
 
@@ -57,7 +57,7 @@ namespace LorvaTor
         {
             RS232.ClearReceiveBuffer();
             RS232.SetDataModeText();
-            RS232.WriteStringX(comFlashRequest);
+            RS232.WriteString(comFlashRequest);
             string st = RS232.CheckRxBufferToStringCheckEndByNull();
             if (st == null)
                 return false;
