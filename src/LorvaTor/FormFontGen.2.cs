@@ -37,7 +37,7 @@ namespace LorvaTor
             }
             TabPage1.Enabled = false;
 
-            FoutName = FinName.Substring(0, FinName.IndexOf(".")) + ".Pat";
+            FoutName = Path.ChangeExtension(FinName, null) + ".Pat";
             txtF2PatFileOutName.Text = FoutName;
 
             string sText = "";
@@ -224,7 +224,7 @@ namespace LorvaTor
             }
             TabPage1.Enabled = false;
 
-            FoutName = FinName.Substring(0, FinName.IndexOf(".")) + ".F1";
+            FoutName = Path.ChangeExtension(FinName, null) + ".F1";
             txtF2PatFileOutName.Text = FoutName;
 
             int iStart = 0;
@@ -349,7 +349,7 @@ namespace LorvaTor
             }
             TabPage1.Enabled = false;
 
-            FoutName = FinName.Substring(0, FinName.IndexOf(".")) + ".Pat";
+            FoutName = Path.ChangeExtension(FinName, null) + ".Pat";
             txtF2PatFileOutName.Text = FoutName;
 
             string sText = "";
@@ -478,7 +478,7 @@ namespace LorvaTor
 
             TabPage1.Enabled = false;
 
-            FoutName = FinName.Substring(0, FinName.IndexOf(".")) + ".Ddt";
+            FoutName = Path.ChangeExtension(FinName, null) + ".Ddt";
             txtBin2DotFileOutName.Text = FoutName;
 
             int i222 = 0;
@@ -806,7 +806,7 @@ namespace LorvaTor
             int si = 0, sr = 0, ihigh = 0;
             string sText = "";
             string FileIn = txtF2xFileInName.Text;
-            string FileOut = FileIn.Substring(0, FileIn.IndexOf(".")) + ".h";
+            string FileOut = Path.ChangeExtension(FileIn, null) + ".h";
             txtF2xFileOutName.Text = FileOut;
             try
             {
@@ -955,7 +955,7 @@ namespace LorvaTor
                 long lLen = Jack.PeakAddr;
                 if (sInExt == ".HEX" && sOutExt == ".tsk" && cboHex2TskAddrSet.Text != "Default")
                     lLen = Convert.ToInt32(cboHex2TskAddrSet.Text, 16) + 1;
-                FoutName = FinName.Substring(0, FinName.IndexOf(".")) + sOutExt;
+                FoutName = Path.ChangeExtension(FinName, null) + sOutExt;
                 txtOut.Text = FoutName;
                 try
                 {

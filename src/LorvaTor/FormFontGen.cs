@@ -265,9 +265,7 @@ namespace LorvaTor
 			toolStripProgressBar1.Value = 0;
 			TabPage1.Enabled = false;  //Disabled UI
 
-			// Throws when FinName has no '.' or is still "" because no file was chosen; this
-			// happens before the extension check and before the UI is enabled again.
-			FoutName = FinName.Substring(0, FinName.IndexOf(".")) + ".ddt";
+			FoutName = Path.ChangeExtension(FinName, null) + ".ddt";
 			txtF2xFileOutName.Text = FoutName;
 
 			if (FinName.ToUpper().IndexOf(".F") < 0)  //if finName dont' have extend name 
@@ -354,7 +352,7 @@ namespace LorvaTor
 			toolStripProgressBar1.Value = 0;
 			TabPage1.Enabled = false;  //Disabled UI
 
-			FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_2029.h";
+			FoutName = Path.ChangeExtension(FinName, null) + "_2029.h";
 			txtF202xFileOutName.Text = FoutName;
 
 			if (FinName.ToUpper().IndexOf(".DDT") < 0)  //if finName dont' have extend name 
@@ -514,21 +512,21 @@ namespace LorvaTor
 			if (!(FinName.IndexOf("QRV") < 0))
 			{
 				//1.create file -----------------------
-				txtQrDat2CFileOutName.Text = FinName.Substring(0, FinName.IndexOf(".")) + "_MatrixX.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_MatrixY.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_Mask.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_FormatX2.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_FormatY2.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_RsEccCodeWord.h" + '\n';
-				txtQrDat2CFileOutName.Text += FinName.Substring(0, FinName.IndexOf(".")) + "_RsBlockOrder.h";
+				txtQrDat2CFileOutName.Text = Path.ChangeExtension(FinName, null) + "_MatrixX.h" + '\n';
+				txtQrDat2CFileOutName.Text += Path.ChangeExtension(FinName, null) + "_MatrixY.h" + '\n';
+				txtQrDat2CFileOutName.Text += Path.ChangeExtension(FinName, null) + "_Mask.h" + '\n';
+				txtQrDat2CFileOutName.Text += Path.ChangeExtension(FinName, null) + "_FormatX2.h" + '\n';
+				txtQrDat2CFileOutName.Text += Path.ChangeExtension(FinName, null) + "_FormatY2.h" + '\n';
+				txtQrDat2CFileOutName.Text += Path.ChangeExtension(FinName, null) + "_RsEccCodeWord.h" + '\n';
+				txtQrDat2CFileOutName.Text += Path.ChangeExtension(FinName, null) + "_RsBlockOrder.h";
 				//2.index to Posiotion  -----------------------
 				//QR CODE Form V1 - V40
 				int[] QrCodeMatrixLen = { 0, 208, 359, 567, 807, 1079, 1383, 1568, 1936, 2336, 2768, 3232, 3728, 4256, 4651, 5243, 5867, 6523, 7211, 7931, 8683, 9252, 10068, 10916, 11796, 12708, 13652, 14628, 15371, 16411, 17483, 18587, 19723, 20891, 22091, 23008, 24272, 25568, 26896, 28256, 29648 };
-				// The version number sits between "QRV" and the first '.', minus two more
-				// characters; e.g. "C:\X\QRV12AB.DAT" gives 7 - 2 - 5 = 0 digits, so the name must
-				// carry two characters after the number, as in "QRV12XX.DAT" giving "12". Any
+				// The version number sits between "QRV" and the last '.', minus two more
+				// characters; e.g. "C:\X\QRV12AB.DAT" gives 12 - 5 - 5 = 2 digits, "12", so the name
+				// must carry two characters after the number, as in "QRV12XX.DAT". Any
 				// other shape throws from Substring or int.Parse, outside any try block.
-				int tCnt = FinName.IndexOf(".") - FinName.IndexOf("QRV") - 5;
+				int tCnt = FinName.LastIndexOf(".") - FinName.IndexOf("QRV") - 5;
 				// Index 0 of the table is unused so version N maps directly to QrCodeMatrixLen[N];
 				// valid versions are 1 to 40, and anything larger throws IndexOutOfRange.
 				int QrMsgCnt = QrCodeMatrixLen[int.Parse(FinName.Substring(FinName.IndexOf("QRV") + 3, tCnt))];
@@ -543,7 +541,7 @@ namespace LorvaTor
 				//set index
 				int eCnt = 0;
 				////////////// QRV##_Matrix_X /////////////////
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_MatrixX.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_MatrixX.h";
 				// The .dat layout is fixed: three blocks of QrMsgCnt bytes (X, Y, mask), then 15
 				// and 15 format bytes, one ECC byte, and the rest is block order. eCnt must
 				// advance in this exact order; e.g. for version 1 the block order starts at 3*208
@@ -551,26 +549,26 @@ namespace LorvaTor
 				BufferToFileInC_Format(bb, FoutName, eCnt, QrMsgCnt);
 				eCnt += QrMsgCnt;
 				////////////// QRV##_Matrix_Y /////////////////
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_MatrixY.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_MatrixY.h";
 				BufferToFileInC_Format(bb, FoutName, eCnt, QrMsgCnt);
 				eCnt += QrMsgCnt;
 				////////////// QRV##_Matrix_mask //////////////
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_Mask.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_Mask.h";
 				BufferToFileInC_Format(bb, FoutName, eCnt, QrMsgCnt);
 				eCnt += QrMsgCnt;
 				//////////////  QRV##_Format //////////
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_FormatX2.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_FormatX2.h";
 				BufferToFileInC_Format(bb, FoutName, eCnt, 15);
 				eCnt += 15;
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_FormatY2.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_FormatY2.h";
 				BufferToFileInC_Format(bb, FoutName, eCnt, 15);
 				eCnt += 15;
 				//////////////  QRV##_RsEccCodeWord //////////
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_RsEccCodeWord.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_RsEccCodeWord.h";
 				BufferToFileInC_Format(bb, FoutName, eCnt, 1);
 				eCnt++;
 				////////////// QRV##_RsBlockOrder //////////////
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_RsBlockOrder.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_RsBlockOrder.h";
 				// If the file is shorter than the sum of the earlier blocks, the earlier
 				// BufferToFileInC_Format calls read past bb and end up in their own catch, and
 				// this length becomes negative, so nothing is written but the braces.
@@ -582,7 +580,7 @@ namespace LorvaTor
 			if (!(FinName.ToUpper().IndexOf("RSC") < 0))
 			{
 				//1.create file -----------------------
-				txtQrDat2CFileOutName.Text = FinName.Substring(0, FinName.IndexOf(".")) + ".h";
+				txtQrDat2CFileOutName.Text = Path.ChangeExtension(FinName, null) + ".h";
 				//2.index to all data  -----------------------
 				//open RSC##.dat of data -----------------------
 				FileStream fs1 = new FileStream(FinName, FileMode.Open, FileAccess.Read);
@@ -660,7 +658,7 @@ namespace LorvaTor
 			else
 			{
 				TabPage1.Enabled = false;  //Disabled UI
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + ".h";
+				FoutName = Path.ChangeExtension(FinName, null) + ".h";
 				txtF202xFileOutName.Text = FoutName;
 
 				string str = "";
@@ -771,7 +769,7 @@ namespace LorvaTor
 			else
 			{
 				TabPage1.Enabled = false;  //Disabled UI
-				FoutName = FinName.Substring(0, FinName.IndexOf(".")) + "_2025.h";
+				FoutName = Path.ChangeExtension(FinName, null) + "_2025.h";
 				txtF202xFileOutName.Text = FoutName;
 
 				string str = "";

@@ -77,13 +77,14 @@ namespace ObriRo.Tests
         [InlineData("btnF2HRaster", "  {0x80,0x40,0x00,0x00,0x00,0x00,0x00,0x00,0xC0,},||")]
         public void FToCHeaderPacksTheDotsInTheButtonsLayout(string button, string glyph)
         {
-            File.WriteAllLines("H2x9.F", new[] { "TITLE=const unsigned char F[]", "COLUMN=2", "ROW=9", "BRACKET=1", "START CODE=65",
+            Directory.CreateDirectory("v1.2");
+            File.WriteAllLines("v1.2/H2x9.F", new[] { "TITLE=const unsigned char F[]", "COLUMN=2", "ROW=9", "BRACKET=1", "START CODE=65",
                 ";", ";---", ";A", "O.", ".O", "..", "..", "..", "..", "..", "..", "OO", ";END" });
-            Ui.Find<TextBox>(form, "txtF2xFileInName").Text = "H2x9.F";
-            File.WriteAllText("H2x9.h", new string('x', 200));
+            Ui.Find<TextBox>(form, "txtF2xFileInName").Text = "v1.2/H2x9.F";
+            File.WriteAllText("v1.2/H2x9.h", new string('x', 200));
             Click(button);
             string expected = "//|//|const unsigned char F[]=|{|  //0x41|" + glyph + "},|//|";
-            Assert.Equal(expected.Replace("|", Environment.NewLine), File.ReadAllText("H2x9.h"));
+            Assert.Equal(expected.Replace("|", Environment.NewLine), File.ReadAllText("v1.2/H2x9.h"));
         }
 
         [Fact]
@@ -107,11 +108,12 @@ namespace ObriRo.Tests
         }
 
         [Theory]
-        [InlineData("btnDdt202x", "C5x7.h", "  {0x3F,0x48,0x48,0x48,0x3F,}, //0x2A ", "  {0x7F,0x49,0x49,0x49,0x36,}, //0x2B ")]
-        [InlineData("btnDdt2025", "C5x7_2025.h", "  {0x2E,0xC6,0x1F,0x63,0x04,}, //0x2A ", "  {0x2F,0xC6,0x17,0xE3,0x03,}, //0x2B ")]
+        [InlineData("btnDdt202x", "v1.2/C5x7.h", "  {0x3F,0x48,0x48,0x48,0x3F,}, //0x2A ", "  {0x7F,0x49,0x49,0x49,0x36,}, //0x2B ")]
+        [InlineData("btnDdt2025", "v1.2/C5x7_2025.h", "  {0x2E,0xC6,0x1F,0x63,0x04,}, //0x2A ", "  {0x2F,0xC6,0x17,0xE3,0x03,}, //0x2B ")]
         public void DdtTo202xStartsAtAStartCodeWithHexLetters(string button, string output, string glyph1, string glyph2)
         {
-            Open("C5x7.ddt", new[] { "TITLE=Test", "COLUMN=5", "ROW=7", "BRACKET=1", "START CODE=42", "LINE SPACE=1" }
+            Directory.CreateDirectory("v1.2");
+            Open("v1.2/C5x7.ddt", new[] { "TITLE=Test", "COLUMN=5", "ROW=7", "BRACKET=1", "START CODE=42", "LINE SPACE=1" }
                 .Concat(Glyphs(";2A", ";2B").SelectMany(l => l.StartsWith(";2B") ? new[] { " ", l } : new[] { l })).Concat(new[] { " " }).ToArray());
             Click(button);
             Assert.Equal(new[] { "{", glyph1, glyph2, "},", "//" }, File.ReadAllLines(output));
@@ -120,11 +122,12 @@ namespace ObriRo.Tests
         [Fact]
         public void QrDatSplitsIntoItsBlocksAndShowsTheFilesItWrote()
         {
-            File.WriteAllBytes("QRV01AB.DAT", Enumerable.Range(0, 659).Select(i => (byte)i).ToArray());
-            Ui.Find<TextBox>(form, "txtQrDat2CFileInName").Text = "QRV01AB.DAT";
+            Directory.CreateDirectory("V1.2");
+            File.WriteAllBytes("V1.2/QRV01AB.DAT", Enumerable.Range(0, 659).Select(i => (byte)i).ToArray());
+            Ui.Find<TextBox>(form, "txtQrDat2CFileInName").Text = "V1.2/QRV01AB.DAT";
             Click("btnQrDat2C");
-            Assert.Equal(new[] { "{", "  0x8E, ", "}," }, File.ReadAllLines("QRV01AB_RsEccCodeWord.h"));
-            Assert.Equal(new[] { "{", "  0x8F, 0x90, 0x91, 0x92, ", "}," }, File.ReadAllLines("QRV01AB_RsBlockOrder.h"));
+            Assert.Equal(new[] { "{", "  0x8E, ", "}," }, File.ReadAllLines("V1.2/QRV01AB_RsEccCodeWord.h"));
+            Assert.Equal(new[] { "{", "  0x8F, 0x90, 0x91, 0x92, ", "}," }, File.ReadAllLines("V1.2/QRV01AB_RsBlockOrder.h"));
             foreach (string name in Ui.Find<TextBox>(form, "txtQrDat2CFileOutName").Text.Split('\n'))
                 Assert.True(File.Exists(name), name);
         }
@@ -161,8 +164,8 @@ namespace ObriRo.Tests
             byte[] bin = new byte[524288 + 9216];
             bin[524288] = bin[524289] = bin[524290] = 0xFF;
             bin[524291] = 0x80;
-            File.WriteAllBytes("font.bin", bin);
-            typeof(FormFontGen).GetField("FinName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "font.bin");
+            File.WriteAllBytes("font", bin);
+            typeof(FormFontGen).GetField("FinName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, "font");
             Click("btnBin2Dot");
             string[] ddt = File.ReadAllLines("font.Ddt");
             Assert.Equal(128 * 25, ddt.Length);
@@ -285,13 +288,16 @@ namespace ObriRo.Tests
             Assert.Equal(new byte[] { 1, 0xFF, 0x55, 0xAA }, bin.Take(1).Concat(bin.Skip(0x1000F)));
         }
 
-        [Fact]
-        public void HexToTskRefusesAFileThatIsNoHexFile()
+        [Theory]
+        [InlineData("btnHex2Tsk", "fw.txt")]
+        [InlineData("btnF2Ddt", "A5x7")]
+        public void ConvertRefusesAFileOfAnotherKind(string button, string name)
         {
-            Open("fw.txt", ":00000001FF");
-            Click("btnHex2Tsk");
+            Open(name, ":00000001FF");
+            Click(button);
             Assert.Equal(new[] { "The file name doesn't match model name ???" }, boxes.Texts);
-            Assert.False(File.Exists("fw.tsk"));
+            Assert.Equal(new[] { name }, Directory.GetFiles(".").Select(Path.GetFileName));
+            Assert.True(Ui.Find<TabControl>(form, "TabPage1").Enabled);
         }
 
         [Fact]
