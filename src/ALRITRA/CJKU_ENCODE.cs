@@ -171,9 +171,8 @@ namespace ALRITRA
             byte[] byteSource = BitConverter.GetBytes((UInt16)CodeIn);
             if (BitConverter.IsLittleEndian)
                 Array.Reverse(byteSource);
-            // "Unicode" is UTF-16 little-endian, yet the source bytes are built big-endian, so the
-            // two bytes are read swapped.
-            Encoding BIG5 = Encoding.GetEncoding("Unicode");
+            // The source bytes are built big-endian, so they are read as UTF-16 big-endian.
+            Encoding BIG5 = Encoding.GetEncoding("unicodeFFFE");
             Encoding gb = Encoding.GetEncoding("gb18030");
             bytepn = Encoding.Convert(BIG5, gb, byteSource);
             int n = 0;
@@ -191,7 +190,7 @@ namespace ALRITRA
             byte[] byteSource = BitConverter.GetBytes((UInt16)CodeIn);
             if (BitConverter.IsLittleEndian)
                 Array.Reverse(byteSource);
-            Encoding BIG5 = Encoding.GetEncoding("Unicode");
+            Encoding BIG5 = Encoding.GetEncoding("unicodeFFFE");
             Encoding gb = Encoding.GetEncoding("big5");
             byte[] bytepn = Encoding.Convert(BIG5, gb, byteSource);
             int n = 0;

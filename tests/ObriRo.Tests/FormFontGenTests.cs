@@ -159,6 +159,13 @@ namespace ObriRo.Tests
         }
 
         [Fact]
+        public void Utf16CodesConvertToGbkAndBig5()
+        {
+            Assert.Equal(0xD6D0u, ALRITRA.CJKU_ENCODE.UTF16_To_GBK(0x4E2D));
+            Assert.Equal(0xA4A4u, ALRITRA.CJKU_ENCODE.UTF16_To_BIG5(0x4E2D));
+        }
+
+        [Fact]
         public void BinToDotDrawsEachColumnOfThreeBytesDownward()
         {
             byte[] bin = new byte[524288 + 9216];
