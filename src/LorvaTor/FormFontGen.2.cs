@@ -254,8 +254,8 @@ namespace LorvaTor
                 byte endOfAnotherLeftByte = 0xff;//end of Big5 code range
                 byte beginOfRightByte = 0x40;
                 byte endOfRightByte = 0x7e;//end of strict Big5 code range
-                byte commonBeginOfRightByte = 0x80;
-                byte commonEndOfRightByte = 0xfc;//end of common Big5 code range
+                byte commonBeginOfRightByte = 0xa1;
+                byte commonEndOfRightByte = 0xfe;//end of common Big5 code range
                 // Split the start code into its two bytes, e.g. 0xA440 gives LeftByte 0xA4 and
                 // RightByte 0x40.
                 byte LeftByte = (byte)(iStart >> 8);
@@ -283,11 +283,11 @@ namespace LorvaTor
                         if (endOfRightByte != 0)
                         {
                             // The right byte jumps the gap after 0x7E, so 0xA47E is followed by
-                            // 0xA480.
+                            // 0xA4A1.
                             if (RightByte == endOfRightByte + 1) RightByte = commonBeginOfRightByte;
                         }
-                        // After 0xFC the right byte wraps to 0x40 and the left byte advances, so
-                        // 0xA4FC is followed by 0xA540.
+                        // After 0xFE the right byte wraps to 0x40 and the left byte advances, so
+                        // 0xA4FE is followed by 0xA540.
                         if (RightByte == commonEndOfRightByte + 1)
                         {
                             RightByte = beginOfRightByte;

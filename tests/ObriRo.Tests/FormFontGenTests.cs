@@ -155,7 +155,7 @@ namespace ObriRo.Tests
             string[] header = { "[COLUMN]=4", "[ROW]=2", "[START CODE]=A47E", "[LINE SPACE]=0", "[END TITLE]" };
             Open("E4.F", header.Concat(new[] { ";A47E", "O...", ".O..", ";", "..O.", "...O", ";END" }).ToArray());
             Click("btnEncodeKanji");
-            Assert.Equal(header.Concat(new[] { ";", ";A47E", "O...", ".O..", ";A480", "..O.", "...O" }), File.ReadAllLines("E4.F1"));
+            Assert.Equal(header.Concat(new[] { ";", ";A47E", "O...", ".O..", ";A4A1", "..O.", "...O" }), File.ReadAllLines("E4.F1"));
         }
 
         [Fact]
