@@ -319,7 +319,7 @@ namespace LorvaTor
             array1[4] = ";Character Code Largest = 0x" + LargestCharCode.ToString("x4").ToUpper(); ;
             array1[5] = ";";
 
-            FileStream StreamOutput = new FileStream(outfileFile, FileMode.OpenOrCreate);
+            FileStream StreamOutput = new FileStream(outfileFile, FileMode.Create);
             StreamWriter writerOutput = new StreamWriter(StreamOutput);
 
             foreach (string item1 in array1)

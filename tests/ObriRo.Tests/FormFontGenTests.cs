@@ -228,8 +228,11 @@ namespace ObriRo.Tests
         public void CodepageToUnicodeTableListsGb18030FourByteCodes()
         {
             Directory.CreateDirectory("C:/Users/Operator/Desktop");
+            string name = @"C:\Users\Operator\Desktop\Gb18k_UnicodeTable_81308130_8439A439.x51";
+            File.WriteAllText(name, new string('x', 400000));
             Click("buttonCodepage2Unicode");
-            string[] x51 = File.ReadAllLines(@"C:\Users\Operator\Desktop\Gb18k_UnicodeTable_81308130_8439A439.x51");
+            string[] x51 = File.ReadAllLines(name);
+            Assert.Equal(";", x51.Last());
             Assert.Equal(";Character Counter = 14400", x51[1]);
             Assert.Equal(new[] { ";0x81308130", "  DW  0080H,0081H,0082H,0083H,0084H,0085H,0086H,0087H," }, x51.Skip(6).Take(2));
         }
