@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -121,8 +122,8 @@ namespace LorvaTor
 		private void FormFontGen_Load(object sender, EventArgs e)
 		{
 			this.Text = "WP Converter " + "v0.9";
-			// Throws at load if no serial port exists.
-			cmbComPort.Text = RS232.GetPortNameArray()[0];
+			// The first serial port, or none (RS232 then takes COM1).
+			cmbComPort.Text = RS232.GetPortNameArray().FirstOrDefault() ?? "";
 			RS232.InitialPort(cmbComPort.Text, 9600, "N,8,1");
 			//-----------------------------------
 			cmbCodePage.Items.Clear();
