@@ -59,6 +59,7 @@ namespace ALRITRA
                     qbQue.Enqueue(m);
                 }
             }
+            new_MyImage.Dispose();
             return qbQue.ToArray();
         }
     }

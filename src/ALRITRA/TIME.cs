@@ -14,6 +14,7 @@ namespace ALRITRA
             //返回CPU频率（主频）
             RegistryKey r = Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\CentralProcessor\\0");
             object obj = r.GetValue("~MHz");
+            r.Close();
             int fCCPUMz = (int)obj;
             return fCCPUMz;
         }
