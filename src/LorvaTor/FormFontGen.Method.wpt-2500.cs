@@ -560,10 +560,9 @@ namespace LorvaTor
             StreamReader MyReadFileIn = new StreamReader(FileFullNameIn);
 
             string MyFilePath = System.IO.Path.GetDirectoryName(FinName);
-            // IndexOf(".") finds the first dot in the whole path. A dot in a folder name would cut
-            // the path short there.
-            string MyFileFullName = FinName.Substring(0, FinName.IndexOf(".")) + ".ddt";
-            string TaskFileFullName = FinName.Substring(0, FinName.IndexOf(".")) + ".tsk";
+            // The outputs take the list's name up to its last dot, so a dot in a folder name stays.
+            string MyFileFullName = FinName.Substring(0, FinName.LastIndexOf(".")) + ".ddt";
+            string TaskFileFullName = FinName.Substring(0, FinName.LastIndexOf(".")) + ".tsk";
 
             txtBin2DotFileOutName.Text = TaskFileFullName;
 
@@ -613,15 +612,16 @@ namespace LorvaTor
             while (!MyReadFileIn.EndOfStream)
             {
                 string MyFileInName = MyReadFileIn.ReadLine();
-                // Comments are stripped only when "//" or ";" comes after the first character, so
-                // a line that starts with either one is kept whole and used as a file name.
-                if (MyFileInName.IndexOf("//") > 0)
+                // Comments start at "//" or ";"; a line with no name left (a comment or blank line)
+                // is skipped.
+                if (MyFileInName.IndexOf("//") >= 0)
                     MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf("//"));
 
-                if (MyFileInName.IndexOf(";") > 0)
+                if (MyFileInName.IndexOf(";") >= 0)
                     MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf(";"));
 
                 MyFileInName = MyFileInName.Trim();
+                if (MyFileInName == "") continue;
                 // Names in the list are taken relative to the list file's own folder.
                 MyFileInName = Path.Combine(MyFilePath, MyFileInName);
                 byte[] IconByte = null;

@@ -174,20 +174,21 @@ namespace ObriRo.Tests
         [InlineData("btnWd5ImageFileToTsk", 3, new byte[] { 0x80, 0x40, 0x00, 0x00, 0x40, 0x00 })]
         public void ImageListToTskIndexesAndPacksEachImage(string button, int height, byte[] data)
         {
+            Directory.CreateDirectory("set.1");
             using (Bitmap img = new Bitmap(10, 3))
             {
                 using (Graphics g = Graphics.FromImage(img)) g.Clear(Color.White);
                 img.SetPixel(0, 0, Color.Black);
                 img.SetPixel(9, 0, Color.Black);
                 img.SetPixel(1, 2, Color.Black);
-                img.Save("img1.bmp", ImageFormat.Bmp);
+                img.Save("set.1/img1.bmp", ImageFormat.Bmp);
             }
-            Open("icons.wbh", "img1.bmp ; first icon");
+            Open("set.1/icons.wbh", "; icons", "", "img1.bmp ; first icon");
             Click(button);
-            byte[] tsk = File.ReadAllBytes("icons.tsk");
+            byte[] tsk = File.ReadAllBytes("set.1/icons.tsk");
             Assert.Equal(new byte[] { 10, 0, 0, 0, (byte)height, 0, 0, 0, 0, 0x20, 0, 0 }, tsk.Skip(0x1000).Take(12));
             Assert.Equal(data, tsk.Skip(0x2000));
-            Assert.Equal(new[] { "// 1", "O........O", "..........", ".O........" }, File.ReadAllLines("icons.ddt").Take(4));
+            Assert.Equal(new[] { "// 1", "O........O", "..........", ".O........" }, File.ReadAllLines("set.1/icons.ddt").Take(4));
         }
 
         [Fact]
