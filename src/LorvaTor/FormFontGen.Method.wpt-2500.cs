@@ -15,6 +15,7 @@ namespace LorvaTor
     {
         private void btnTtf2Dot_Click(object sender, EventArgs e)
         {
+            TabPage1.Enabled = false;
             string OutName = null;
             string FontName = comboBoxFontList.Text;
             if (FontName == "") FontName = "微軟正黑體";
@@ -172,7 +173,7 @@ namespace LorvaTor
                 tBoxImageSize.Text = "Image Width = " + MyBitMap.Size.Width.ToString() + "\n";
                 tBoxImageSize.Text += "Image Height = " + MyBitMap.Size.Height.ToString();
                 // Pumping messages here lets the preview and counters repaint during the long
-                // loop. It also lets the user click other controls in the middle of a run.
+                // loop. The tabs stay disabled meanwhile, so no click starts a second run.
                 Application.DoEvents();
 
                 MyDotFMap = null;
@@ -240,6 +241,7 @@ namespace LorvaTor
                 CharCnt += 1;
                 toolStripStatusCnt.Text = CharCnt.ToString() + "C";
             }
+            TabPage1.Enabled = true;
             MessageBox.Show("Completely!!");
 
             // The writer is closed only on the normal path. An exception inside the loop leaves

@@ -197,11 +197,17 @@ namespace ObriRo.Tests
             Directory.CreateDirectory("C:/Users/Alex/Desktop");
             Ui.Call(form, "comboBoxFontList_SelectedIndexChanged", null, EventArgs.Empty);
             Ui.Find<ComboBox>(form, "comboBoxFontList").SelectedItem = "DejaVu Sans";
+            // A click on the button again while the run is going (here at its first code) starts no second run.
+            TextBox size = Ui.Find<TextBox>(form, "tBoxImageSize");
+            EventHandler again = null;
+            again = (s, e) => { size.TextChanged -= again; Ui.Find<Button>(form, "btnTtf2Dot").PerformClick(); };
+            size.TextChanged += again;
             Click("btnTtf2Dot");
             string[] f = File.ReadAllLines(@"C:\Users\Alex\Desktop\Utf16_24x24_FB00_FFFF_DejaVu Sans.F");
             Assert.Equal(0x500 * 25, f.Length);
             Assert.Equal(";FB00, F24", f[0]);
             Assert.Contains(f.Skip(1).Take(24), l => l.Length == 24 && l.Contains('O'));
+            Assert.Equal(new[] { "Completely!!" }, boxes.Texts);
         }
 
         [Fact]
