@@ -938,11 +938,11 @@ namespace LorvaTor
         private void buttonCodepageFont2Unicode_Click(object sender, EventArgs e)
         {
             TabPage1.Enabled = false;
-            // The .wiki table (one hex value a line, ';' lines skipped, first value for code 0x80)
-            // gives the Unicode value of glyphs 80 to FF.
+            // The .wiki table (one hex value a line, ';' and blank lines skipped, first value for
+            // code 0x80) gives the Unicode value of glyphs 80 to FF.
             string MyTable = "";
             foreach (string MyLine in File.ReadAllLines(textBoxCp2UniCodeFileOpen2.Text))
-                if (MyLine.IndexOf(";") < 0) MyTable += MyLine.Trim() + ",";
+                if (MyLine.IndexOf(";") < 0 && MyLine.Trim() != "") MyTable += MyLine.Trim() + ",";
             int[] CpVsUnicode = StringTableToIntArray(MyTable);
             FontLabelToUnicode(textBoxCp2UniCodeFileOpen1.Text, textBoxCp2UniCodeFileOpen3.Text,
                 code => (code >= 0x80 && code <= 0xFF) ? CpVsUnicode[code - 0x80] : -1);
@@ -975,9 +975,9 @@ namespace LorvaTor
             {
                 String MyWikiUniCodePageLine = MyWikiUniCodePageReadOut.ReadLine().Trim();
 
-                // Lines that contain ";" are skipped as comments. Every other line, including a
-                // blank one, must be a hex number, or Convert throws.
-                if (MyWikiUniCodePageLine.IndexOf(";")<0)
+                // Lines that contain ";" are skipped as comments, and blank lines too. Every other
+                // line must be a hex number, or Convert throws.
+                if (MyWikiUniCodePageLine.IndexOf(";")<0 && MyWikiUniCodePageLine != "")
                 {
                     CpVsUnicode.Enqueue(Convert.ToInt32(MyWikiUniCodePageLine, 16));
                 }
