@@ -168,6 +168,7 @@ namespace LorvaTor
                 MyFontStyle = FontStyle.Bold;
 
                 Image MyBitMap = StringToImage(MyCode1, FontName, FontHight, OutEncode, MyFontStyle);
+                if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
                 pictureBox1.Image = MyBitMap;
 
                 tBoxImageSize.Text = "Image Width = " + MyBitMap.Size.Width.ToString() + "\n";
@@ -270,8 +271,8 @@ namespace LorvaTor
         /// </summary>
         private string[] PictureBoxImageToDdt(PictureBox pb)
         {
-            Bitmap MyImage = new Bitmap(pb.Image);
-            return ALRITRA.FONT.RasterByteArrayToDotStringArray(ALRITRA.IMAGE.BitmapImageToRasterFormat(MyImage), MyImage.Width, MyImage.Height);
+            using (Bitmap MyImage = new Bitmap(pb.Image))
+                return ALRITRA.FONT.RasterByteArrayToDotStringArray(ALRITRA.IMAGE.BitmapImageToRasterFormat(MyImage), MyImage.Width, MyImage.Height);
         }
         /// <summary>
         /// Finds the inked box of a glyph image: { height, top, left, width } in dots, all 0 when
@@ -435,6 +436,7 @@ namespace LorvaTor
         private byte[] ImageFileToBinInRasterFormat(string FinName)
         {
             Bitmap MyImage = new Bitmap(FinName);
+            if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
             pictureBox1.Image = MyImage;
             tBoxImageSize.Text = "Image Width = " + MyImage.Size.Width.ToString() + "\n";
             tBoxImageSize.Text += "Image Height = " + MyImage.Size.Height.ToString();
@@ -481,11 +483,13 @@ namespace LorvaTor
                     IconByte.Enqueue(NvCode);
                 }
             }
+            MyImageBW.Dispose();
             return IconByte.ToArray();
         }
         private byte[] ImageFileToBinInImpactFormat(string FinName)
         {
             Bitmap MyImage = new Bitmap(FinName);
+            if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
             pictureBox1.Image = MyImage;
             tBoxImageSize.Text = "Image Width = " + MyImage.Size.Width.ToString() + "\n";
             tBoxImageSize.Text += "Image Height = " + MyImage.Size.Height.ToString();
@@ -531,6 +535,7 @@ namespace LorvaTor
                     IconByte.Enqueue(NvCode);
                 }
             }
+            MyImageBW.Dispose();
             return IconByte.ToArray();
         }
         private void ImageBatchFileToBin()
@@ -595,98 +600,105 @@ namespace LorvaTor
             File.Delete(TaskFileFullName);
             FileStream MyTaskFileOut = new FileStream(TaskFileFullName, FileMode.OpenOrCreate);
             BinaryWriter MyWriteTask = new BinaryWriter(MyTaskFileOut);
-            MyTaskFileOut.Position = 0;
-            // Header at offset 0, 28 bytes: LeadCode, IconLim, IconLen, IconCnt, Format, Version,
-            // IndexAddr and DataAddr, each in its BinaryWriter width. IconLim and IconLen are
-            // patched once the icon count is known.
-            MyWriteTask.Write(NvIconStruct.LeadCode);
-            MyWriteTask.Write(NvIconStruct.IconLim);
-            MyWriteTask.Write(NvIconStruct.IconLen);
-            MyWriteTask.Write(NvIconStruct.IconCnt);
-            MyWriteTask.Write(NvIconStruct.Format);
-            MyWriteTask.Write(NvIconStruct.Version);
-            MyWriteTask.Write(NvIconStruct.IndexAddr);
-            MyWriteTask.Write(NvIconStruct.DataAddr);
-
-            // The file address sits at 0x100, between the header and the index table at 0x1000.
-            MyTaskFileOut.Position = 0x100;
-            MyWriteTask.Write(NvIconStruct.FileAddr);
-            while (!MyReadFileIn.EndOfStream)
+            // The list and the task file are closed even when an icon fails.
+            try
             {
-                string MyFileInName = MyReadFileIn.ReadLine();
-                // Comments start at "//" or ";"; a line with no name left (a comment or blank line)
-                // is skipped.
-                if (MyFileInName.IndexOf("//") >= 0)
-                    MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf("//"));
-
-                if (MyFileInName.IndexOf(";") >= 0)
-                    MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf(";"));
-
-                MyFileInName = MyFileInName.Trim();
-                if (MyFileInName == "") continue;
-                // Names in the list are taken relative to the list file's own folder.
-                MyFileInName = Path.Combine(MyFilePath, MyFileInName);
-                byte[] IconByte = null;
-                if (NvIconStruct.Format == 0)
-                {
-                    IconByte = ImageFileToBinInImpactFormat(MyFileInName);
-                }
-                else
-                {
-                    IconByte = ImageFileToBinInRasterFormat(MyFileInName);
-                }
-
-                Bitmap MyImage = new Bitmap(MyFileInName);
-                pictureBox1.Image = MyImage;
-                int xDot = MyImage.Size.Width;
-                int yDot = MyImage.Size.Height;
-                int yByte = yDot / 8;
-                if (yDot % 8 != 0) yByte++;
-    
-                // Each index entry is 12 bytes: width, height, then data offset, written as three
-                // Int32 values. Entries start at 0x1000, so more than 341 icons would run into the
-                // data at 0x2000.
-                MyTaskFileOut.Position = NvIconStruct.IndexAddr;                
-                MyWriteTask.Write(xDot);
-                // WD5XXX stores the height in dots; other modes store it in 8-dot strips. Example:
-                // a height of 20 stores 20 or 3.
-                if(ModeName=="WD5XXX") MyWriteTask.Write(yDot);
-                else MyWriteTask.Write(yByte);
-
+                MyTaskFileOut.Position = 0;
+                // Header at offset 0, 28 bytes: LeadCode, IconLim, IconLen, IconCnt, Format, Version,
+                // IndexAddr and DataAddr, each in its BinaryWriter width. IconLim and IconLen are
+                // patched once the icon count is known.
+                MyWriteTask.Write(NvIconStruct.LeadCode);
+                MyWriteTask.Write(NvIconStruct.IconLim);
+                MyWriteTask.Write(NvIconStruct.IconLen);
+                MyWriteTask.Write(NvIconStruct.IconCnt);
+                MyWriteTask.Write(NvIconStruct.Format);
+                MyWriteTask.Write(NvIconStruct.Version);
+                MyWriteTask.Write(NvIconStruct.IndexAddr);
                 MyWriteTask.Write(NvIconStruct.DataAddr);
-                NvIconStruct.IndexAddr += 12;
 
-                MyTaskFileOut.Position = NvIconStruct.DataAddr;
-                MyWriteTask.Write(IconByte);
-
-                // Icon data is packed back to back, and each index entry records where its block
-                // starts.
-                NvIconStruct.DataAddr += IconByte.Length;
-                NvIconStruct.IconCnt += 1;
-
-                if (NvIconStruct.Format == 0)
+                // The file address sits at 0x100, between the header and the index table at 0x1000.
+                MyTaskFileOut.Position = 0x100;
+                MyWriteTask.Write(NvIconStruct.FileAddr);
+                while (!MyReadFileIn.EndOfStream)
                 {
-                    ByteArrayToDotFileInImpactFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
+                    string MyFileInName = MyReadFileIn.ReadLine();
+                    // Comments start at "//" or ";"; a line with no name left (a comment or blank line)
+                    // is skipped.
+                    if (MyFileInName.IndexOf("//") >= 0)
+                        MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf("//"));
+
+                    if (MyFileInName.IndexOf(";") >= 0)
+                        MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf(";"));
+
+                    MyFileInName = MyFileInName.Trim();
+                    if (MyFileInName == "") continue;
+                    // Names in the list are taken relative to the list file's own folder.
+                    MyFileInName = Path.Combine(MyFilePath, MyFileInName);
+                    byte[] IconByte = null;
+                    if (NvIconStruct.Format == 0)
+                    {
+                        IconByte = ImageFileToBinInImpactFormat(MyFileInName);
+                    }
+                    else
+                    {
+                        IconByte = ImageFileToBinInRasterFormat(MyFileInName);
+                    }
+
+                    // The size is read from the image the conversion above loaded and shows.
+                    Image MyImage = pictureBox1.Image;
+                    pictureBox1.Image = MyImage;
+                    int xDot = MyImage.Size.Width;
+                    int yDot = MyImage.Size.Height;
+                    int yByte = yDot / 8;
+                    if (yDot % 8 != 0) yByte++;
+    
+                    // Each index entry is 12 bytes: width, height, then data offset, written as three
+                    // Int32 values. Entries start at 0x1000, so more than 341 icons would run into the
+                    // data at 0x2000.
+                    MyTaskFileOut.Position = NvIconStruct.IndexAddr;                
+                    MyWriteTask.Write(xDot);
+                    // WD5XXX stores the height in dots; other modes store it in 8-dot strips. Example:
+                    // a height of 20 stores 20 or 3.
+                    if(ModeName=="WD5XXX") MyWriteTask.Write(yDot);
+                    else MyWriteTask.Write(yByte);
+
+                    MyWriteTask.Write(NvIconStruct.DataAddr);
+                    NvIconStruct.IndexAddr += 12;
+
+                    MyTaskFileOut.Position = NvIconStruct.DataAddr;
+                    MyWriteTask.Write(IconByte);
+
+                    // Icon data is packed back to back, and each index entry records where its block
+                    // starts.
+                    NvIconStruct.DataAddr += IconByte.Length;
+                    NvIconStruct.IconCnt += 1;
+
+                    if (NvIconStruct.Format == 0)
+                    {
+                        ByteArrayToDotFileInImpactFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
+                    }
+                    else
+                    {
+                        ByteArrayToDotFileInRasterFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
+                    }
+                    Application.DoEvents();
                 }
-                else
-                {
-                    ByteArrayToDotFileInRasterFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
-                }
-                Application.DoEvents();
+                // The limit and length are rewritten with the real count; the 52 set above serves only
+                // as the initial header value.
+                NvIconStruct.IconLim = NvIconStruct.IconCnt;
+                NvIconStruct.IconLen = NvIconStruct.IconCnt;
+                // Offset 4 is right after the 4-byte LeadCode, where IconLim and IconLen were first
+                // written.
+                MyTaskFileOut.Position = 4;
+                MyWriteTask.Write(NvIconStruct.IconLim);
+                MyWriteTask.Write(NvIconStruct.IconLen);
             }
-            // The limit and length are rewritten with the real count; the 52 set above serves only
-            // as the initial header value.
-            NvIconStruct.IconLim = NvIconStruct.IconCnt;
-            NvIconStruct.IconLen = NvIconStruct.IconCnt;
-            // Offset 4 is right after the 4-byte LeadCode, where IconLim and IconLen were first
-            // written.
-            MyTaskFileOut.Position = 4;
-            MyWriteTask.Write(NvIconStruct.IconLim);
-            MyWriteTask.Write(NvIconStruct.IconLen);
-
-            MyReadFileIn.Close();
-            FileFullNameIn.Close();
-            MyTaskFileOut.Close();
+            finally
+            {
+                MyReadFileIn.Close();
+                FileFullNameIn.Close();
+                MyTaskFileOut.Close();
+            }
             UsedTime = (System.DateTime.Now.Ticks - FileBeforeTime) / 10000000.0;
             toolStripStatusTime.Text = string.Format("{0:F2}", UsedTime) + "s";
             TabPage1.Enabled = true;
