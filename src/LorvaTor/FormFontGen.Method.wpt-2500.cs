@@ -600,105 +600,98 @@ namespace LorvaTor
             File.Delete(TaskFileFullName);
             FileStream MyTaskFileOut = new FileStream(TaskFileFullName, FileMode.OpenOrCreate);
             BinaryWriter MyWriteTask = new BinaryWriter(MyTaskFileOut);
-            // The list and the task file are closed even when an icon fails.
-            try
-            {
-                MyTaskFileOut.Position = 0;
-                // Header at offset 0, 28 bytes: LeadCode, IconLim, IconLen, IconCnt, Format, Version,
-                // IndexAddr and DataAddr, each in its BinaryWriter width. IconLim and IconLen are
-                // patched once the icon count is known.
-                MyWriteTask.Write(NvIconStruct.LeadCode);
-                MyWriteTask.Write(NvIconStruct.IconLim);
-                MyWriteTask.Write(NvIconStruct.IconLen);
-                MyWriteTask.Write(NvIconStruct.IconCnt);
-                MyWriteTask.Write(NvIconStruct.Format);
-                MyWriteTask.Write(NvIconStruct.Version);
-                MyWriteTask.Write(NvIconStruct.IndexAddr);
-                MyWriteTask.Write(NvIconStruct.DataAddr);
+            MyTaskFileOut.Position = 0;
+            // Header at offset 0, 28 bytes: LeadCode, IconLim, IconLen, IconCnt, Format, Version,
+            // IndexAddr and DataAddr, each in its BinaryWriter width. IconLim and IconLen are
+            // patched once the icon count is known.
+            MyWriteTask.Write(NvIconStruct.LeadCode);
+            MyWriteTask.Write(NvIconStruct.IconLim);
+            MyWriteTask.Write(NvIconStruct.IconLen);
+            MyWriteTask.Write(NvIconStruct.IconCnt);
+            MyWriteTask.Write(NvIconStruct.Format);
+            MyWriteTask.Write(NvIconStruct.Version);
+            MyWriteTask.Write(NvIconStruct.IndexAddr);
+            MyWriteTask.Write(NvIconStruct.DataAddr);
 
-                // The file address sits at 0x100, between the header and the index table at 0x1000.
-                MyTaskFileOut.Position = 0x100;
-                MyWriteTask.Write(NvIconStruct.FileAddr);
-                while (!MyReadFileIn.EndOfStream)
+            // The file address sits at 0x100, between the header and the index table at 0x1000.
+            MyTaskFileOut.Position = 0x100;
+            MyWriteTask.Write(NvIconStruct.FileAddr);
+            while (!MyReadFileIn.EndOfStream)
+            {
+                string MyFileInName = MyReadFileIn.ReadLine();
+                // Comments start at "//" or ";"; a line with no name left (a comment or blank line)
+                // is skipped.
+                if (MyFileInName.IndexOf("//") >= 0)
+                    MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf("//"));
+
+                if (MyFileInName.IndexOf(";") >= 0)
+                    MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf(";"));
+
+                MyFileInName = MyFileInName.Trim();
+                if (MyFileInName == "") continue;
+                // Names in the list are taken relative to the list file's own folder.
+                MyFileInName = Path.Combine(MyFilePath, MyFileInName);
+                byte[] IconByte = null;
+                if (NvIconStruct.Format == 0)
                 {
-                    string MyFileInName = MyReadFileIn.ReadLine();
-                    // Comments start at "//" or ";"; a line with no name left (a comment or blank line)
-                    // is skipped.
-                    if (MyFileInName.IndexOf("//") >= 0)
-                        MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf("//"));
-
-                    if (MyFileInName.IndexOf(";") >= 0)
-                        MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf(";"));
-
-                    MyFileInName = MyFileInName.Trim();
-                    if (MyFileInName == "") continue;
-                    // Names in the list are taken relative to the list file's own folder.
-                    MyFileInName = Path.Combine(MyFilePath, MyFileInName);
-                    byte[] IconByte = null;
-                    if (NvIconStruct.Format == 0)
-                    {
-                        IconByte = ImageFileToBinInImpactFormat(MyFileInName);
-                    }
-                    else
-                    {
-                        IconByte = ImageFileToBinInRasterFormat(MyFileInName);
-                    }
-
-                    // The size is read from the image the conversion above loaded and shows.
-                    Image MyImage = pictureBox1.Image;
-                    pictureBox1.Image = MyImage;
-                    int xDot = MyImage.Size.Width;
-                    int yDot = MyImage.Size.Height;
-                    int yByte = yDot / 8;
-                    if (yDot % 8 != 0) yByte++;
-    
-                    // Each index entry is 12 bytes: width, height, then data offset, written as three
-                    // Int32 values. Entries start at 0x1000, so more than 341 icons would run into the
-                    // data at 0x2000.
-                    MyTaskFileOut.Position = NvIconStruct.IndexAddr;                
-                    MyWriteTask.Write(xDot);
-                    // WD5XXX stores the height in dots; other modes store it in 8-dot strips. Example:
-                    // a height of 20 stores 20 or 3.
-                    if(ModeName=="WD5XXX") MyWriteTask.Write(yDot);
-                    else MyWriteTask.Write(yByte);
-
-                    MyWriteTask.Write(NvIconStruct.DataAddr);
-                    NvIconStruct.IndexAddr += 12;
-
-                    MyTaskFileOut.Position = NvIconStruct.DataAddr;
-                    MyWriteTask.Write(IconByte);
-
-                    // Icon data is packed back to back, and each index entry records where its block
-                    // starts.
-                    NvIconStruct.DataAddr += IconByte.Length;
-                    NvIconStruct.IconCnt += 1;
-
-                    if (NvIconStruct.Format == 0)
-                    {
-                        ByteArrayToDotFileInImpactFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
-                    }
-                    else
-                    {
-                        ByteArrayToDotFileInRasterFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
-                    }
-                    Application.DoEvents();
+                    IconByte = ImageFileToBinInImpactFormat(MyFileInName);
                 }
-                // The limit and length are rewritten with the real count; the 52 set above serves only
-                // as the initial header value.
-                NvIconStruct.IconLim = NvIconStruct.IconCnt;
-                NvIconStruct.IconLen = NvIconStruct.IconCnt;
-                // Offset 4 is right after the 4-byte LeadCode, where IconLim and IconLen were first
-                // written.
-                MyTaskFileOut.Position = 4;
-                MyWriteTask.Write(NvIconStruct.IconLim);
-                MyWriteTask.Write(NvIconStruct.IconLen);
+                else
+                {
+                    IconByte = ImageFileToBinInRasterFormat(MyFileInName);
+                }
+
+                // The size is read from the image the conversion above loaded and shows.
+                Image MyImage = pictureBox1.Image;
+                int xDot = MyImage.Size.Width;
+                int yDot = MyImage.Size.Height;
+                int yByte = yDot / 8;
+                if (yDot % 8 != 0) yByte++;
+    
+                // Each index entry is 12 bytes: width, height, then data offset, written as three
+                // Int32 values. Entries start at 0x1000, so more than 341 icons would run into the
+                // data at 0x2000.
+                MyTaskFileOut.Position = NvIconStruct.IndexAddr;                
+                MyWriteTask.Write(xDot);
+                // WD5XXX stores the height in dots; other modes store it in 8-dot strips. Example:
+                // a height of 20 stores 20 or 3.
+                if(ModeName=="WD5XXX") MyWriteTask.Write(yDot);
+                else MyWriteTask.Write(yByte);
+
+                MyWriteTask.Write(NvIconStruct.DataAddr);
+                NvIconStruct.IndexAddr += 12;
+
+                MyTaskFileOut.Position = NvIconStruct.DataAddr;
+                MyWriteTask.Write(IconByte);
+
+                // Icon data is packed back to back, and each index entry records where its block
+                // starts.
+                NvIconStruct.DataAddr += IconByte.Length;
+                NvIconStruct.IconCnt += 1;
+
+                if (NvIconStruct.Format == 0)
+                {
+                    ByteArrayToDotFileInImpactFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
+                }
+                else
+                {
+                    ByteArrayToDotFileInRasterFormat(IconByte, MyFileFullName, xDot, yDot, NvIconStruct.IconCnt);
+                }
+                Application.DoEvents();
             }
-            finally
-            {
-                MyReadFileIn.Close();
-                FileFullNameIn.Close();
-                MyTaskFileOut.Close();
-            }
+            // The limit and length are rewritten with the real count; the 52 set above serves only
+            // as the initial header value.
+            NvIconStruct.IconLim = NvIconStruct.IconCnt;
+            NvIconStruct.IconLen = NvIconStruct.IconCnt;
+            // Offset 4 is right after the 4-byte LeadCode, where IconLim and IconLen were first
+            // written.
+            MyTaskFileOut.Position = 4;
+            MyWriteTask.Write(NvIconStruct.IconLim);
+            MyWriteTask.Write(NvIconStruct.IconLen);
+
+            MyReadFileIn.Close();
+            FileFullNameIn.Close();
+            MyTaskFileOut.Close();
             UsedTime = (System.DateTime.Now.Ticks - FileBeforeTime) / 10000000.0;
             toolStripStatusTime.Text = string.Format("{0:F2}", UsedTime) + "s";
             TabPage1.Enabled = true;
