@@ -15,6 +15,7 @@ namespace LorvaTor
     {
         private void btnTtf2Dot_Click(object sender, EventArgs e)
         {
+            TabPage1.Enabled = false;
             string OutName = null;
             string FontName = comboBoxFontList.Text;
             if (FontName == "") FontName = "微軟正黑體";
@@ -167,12 +168,13 @@ namespace LorvaTor
                 MyFontStyle = FontStyle.Bold;
 
                 Image MyBitMap = StringToImage(MyCode1, FontName, FontHight, OutEncode, MyFontStyle);
+                if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
                 pictureBox1.Image = MyBitMap;
 
                 tBoxImageSize.Text = "Image Width = " + MyBitMap.Size.Width.ToString() + "\n";
                 tBoxImageSize.Text += "Image Height = " + MyBitMap.Size.Height.ToString();
                 // Pumping messages here lets the preview and counters repaint during the long
-                // loop. It also lets the user click other controls in the middle of a run.
+                // loop. The tabs stay disabled meanwhile, so no click starts a second run.
                 Application.DoEvents();
 
                 MyDotFMap = null;
@@ -240,6 +242,7 @@ namespace LorvaTor
                 CharCnt += 1;
                 toolStripStatusCnt.Text = CharCnt.ToString() + "C";
             }
+            TabPage1.Enabled = true;
             MessageBox.Show("Completely!!");
 
             // The writer is closed only on the normal path. An exception inside the loop leaves
@@ -268,8 +271,8 @@ namespace LorvaTor
         /// </summary>
         private string[] PictureBoxImageToDdt(PictureBox pb)
         {
-            Bitmap MyImage = new Bitmap(pb.Image);
-            return ALRITRA.FONT.RasterByteArrayToDotStringArray(ALRITRA.IMAGE.BitmapImageToRasterFormat(MyImage), MyImage.Width, MyImage.Height);
+            using (Bitmap MyImage = new Bitmap(pb.Image))
+                return ALRITRA.FONT.RasterByteArrayToDotStringArray(ALRITRA.IMAGE.BitmapImageToRasterFormat(MyImage), MyImage.Width, MyImage.Height);
         }
         /// <summary>
         /// Finds the inked box of a glyph image: { height, top, left, width } in dots, all 0 when
@@ -433,6 +436,7 @@ namespace LorvaTor
         private byte[] ImageFileToBinInRasterFormat(string FinName)
         {
             Bitmap MyImage = new Bitmap(FinName);
+            if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
             pictureBox1.Image = MyImage;
             tBoxImageSize.Text = "Image Width = " + MyImage.Size.Width.ToString() + "\n";
             tBoxImageSize.Text += "Image Height = " + MyImage.Size.Height.ToString();
@@ -479,11 +483,13 @@ namespace LorvaTor
                     IconByte.Enqueue(NvCode);
                 }
             }
+            MyImageBW.Dispose();
             return IconByte.ToArray();
         }
         private byte[] ImageFileToBinInImpactFormat(string FinName)
         {
             Bitmap MyImage = new Bitmap(FinName);
+            if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
             pictureBox1.Image = MyImage;
             tBoxImageSize.Text = "Image Width = " + MyImage.Size.Width.ToString() + "\n";
             tBoxImageSize.Text += "Image Height = " + MyImage.Size.Height.ToString();
@@ -529,6 +535,7 @@ namespace LorvaTor
                     IconByte.Enqueue(NvCode);
                 }
             }
+            MyImageBW.Dispose();
             return IconByte.ToArray();
         }
         private void ImageBatchFileToBin()
@@ -560,10 +567,9 @@ namespace LorvaTor
             StreamReader MyReadFileIn = new StreamReader(FileFullNameIn);
 
             string MyFilePath = System.IO.Path.GetDirectoryName(FinName);
-            // IndexOf(".") finds the first dot in the whole path. A dot in a folder name would cut
-            // the path short there.
-            string MyFileFullName = FinName.Substring(0, FinName.IndexOf(".")) + ".ddt";
-            string TaskFileFullName = FinName.Substring(0, FinName.IndexOf(".")) + ".tsk";
+            // The outputs take the list's name up to its last dot, so a dot in a folder name stays.
+            string MyFileFullName = FinName.Substring(0, FinName.LastIndexOf(".")) + ".ddt";
+            string TaskFileFullName = FinName.Substring(0, FinName.LastIndexOf(".")) + ".tsk";
 
             txtBin2DotFileOutName.Text = TaskFileFullName;
 
@@ -613,15 +619,16 @@ namespace LorvaTor
             while (!MyReadFileIn.EndOfStream)
             {
                 string MyFileInName = MyReadFileIn.ReadLine();
-                // Comments are stripped only when "//" or ";" comes after the first character, so
-                // a line that starts with either one is kept whole and used as a file name.
-                if (MyFileInName.IndexOf("//") > 0)
+                // Comments start at "//" or ";"; a line with no name left (a comment or blank line)
+                // is skipped.
+                if (MyFileInName.IndexOf("//") >= 0)
                     MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf("//"));
 
-                if (MyFileInName.IndexOf(";") > 0)
+                if (MyFileInName.IndexOf(";") >= 0)
                     MyFileInName = MyFileInName.Substring(0, MyFileInName.IndexOf(";"));
 
                 MyFileInName = MyFileInName.Trim();
+                if (MyFileInName == "") continue;
                 // Names in the list are taken relative to the list file's own folder.
                 MyFileInName = Path.Combine(MyFilePath, MyFileInName);
                 byte[] IconByte = null;
@@ -634,8 +641,8 @@ namespace LorvaTor
                     IconByte = ImageFileToBinInRasterFormat(MyFileInName);
                 }
 
-                Bitmap MyImage = new Bitmap(MyFileInName);
-                pictureBox1.Image = MyImage;
+                // The size is read from the image the conversion above loaded and shows.
+                Image MyImage = pictureBox1.Image;
                 int xDot = MyImage.Size.Width;
                 int yDot = MyImage.Size.Height;
                 int yByte = yDot / 8;
@@ -936,11 +943,11 @@ namespace LorvaTor
         private void buttonCodepageFont2Unicode_Click(object sender, EventArgs e)
         {
             TabPage1.Enabled = false;
-            // The .wiki table (one hex value a line, ';' lines skipped, first value for code 0x80)
-            // gives the Unicode value of glyphs 80 to FF.
+            // The .wiki table (one hex value a line, ';' and blank lines skipped, first value for
+            // code 0x80) gives the Unicode value of glyphs 80 to FF.
             string MyTable = "";
             foreach (string MyLine in File.ReadAllLines(textBoxCp2UniCodeFileOpen2.Text))
-                if (MyLine.IndexOf(";") < 0) MyTable += MyLine.Trim() + ",";
+                if (MyLine.IndexOf(";") < 0 && MyLine.Trim() != "") MyTable += MyLine.Trim() + ",";
             int[] CpVsUnicode = StringTableToIntArray(MyTable);
             FontLabelToUnicode(textBoxCp2UniCodeFileOpen1.Text, textBoxCp2UniCodeFileOpen3.Text,
                 code => (code >= 0x80 && code <= 0xFF) ? CpVsUnicode[code - 0x80] : -1);
@@ -973,9 +980,9 @@ namespace LorvaTor
             {
                 String MyWikiUniCodePageLine = MyWikiUniCodePageReadOut.ReadLine().Trim();
 
-                // Lines that contain ";" are skipped as comments. Every other line, including a
-                // blank one, must be a hex number, or Convert throws.
-                if (MyWikiUniCodePageLine.IndexOf(";")<0)
+                // Lines that contain ";" are skipped as comments, and blank lines too. Every other
+                // line must be a hex number, or Convert throws.
+                if (MyWikiUniCodePageLine.IndexOf(";")<0 && MyWikiUniCodePageLine != "")
                 {
                     CpVsUnicode.Enqueue(Convert.ToInt32(MyWikiUniCodePageLine, 16));
                 }
