@@ -391,9 +391,11 @@ namespace LorvaTor
         {
             byte[] sc = new byte[4];
             sc = Pos7300Com.DspCursorGoto;
-            // The cursor X and Y values go into bytes 2 and 3. Both must parse as 0 to 255.
-            sc[2] = byte.Parse(textBox7300CursorX.Text);
-            sc[3] = byte.Parse(textBox7300CursorY.Text);
+            // The cursor X and Y values go into bytes 2 and 3. Both must parse as 0 to 255, else
+            // nothing is sent.
+            if (!byte.TryParse(textBox7300CursorX.Text, out sc[2])
+                || !byte.TryParse(textBox7300CursorY.Text, out sc[3]))
+                return;
             SendCommandByte_DisableButtom_ShowStatus(sc, false, true);
         }
 
@@ -648,7 +650,9 @@ namespace LorvaTor
 
         private void buttonLd9000Goto_Click(object sender, EventArgs e)
         {
-            Ld9000CursorGoto(byte.Parse(textBoxLd9000Goto.Text));
+            byte posi;
+            if (byte.TryParse(textBoxLd9000Goto.Text, out posi))
+                Ld9000CursorGoto(posi);
         }
 
         private void comboBoxLd9000Brightness_SelectedIndexChanged(object sender, EventArgs e)

@@ -534,10 +534,11 @@ namespace LorvaTor
             // array are then overwritten.
             byte[] command = new byte[4];
             command = Cd5220Com.DspCursorGoto;
-            // byte.Parse throws on empty, non-numeric or over-255 text, and then nothing is sent.
+            // Empty, non-numeric or over-255 text sends nothing.
             // The range of the position is not checked here.
-            command[2] = byte.Parse(this.textBox5220CursorX.Text);
-            command[3] = byte.Parse(this.textBox5220CursorY.Text);
+            if (!byte.TryParse(this.textBox5220CursorX.Text, out command[2])
+                || !byte.TryParse(this.textBox5220CursorY.Text, out command[3]))
+                return;
             this.SendCommandByte_DisableButtom_ShowStatus(command, false, true);
         }
 

@@ -579,10 +579,11 @@ namespace LorvaTor
             // array for every later use.
             bt = MivolixCom.DspCursorGoto;
 
-            // byte.Parse accepts only 0 to 255 and throws on empty or non-numeric text; the range
-            // the display accepts is not checked here.
-            bt[2] = byte.Parse(txtCursorX.Text);
-            bt[3] = byte.Parse(txtCursorY.Text);
+            // Only 0 to 255 is sent; empty or non-numeric text sends nothing. The range the
+            // display accepts is not checked here.
+            if (!byte.TryParse(txtCursorX.Text, out bt[2])
+                || !byte.TryParse(txtCursorY.Text, out bt[3]))
+                return;
 
             SendCommandByte_DisableButtom_ShowStatus(bt, false, true);
         }

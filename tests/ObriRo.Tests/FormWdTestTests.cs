@@ -64,6 +64,7 @@ namespace ObriRo.Tests
             using (var w = new Window("tabMivolix1"))
             {
                 w.Click("btnUp", "btnDown", "btnLeft", "btnRight", "btnHome", "btnBottom", "btnLeftMost", "btnRightMost", "btnLeftDownMost", "btnRightUpMost")
+                 .Set("txtCursorX", "").Click("btnGoto")
                  .Set("txtCursorX", "3").Set("txtCursorY", "1").Click("btnGoto").Check("chkCursorOn");
                 Assert.Equal("1F 0A 0A 08 09 0B 1F 42 0D 1F 0D 1F 42 0D 0B 1F 0D 1F 24 03 01 1F 43 31 ", w.Hex);
             }
@@ -161,6 +162,7 @@ namespace ObriRo.Tests
             {
                 w.Click("button5220CursorUp", "button5220CursorDown", "button5220CursorLeft", "button5220CursorRight", "button5220CursorHome",
                         "button5220CursorEnd", "button5220CursorLeftMost", "button5220CursorRightMost", "button5220CursorDownLeftMost", "button5220CursorUpRightMost")
+                 .Set("textBox5220CursorX", "").Click("button5220Goto")
                  .Set("textBox5220CursorX", "3").Set("textBox5220CursorY", "1").Click("button5220Goto").Check("checkBox5220CursorOn");
                 Assert.Equal("1B 5B 41 1B 5B 42 1B 5B 44 1B 5B 43 1B 5B 48 1B 5B 4B 1B 5B 4C 1B 5B 52 1B 5B 4B 1B 5B 4C 1B 5B 48 1B 5B 52 "
                     + "1B 6C 03 01 1B 5F 01 ", w.Hex);
@@ -206,6 +208,7 @@ namespace ObriRo.Tests
             {
                 w.Click("button7300CursorUp", "button7300CursorDown", "button7300CursorLeft", "button7300CursorRight", "button7300CursorHome",
                         "button7300CursorEnd", "button7300CursorLeftMost", "button7300CursorRightMost", "button7300CursorDownLeftMost", "button7300CursorUpRightMost")
+                 .Set("textBox7300CursorX", "").Click("button7300Goto")
                  .Set("textBox7300CursorX", "3").Set("textBox7300CursorY", "1").Click("button7300Goto").Check("checkBox7300CursorOn");
                 Assert.Equal("00 48 00 50 00 4B 00 4D 0B 1F 42 00 47 00 4F 1F 42 00 47 0B 00 4F 1B 50 03 01 1B 5F 01 ", w.Hex);
             }
@@ -280,7 +283,8 @@ namespace ObriRo.Tests
         {
             using (var w = new Window("tabLD9000"))
             {
-                w.Check("checkBoxLd9000CursorOn").Set("textBoxLd9000Goto", "5").Click("buttonLd9000Goto", "buttonLd9000CursorHome", "buttonLd9000CursorEnd",
+                w.Check("checkBoxLd9000CursorOn").Set("textBoxLd9000Goto", "").Click("buttonLd9000Goto")
+                 .Set("textBoxLd9000Goto", "5").Click("buttonLd9000Goto", "buttonLd9000CursorHome", "buttonLd9000CursorEnd",
                     "buttonLd9000CursorDownLeftMost", "buttonLd9000CursorUpRightMost", "buttonLd9000CursorLeft", "buttonLd9000CursorRight",
                     "buttonLd9000CursorDown", "buttonLd9000CursorLeftMost");
                 Assert.Equal("13 10 05 10 00 10 27 10 14 10 13 08 09 0A 0D ", w.Hex);
