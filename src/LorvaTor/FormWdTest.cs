@@ -476,9 +476,12 @@ namespace LorvaTor
                     }
                     else
                     {
-                        // The speed is read from the toolbar text on every send, so a non-numeric
-                        // entry throws FormatException here.
-                        RS232.SetPortBaudRate(int.Parse(toolStripCmbBaudRate.Text));
+                        // The speed is read from the toolbar text on every send; a non-numeric
+                        // entry sends nothing, and the port is still closed below.
+                        int baud;
+                        ready = int.TryParse(toolStripCmbBaudRate.Text, out baud);
+                        if (ready)
+                            RS232.SetPortBaudRate(baud);
                     }
                 }
 
