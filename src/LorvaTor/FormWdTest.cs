@@ -489,11 +489,9 @@ namespace LorvaTor
                 {
                     // The whole array goes out in one call; the progress bar jumps from 0 to its
                     // maximum of 3 only after the write returns.
-                    RS232.WriteByte(bb, 0, bb.Length);
+                    ret = RS232.WriteByte(bb, 0, bb.Length);
 
                     toolStripProgressBar1.Value = 3;
-
-                    ret = true;
                 }
             }
 
