@@ -672,8 +672,8 @@ namespace LorvaTor
 
         private void FormWdTest_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Runs on every close; a non-numeric baud rate entry makes int.Parse throw here and
-            // the settings are not saved.
+            // Runs on every close; a non-numeric baud rate entry keeps the saved rate, and the
+            // other settings are still saved.
             SaveDefaultSettings();
         }
 
@@ -681,8 +681,10 @@ namespace LorvaTor
         {
             ObriRo.Properties.Settings.Default.ComPortName
                 = toolStripCmbComNo.Text;
-            ObriRo.Properties.Settings.Default.ComBaudRate
-                = int.Parse(toolStripCmbBaudRate.Text);
+            int baud;
+            if (int.TryParse(toolStripCmbBaudRate.Text, out baud))
+                ObriRo.Properties.Settings.Default.ComBaudRate
+                    = baud;
             ObriRo.Properties.Settings.Default.ComFormat
                 = toolStripCmbComFm.Text;
 

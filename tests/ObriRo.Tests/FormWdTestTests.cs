@@ -365,6 +365,8 @@ namespace ObriRo.Tests
         public void PortAndSettingsAreKeptForTheNextStart()
         {
             string port;
+            Func<Form, string[]> saved = f => new[] { "toolStripCmbComNo", "toolStripCmbBaudRate", "toolStripCmbComFm" }
+                .Select(n => Ui.Field<ToolStripComboBox>(f, n).Text).ToArray();
             using (var w = new Window("tabCd5220"))
             {
                 port = w.Device.Path;
@@ -375,8 +377,16 @@ namespace ObriRo.Tests
             using (var form = new FormWdTest())
             {
                 Ui.Show(form);
-                Assert.Equal(new[] { port, "19200", "E,8,1" },
-                    new[] { "toolStripCmbComNo", "toolStripCmbBaudRate", "toolStripCmbComFm" }.Select(n => Ui.Field<ToolStripComboBox>(form, n).Text));
+                Assert.Equal(new[] { port, "19200", "E,8,1" }, saved(form));
+                // A baud rate that is no number keeps the saved one; the format is still saved.
+                Ui.Field<ToolStripComboBox>(form, "toolStripCmbBaudRate").Text = "";
+                Ui.Field<ToolStripComboBox>(form, "toolStripCmbComFm").Text = "O,8,1";
+                form.Close();
+            }
+            using (var form = new FormWdTest())
+            {
+                Ui.Show(form);
+                Assert.Equal(new[] { port, "19200", "O,8,1" }, saved(form));
             }
             ObriRo.Properties.Settings.Default.Reset();
         }
