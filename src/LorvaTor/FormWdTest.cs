@@ -476,9 +476,12 @@ namespace LorvaTor
                     }
                     else
                     {
-                        // The speed is read from the toolbar text on every send, so a non-numeric
-                        // entry throws FormatException here.
-                        RS232.SetPortBaudRate(int.Parse(toolStripCmbBaudRate.Text));
+                        // The speed is read from the toolbar text on every send; a non-numeric
+                        // entry sends nothing, and the port is still closed below.
+                        int baud;
+                        ready = int.TryParse(toolStripCmbBaudRate.Text, out baud);
+                        if (ready)
+                            RS232.SetPortBaudRate(baud);
                     }
                 }
 
@@ -486,11 +489,9 @@ namespace LorvaTor
                 {
                     // The whole array goes out in one call; the progress bar jumps from 0 to its
                     // maximum of 3 only after the write returns.
-                    RS232.WriteByte(bb, 0, bb.Length);
+                    ret = RS232.WriteByte(bb, 0, bb.Length);
 
                     toolStripProgressBar1.Value = 3;
-
-                    ret = true;
                 }
             }
 
@@ -579,10 +580,11 @@ namespace LorvaTor
             // array for every later use.
             bt = MivolixCom.DspCursorGoto;
 
-            // byte.Parse accepts only 0 to 255 and throws on empty or non-numeric text; the range
-            // the display accepts is not checked here.
-            bt[2] = byte.Parse(txtCursorX.Text);
-            bt[3] = byte.Parse(txtCursorY.Text);
+            // Only 0 to 255 is sent; empty or non-numeric text sends nothing. The range the
+            // display accepts is not checked here.
+            if (!byte.TryParse(txtCursorX.Text, out bt[2])
+                || !byte.TryParse(txtCursorY.Text, out bt[3]))
+                return;
 
             SendCommandByte_DisableButtom_ShowStatus(bt, false, true);
         }
@@ -670,8 +672,8 @@ namespace LorvaTor
 
         private void FormWdTest_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Runs on every close; a non-numeric baud rate entry makes int.Parse throw here and
-            // the settings are not saved.
+            // Runs on every close; a non-numeric baud rate entry keeps the saved rate, and the
+            // other settings are still saved.
             SaveDefaultSettings();
         }
 
@@ -679,8 +681,10 @@ namespace LorvaTor
         {
             ObriRo.Properties.Settings.Default.ComPortName
                 = toolStripCmbComNo.Text;
-            ObriRo.Properties.Settings.Default.ComBaudRate
-                = int.Parse(toolStripCmbBaudRate.Text);
+            int baud;
+            if (int.TryParse(toolStripCmbBaudRate.Text, out baud))
+                ObriRo.Properties.Settings.Default.ComBaudRate
+                    = baud;
             ObriRo.Properties.Settings.Default.ComFormat
                 = toolStripCmbComFm.Text;
 
