@@ -74,16 +74,16 @@ namespace ObriRo.Tests
             using (var w = new WpTestWindow())
             {
                 Key(w, "A1");
-                w.Text("txtUserNvmOut", "hello");
+                w.Text("txtUserNvmOut", "hello中文"); // 9 Big5 bytes in 7 chars
                 w.Click("btnStoreDataUserNvm");
                 Key(w, "B2");
                 w.Text("txtUserNvmOut", "xy");
                 w.Click("btnStoreDataUserNvm", "btnGetDataUserNvm");
                 Assert.Equal(new[] { "37H 70H 40H 78H 79H 00H ", "7p@xy" }, new[] { Text(w, "txtUserNvmInfoHex"), Text(w, "txtUserNvmInfoText") });
                 w.Click("btnGetUsedCapacityUserNvm");
-                Assert.Equal("7(11", Text(w, "txtUserNvmInfoText"));
+                Assert.Equal("7(15", Text(w, "txtUserNvmInfoText"));
                 w.Click("btnGetRemainCapacityUserNvm");
-                Assert.Equal("7)1013", Text(w, "txtUserNvmInfoText"));
+                Assert.Equal("7)1009", Text(w, "txtUserNvmInfoText"));
                 w.Click("btnGetKeyIndexListUserNvm");
                 Assert.Equal("7q@A1B2", Text(w, "txtUserNvmInfoText"));
                 w.Click("btnDeleteDataUserNvm", "btnGetKeyIndexListUserNvm");
