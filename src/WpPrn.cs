@@ -255,9 +255,11 @@ public class WpPrn
 
         RS232.WriteByte(bt1, 0, bt1.Length);
 
+        int tot = RS232.RxStartWaitTimeOut;
         RS232.RxStartWaitTimeOut = 3000;
 
         byte[] bt = RS232.CheckRxBufferToArray();
+        RS232.RxStartWaitTimeOut = tot;
         return bt;
     }
 

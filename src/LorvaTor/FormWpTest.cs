@@ -105,7 +105,7 @@ namespace LorvaTor
                 string caption = "*** Test Informations ***";
                 MessageBox.Show(msg, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            else toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbComFm.Text;
+            else toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + Baudrate.ToString() + ", " + toolStripCmbComFm.Text;
         }
         private void SendCommandByte_DisableButtom_ShowStatus(byte[] bb)
         {
@@ -197,7 +197,7 @@ namespace LorvaTor
                         byte[] cc = System.Text.Encoding.GetEncoding(950).GetBytes(strRxStr);
                         string msg = "Printer no Responce ???";
                         string caption = "*** QR code Informations ***";
-                        if ((cc[0] != 0x37) || (cc[1] != 0x36))
+                        if ((cc.Length < 2) || (cc[0] != 0x37) || (cc[1] != 0x36))
                         {
                             MessageBox.Show(msg, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -205,21 +205,21 @@ namespace LorvaTor
                         {
                             int i = 2;
                             strRxStr = "";
-                            while (cc[i] != 0x1F)
+                            while ((i < cc.Length) && (cc[i] != 0x1F))
                             {
                                 strRxStr += ((char)cc[i++]).ToString();
                             }
                             i++; // Skip SEPA
                             txtQrInfoSizeX.Text = strRxStr;
                             strRxStr = "";
-                            while (cc[i] != 0x1F)
+                            while ((i < cc.Length) && (cc[i] != 0x1F))
                             {
                                 strRxStr += ((char)cc[i++]).ToString();
                             }
                             i++; // Skip SEPA
                             txtQrInfoSizeY.Text = strRxStr;
                             strRxStr = "";
-                            while (cc[i] != 0x1F)
+                            while ((i < cc.Length) && (cc[i] != 0x1F))
                             {
                                 strRxStr += ((char)cc[i++]).ToString();
                             }
@@ -231,7 +231,7 @@ namespace LorvaTor
                             }
                             else
                             {
-                                strRxStr = ((char)cc[i]).ToString();
+                                strRxStr = (i < cc.Length) ? ((char)cc[i]).ToString() : "";
                                 if (strRxStr == "0")
                                 {
                                     txtQrInfoPrintPossible.Text = "Print OK(0)";
