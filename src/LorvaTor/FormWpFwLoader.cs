@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Media;
 using System.Threading;
 using System.Windows.Forms;
@@ -807,9 +808,8 @@ namespace LorvaTor
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // Picks the first port that RS232 reports. This assumes at least one port exists, or
-            // indexing fails.
-            toolStripCmbComPort.Text = RS232.GetPortNameArray()[0];
+            // Picks the first port that RS232 reports, or none when the machine has no port.
+            toolStripCmbComPort.Text = RS232.GetPortNameArray().FirstOrDefault();
 
             toolStripCmbBaudRate.Text = "9600";
             toolStripCmbBaudRate.Items.Add("4800");
@@ -1500,9 +1500,10 @@ namespace LorvaTor
                         byte[] buffer = null;
                         if (AppName == "WP-T810 CPC Firmware Loader")
                         {
+                            buffer = System.IO.File.ReadAllBytes(PicFile);
                             // The file bytes are decoded with the system default code page and
                             // split on the platform newline.
-                            string s1 = System.Text.Encoding.Default.GetString(buffer, 0, buffer.Length - 1);
+                            string s1 = System.Text.Encoding.Default.GetString(buffer).TrimEnd('\r', '\n');
                             // split lines
                             System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>(s1.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
                         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LorvaTor;
 using ObriRo.Properties;
@@ -74,6 +75,27 @@ namespace ObriRo.Tests
             }
         }
     
+        [Fact]
+        public void CpcBuildAutoUpdateWritesItsFixedHexFileToAPrinterInBootMode()
+        {
+            using (var device = new StandIn("printer"))
+            using (new MessageBoxes())
+            using (var form = new FormWpFwLoader())
+            {
+                string file = HexFile("WPT810DFU.hex");
+                foreach (var field in new[] { new[] { "AppName", "WP-T810 CPC Firmware Loader" }, new[] { "AppFileName", file } })
+                    typeof(FormWpFwLoader).GetField(field[0], BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, field[1]);
+                device.Device.Mode = "bootloader";
+                Ui.Show(form);
+                device.Select(form);
+                Ui.Find<Button>(form, "btnPicBootAuto").PerformClick();
+
+                byte[] image = PicBoot.HexFileToByteArray(file);
+                Assert.Equal(image, device.Flash.Take(image.Length));
+                Application.OpenForms.OfType<FormMsg>().Single().Close();
+            }
+        }
+
         [Fact]
         public void AutoUpdateRefusesAFileNotNamedForTheModel()
         {
