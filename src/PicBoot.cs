@@ -522,9 +522,9 @@ public class PicBoot
 		long Address = 0;
 		bool fg;
 
-		// The final byte of the file is excluded. Lines are split on the platform newline, so
+		// Line ends at the end of the file are dropped. Lines are split on the platform newline, so
 		// files must use CRLF.
-		string FileString = Encoding.Default.GetString(FileByte, 0, FileByte.Length-1);
+		string FileString = Encoding.Default.GetString(FileByte).TrimEnd('\r', '\n');
 		List<string> lst = new List<string>(FileString.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
 
 		fg = true;
@@ -589,7 +589,7 @@ public class PicBoot
 
 		// The buffer is filled with 0xFF like erased flash, so gaps in the hex file read as blank.
 		for (int i = 0; i < gDataBfr.Length; i++) gDataBfr[i] = 0xff;
-		string FileString = Encoding.Default.GetString(FileByte, 0, FileByte.Length-1);
+		string FileString = Encoding.Default.GetString(FileByte).TrimEnd('\r', '\n');
 		List<string> lst = new List<string>(FileString.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
 
 		gPeakAddr = 0;

@@ -33,6 +33,17 @@ namespace ObriRo.Tests
         }
 
         [Fact]
+        public void HexFileWithoutALastNewlinePassesAndAnEmptyOneIsRefused()
+        {
+            using (new MessageBoxes())
+            {
+                var label = new System.Windows.Forms.ToolStripLabel();
+                Assert.True(PicBoot.CheckPicBootHexFileFormat(Encoding.ASCII.GetBytes(":020000041D00DD\n:00000001FF"), label));
+                Assert.False(PicBoot.CheckPicBootHexFileFormat(new byte[0], label));
+            }
+        }
+
+        [Fact]
         public void FrameEscapesSyncEndAndEscapeBytesAndUnescapesBack()
         {
             byte[] body = { 0x02, 0x55, 0x04, 0x05 };
