@@ -28,6 +28,7 @@ public class RS232
         Microsoft.Win32.RegistryKey rkey =
          Microsoft.Win32.Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\CentralProcessor\\0");
         object value = rkey.GetValue("~MHz");
+        rkey.Close();
         int MHz = (int)value;
         return MHz;
     }
@@ -251,8 +252,8 @@ public class RS232
     {
         bool IsSameCmpName = false;
         int now_tick = RS232.GetMillisecondCounter();
-        // First phase: IsSameCmpName is set to true before the scan, so this loop always ends
-        // after one pass.
+        // First phase: repeats while PortName is still in the system's port list, checked every
+        // 100 ms. It returns false if the name is still listed after 5 seconds.
         while (!IsSameCmpName)
         {
             if ((RS232.GetMillisecondCounter() - now_tick) > 5000)
@@ -268,7 +269,7 @@ public class RS232
                 ComPortName = str;
                 if (PortName == ComPortName)
                 {
-                    IsSameCmpName = true;
+                    IsSameCmpName = false;
                     break;
                 }
             }
@@ -429,9 +430,8 @@ public class RS232
     //** Rx byte read functions **
     static public void ClearPortReadBuffer()
     {
-        // Sets the driver read buffer size. SerialPort only accepts this change while the port is
-        // closed, so on an open port it throws rather than clearing anything.
-        ComPort.ReadBufferSize = 0;
+        // Discards the bytes waiting in the driver read buffer.
+        ComPort.DiscardInBuffer();
     }
 
     /// <summary>
@@ -569,10 +569,13 @@ public class RS232
             return _ByteArray;
 
         WaitRxEndByTimeOut();
-        // The snapshot is taken before Clear, so bytes that arrive between the two calls are lost.
-        Queue<byte> ByteQueue = new Queue<byte>(RxBuffer.ToArray());
-        RxBuffer.Clear();
-        return ByteQueue.ToArray();
+        // The snapshot and Clear hold the lock, so no byte can arrive between the two calls.
+        lock (RxBuffer)
+        {
+            Queue<byte> ByteQueue = new Queue<byte>(RxBuffer.ToArray());
+            RxBuffer.Clear();
+            return ByteQueue.ToArray();
+        }
     }
 
     static public byte[] CheckRxBufferToArrayCheckEndByCnt(int cnt)
@@ -592,8 +595,11 @@ public class RS232
         ////等待接收下一個Byte  TimeOut
 
         WaitRxEndByCnt(cnt);
-        _ByteArray = RxBuffer.ToArray();
-        RxBuffer.Clear();
+        lock (RxBuffer)
+        {
+            _ByteArray = RxBuffer.ToArray();
+            RxBuffer.Clear();
+        }
 
         return _ByteArray;
     }
@@ -623,11 +629,14 @@ public class RS232
 
         WaitRxEndByTimeOut();
         string _temp = null;
-        if (CurrentDataMode == DataMode.Hex)
-            _temp = ByteArrayToHexString(RxBuffer.ToArray());
-        else
-            _temp = System.Text.Encoding.UTF8.GetString(RxBuffer.ToArray());
-        RxBuffer.Clear();
+        lock (RxBuffer)
+        {
+            if (CurrentDataMode == DataMode.Hex)
+                _temp = ByteArrayToHexString(RxBuffer.ToArray());
+            else
+                _temp = System.Text.Encoding.UTF8.GetString(RxBuffer.ToArray());
+            RxBuffer.Clear();
+        }
         return _temp;
     }
 
@@ -643,11 +652,14 @@ public class RS232
 
         WaitRxEndByNull();
         string _temp = null;
-        if (CurrentDataMode == DataMode.Hex)
-            _temp = ByteArrayToHexString(RxBuffer.ToArray());
-        else
-            _temp = System.Text.Encoding.UTF8.GetString(RxBuffer.ToArray());
-        RxBuffer.Clear();
+        lock (RxBuffer)
+        {
+            if (CurrentDataMode == DataMode.Hex)
+                _temp = ByteArrayToHexString(RxBuffer.ToArray());
+            else
+                _temp = System.Text.Encoding.UTF8.GetString(RxBuffer.ToArray());
+            RxBuffer.Clear();
+        }
         return _temp;
     }
 
@@ -663,11 +675,14 @@ public class RS232
 
         WaitRxEndByCnt(cnt);
         string _temp = null;
-        if (CurrentDataMode == DataMode.Hex)
-            _temp = ByteArrayToHexString(RxBuffer.ToArray());
-        else
-            _temp = System.Text.Encoding.UTF8.GetString(RxBuffer.ToArray());
-        RxBuffer.Clear();
+        lock (RxBuffer)
+        {
+            if (CurrentDataMode == DataMode.Hex)
+                _temp = ByteArrayToHexString(RxBuffer.ToArray());
+            else
+                _temp = System.Text.Encoding.UTF8.GetString(RxBuffer.ToArray());
+            RxBuffer.Clear();
+        }
         return _temp;
     }
 
@@ -682,9 +697,12 @@ public class RS232
             return null;
 
         WaitRxEndByCnt(cnt);
-        // Unlike the other readers, this one leaves RxBuffer uncleared, so the same bytes are
-        // returned again on the next read.
-        return RxBuffer.ToArray(); ;
+        lock (RxBuffer)
+        {
+            byte[] _ByteArray = RxBuffer.ToArray();
+            RxBuffer.Clear();
+            return _ByteArray;
+        }
     }
 
     //** Pic Boot Para Control Line ** 
@@ -714,14 +732,15 @@ public class RS232
     static public void ClearReceiveBuffer()
     {
         ComPort.DiscardInBuffer();
-        RS232.RxBuffer.Clear();
+        lock (RxBuffer)
+            RS232.RxBuffer.Clear();
     }
     //** Other  **
 
     static public byte[] CheckPicBootDataReceive()
     {
-        // The timeout is 3 s and counts only while no new bytes arrive. Once the start and current
-        // values are both reset to the same time, the gap is measured against a moving reference.
+        // The timeout is 3 s and counts only while no new bytes arrive: each new byte moves the
+        // reference time in _CurrentTickCount.
         long _StartTickCount = System.DateTime.Now.Ticks / 10000L;
         long _CurrentTickCount = _StartTickCount;
         int intCount = 0;
@@ -741,9 +760,11 @@ public class RS232
                 _StartTickCount = _CurrentTickCount;
             }
             intCount = RxBuffer.Count;
+            _CurrentTickCount = System.DateTime.Now.Ticks / 10000L;
             try
             {
-                ss = RxBuffer.ToArray();
+                lock (RxBuffer)
+                    ss = RxBuffer.ToArray();
             }
             catch (Exception)
             {
@@ -770,8 +791,7 @@ public class RS232
 
     /// <summary>
     /// Runs on a SerialPort worker thread while readers use RxBuffer from the UI thread.
-    /// Queue&lt;byte&gt; is not synchronised, which is why CheckPicBootDataReceive catches
-    /// exceptions from ToArray.
+    /// Queue&lt;byte&gt; is not synchronised, so both sides hold the lock on RxBuffer.
     /// </summary>
     static public void port_DataReceived(object sender, SerialDataReceivedEventArgs e)
     {
@@ -780,7 +800,8 @@ public class RS232
         ComPort.Read(buffer, 0, buffer.Length);
         foreach (byte b in buffer)
         {
-            RxBuffer.Enqueue(b);
+            lock (RxBuffer)
+                RxBuffer.Enqueue(b);
             // The flag reflects only the last byte of each chunk, so a 0x00 followed by more data
             // in the same read is not reported.
             if (b == 0)
