@@ -8,6 +8,7 @@ public class Jack {
     public static int GetCPUFrequency() {
         RegistryKey lrk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"HARDWARE\DESCRIPTION\System\CentralProcessor\0");
         object CurrentClockSpeed = lrk.GetValue("~MHz");
+        lrk.Close();
 		// The unboxing cast needs the value to be a DWORD; a missing key makes lrk null and
 		// throws.
 		int lvol = (int)CurrentClockSpeed;
@@ -241,9 +242,9 @@ public class Jack {
 	public static int StringToInt(String ss)
 	{
 		int i;
-		// Any 'H' in the text is taken as a hex suffix, e.g. "1FH" gives 31; digits after the H
-		// are dropped.
-		if(ss.ToUpper().IndexOf("H")>=0)
+		// Any 'H' in unquoted text is taken as a hex suffix, e.g. "1FH" gives 31; digits after the
+		// H are dropped.
+		if(ss.ToUpper().IndexOf("H")>=0 && ss.IndexOf("\"")<0)
 		{
 			i=ss.ToUpper().IndexOf("H");
 			ss=ss.Substring(0,i);
@@ -405,7 +406,7 @@ public class Jack {
 						// Includes resolve relative to this file's directory and write into the
 						// same FlashBuf and FlashAddr, so their data continues at the current
 						// address; an include cycle recurses until the stack overflows.
-						ConvertAsmFileToBin(PathStr+"\\"+TmpStr);
+						if(!ConvertAsmFileToBin(PathStr+"\\"+TmpStr)) return(false);
 					}
 				}
 		        }
