@@ -153,9 +153,7 @@ public class PicBoot
 			RS232.ClearReceiveBuffer();
 			if (!RS232.WriteString("U"))
 			{
-				// A successful or failed write exits here with message boxes forced on, not
-				// restored to the saved state.
-				RS232.MsgBoxDisplay = true;
+				RS232.MsgBoxDisplay = fgMsgBoxDisplay;
 				return false;
 			}
 			RS232.RxStartWaitTimeOut = 100;
@@ -163,7 +161,7 @@ public class PicBoot
 			if (bb.GetLength(0) > 0)
 				if (bb[0] == 0x55)
 				{
-					RS232.MsgBoxDisplay = true;
+					RS232.MsgBoxDisplay = fgMsgBoxDisplay;
 					return true;
 				}
 		}
@@ -188,7 +186,11 @@ public class PicBoot
 		RS232.MsgBoxDisplay = false;
 
 		RS232.ClearReceiveBuffer();
-		if (!RS232.WriteString("U")) return false;
+		if (!RS232.WriteString("U"))
+		{
+			RS232.MsgBoxDisplay = fgMsgBoxDisplay;
+			return false;
+		}
 
 		RS232.RxStartWaitTimeOut = 1000;
 		byte[] bb = RS232.CheckRxBufferToArray();
@@ -481,7 +483,11 @@ public class PicBoot
 			return false;
 		}
 		byte[] cc = RS232.CheckPicBootDataReceive();
-		if(cc == null) return false;
+		if (cc == null)
+		{
+			gMakeCheckSum = false;
+			return false;
+		}
 
 		byte[] TabRcv = CheckPicBootRxPacketData(cc);
 		if (!CheckPicBootRxPacketFormat(TabRcv))
@@ -611,10 +617,10 @@ public class PicBoot
 						switch (LineCode)
 						{
 							case 0: // Data
-								// Only data inside upper address words 0x1D00 to 0x1D08 is kept.
+								// Only data from 0x1D008000 up to upper address word 0x1D08 is kept.
 								// Example: high word 0x1D00 and low 0x8000 give 0x1D008000, which
 								// is buffer index 0.
-								if ((LineAddrHigh >= 0x1D00) && (LineAddrHigh <= 0x1D08)) // Make Target Addr (add offset address) 
+								if ((LineAddrHigh * 65536 + LineAddr >= HexGenFlashProgBase) && (LineAddrHigh <= 0x1D08)) // Make Target Addr (add offset address) 
 								{
 									OutAddr = (LineAddrHigh * 65536) + (LineAddr & 0xFFFF);
 									for (int i = 0; i < LineDataCount; i++)
