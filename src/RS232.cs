@@ -798,16 +798,18 @@ public class RS232
         int bytes = ComPort.BytesToRead;
         byte[] buffer = new byte[bytes];
         ComPort.Read(buffer, 0, buffer.Length);
-        foreach (byte b in buffer)
+        lock (RxBuffer)
         {
-            lock (RxBuffer)
+            foreach (byte b in buffer)
+            {
                 RxBuffer.Enqueue(b);
-            // The flag reflects only the last byte of each chunk, so a 0x00 followed by more data
-            // in the same read is not reported.
-            if (b == 0)
-                RxNullDataFlag = true;
-            else
-                RxNullDataFlag = false;
+                // The flag reflects only the last byte of each chunk, so a 0x00 followed by more data
+                // in the same read is not reported.
+                if (b == 0)
+                    RxNullDataFlag = true;
+                else
+                    RxNullDataFlag = false;
+            }
         }
     }
 }
