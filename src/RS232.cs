@@ -262,11 +262,9 @@ public class RS232
             }
             IsSameCmpName = true;
             string[] ArrayComPortsNames = null;
-            string ComPortName = null;
             ArrayComPortsNames = RS232.GetPortNameArray();
-            foreach (string str in ArrayComPortsNames)
+            foreach (string ComPortName in ArrayComPortsNames)
             {
-                ComPortName = str;
                 if (PortName == ComPortName)
                 {
                     IsSameCmpName = false;
@@ -288,11 +286,9 @@ public class RS232
             }
             IsDifferentCmpName = false;
             string[] ArrayComPortsNames = null;
-            string ComPortName = null;
             ArrayComPortsNames = RS232.GetPortNameArray();
-            foreach (string str in ArrayComPortsNames)
+            foreach (string ComPortName in ArrayComPortsNames)
             {
-                ComPortName = str;
                 if (PortName == ComPortName)
                 {
                     IsDifferentCmpName = true;
