@@ -250,48 +250,48 @@ public class RS232
     //** Plug off and on ** 
     static public bool Check_Vcp_Unplug_Plug(string PortName)
     {
-        bool IsSameCmpName = false;
+        bool IsPortAbsent = false;
         int now_tick = RS232.GetMillisecondCounter();
         // First phase: repeats while PortName is still in the system's port list, checked every
         // 100 ms. It returns false if the name is still listed after 5 seconds.
-        while (!IsSameCmpName)
+        while (!IsPortAbsent)
         {
             if ((RS232.GetMillisecondCounter() - now_tick) > 5000)
             {
                 return false;
             }
-            IsSameCmpName = true;
+            IsPortAbsent = true;
             string[] ArrayComPortsNames = null;
             ArrayComPortsNames = RS232.GetPortNameArray();
             foreach (string ComPortName in ArrayComPortsNames)
             {
                 if (PortName == ComPortName)
                 {
-                    IsSameCmpName = false;
+                    IsPortAbsent = false;
                     break;
                 }
             }
             Thread.Sleep(100);
         }
 
-        bool IsDifferentCmpName = false;
+        bool IsPortPresent = false;
         now_tick = RS232.GetMillisecondCounter();
         // Second phase: repeats until PortName appears in the system's port list, checked every
         // 100 ms. It returns false if the name is still absent after 5 seconds.
-        while (!IsDifferentCmpName)
+        while (!IsPortPresent)
         {
             if ((RS232.GetMillisecondCounter() - now_tick) > 5000)
             {
                 return false;
             }
-            IsDifferentCmpName = false;
+            IsPortPresent = false;
             string[] ArrayComPortsNames = null;
             ArrayComPortsNames = RS232.GetPortNameArray();
             foreach (string ComPortName in ArrayComPortsNames)
             {
                 if (PortName == ComPortName)
                 {
-                    IsDifferentCmpName = true;
+                    IsPortPresent = true;
                     break;
                 }
             }
