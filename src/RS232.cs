@@ -735,10 +735,10 @@ public class RS232
 
     static public byte[] CheckPicBootDataReceive()
     {
-        // The timeout is 3 s and counts only while no new bytes arrive: each new byte moves the
-        // reference time in _CurrentTickCount.
-        long _StartTickCount = System.DateTime.Now.Ticks / 10000L;
-        long _CurrentTickCount = _StartTickCount;
+        // The timeout is 3 s and counts only while no new bytes arrive: each new byte moves
+        // _LastRxTickCount.
+        long _NowTickCount = System.DateTime.Now.Ticks / 10000L;
+        long _LastRxTickCount = _NowTickCount;
         int intCount = 0;
         byte[] ss = new byte[1024];
         long TimeOut;
@@ -746,17 +746,17 @@ public class RS232
         {
             while (RxBuffer.Count == intCount)
             {
-                _StartTickCount = System.DateTime.Now.Ticks / 10000L;
-                TimeOut = Math.Abs(_CurrentTickCount - _StartTickCount);
+                _NowTickCount = System.DateTime.Now.Ticks / 10000L;
+                TimeOut = Math.Abs(_LastRxTickCount - _NowTickCount);
                 if (TimeOut > 3000)
                 {
                     MessageBox.Show("Receive Data Time Out ??", "COM Status....", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
                 }
-                _StartTickCount = _CurrentTickCount;
+                _NowTickCount = _LastRxTickCount;
             }
             intCount = RxBuffer.Count;
-            _CurrentTickCount = System.DateTime.Now.Ticks / 10000L;
+            _LastRxTickCount = System.DateTime.Now.Ticks / 10000L;
             try
             {
                 lock (RxBuffer)
