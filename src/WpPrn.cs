@@ -234,8 +234,7 @@ public class WpPrn
         bt[1] = (byte)'F';
         bt[2] = (byte)'O';
         RS232.WriteByte(bt, 0, bt.Length);
-        byte[] bt1 = RS232.CheckRxBufferToArrayCheckEndByCnt(64);
-        return bt1;
+        return RS232.CheckRxBufferToArrayCheckEndByCnt(64);
     }
 
     public static byte[] SendSpiFlashPageRead(int FlashAddr, int Count)
