@@ -64,7 +64,7 @@ public class PicBoot
 	static public byte[] AdjPicBootTxPacketData(byte[] bb, int Length)
 	{
 		int sum = 0;
-		Queue<byte> TabRcv = new Queue<byte>();
+		Queue<byte> TabSend = new Queue<byte>();
 
 		// The checksum is taken over the unescaped bytes. Example: data 0x02, 0x00 gives sum 2 and
 		// checksum byte 0xFE.
@@ -74,15 +74,15 @@ public class PicBoot
 		for (int i = 0; i < Length; i++)
 		{
 			byte b = bb[i];
-			if (b == 0x55 || b == 0x04 || b == 0x05) TabRcv.Enqueue(0x05);
-			TabRcv.Enqueue(b);
+			if (b == 0x55 || b == 0x04 || b == 0x05) TabSend.Enqueue(0x05);
+			TabSend.Enqueue(b);
 		}
 
 		byte c = (byte)sum;
-		if (c == 0x55 || c == 0x04 || c == 0x05) TabRcv.Enqueue(0x05);
-		TabRcv.Enqueue((byte)sum);
-		TabRcv.Enqueue(0x04);
-		return TabRcv.ToArray();
+		if (c == 0x55 || c == 0x04 || c == 0x05) TabSend.Enqueue(0x05);
+		TabSend.Enqueue((byte)sum);
+		TabSend.Enqueue(0x04);
+		return TabSend.ToArray();
 	}
 
 	/// <summary>
