@@ -282,11 +282,11 @@ public class PicBoot
 		bool fgFFCode;
 		long Step = 0;
 
-		int nblock = 512;
+		int BlockSize = 512;
 		long Length = 0;
 		// Integer division, so the progress maximum leaves out a final partial block; the loop
 		// still sends it.
-		long NumberOfBlock = DataSz / nblock;
+		long NumberOfBlock = DataSz / BlockSize;
 		tspb.Maximum = (int)NumberOfBlock;
 		tspb.Minimum = 0;
 		tspb.Value = 0;
@@ -298,16 +298,16 @@ public class PicBoot
 			System.Windows.Forms.Application.DoEvents();
 			// Each block is 512 bytes, or the remainder for the last one. The word count at
 			// JL[2..3] is Length / 4, so 512 bytes give 128.
-			Length = DataSz - nblock;
+			Length = DataSz - BlockSize;
 			if (Length <= 0) Length = DataSz;
-			else Length = nblock;
+			else Length = BlockSize;
 			JL[0] = 0x02;
 			JL[1] = 0x00;
 			JL[2] = (byte)(Length / 4);
 			JL[3] = (byte)((Length / 4) >> 8);
 			// Addresses are sent as virtual addresses from FlashProgBase, while gDataBfr is
 			// indexed from the physical base.
-			long OffsetAddress = FlashProgBase + Step * nblock;
+			long OffsetAddress = FlashProgBase + Step * BlockSize;
 			JL[4] = (byte)OffsetAddress;
 			JL[5] = (byte)(OffsetAddress >> 8);
 			JL[6] = (byte)(OffsetAddress >> 16);
@@ -315,7 +315,7 @@ public class PicBoot
 			fgFFCode = true;
 			for (int i = 0; i < Length; i++)
 			{
-				JL[i + 8] = gDataBfr[i + Step * nblock];
+				JL[i + 8] = gDataBfr[i + Step * BlockSize];
 				if (JL[i + 8] != 0xff) fgFFCode = false;
 			}
 			tspb.Value = (int)Step;
@@ -373,8 +373,8 @@ public class PicBoot
 		}
 		long Step = 0;
 
-		int nblock = 512;
-		long NumberOfBlock = DataSz / nblock;
+		int BlockSize = 512;
+		long NumberOfBlock = DataSz / BlockSize;
 		tspb.Maximum = (int)NumberOfBlock;
 		tspb.Minimum = 0;
 		tspb.Value = 0;
@@ -384,14 +384,14 @@ public class PicBoot
 			tsl.ForeColor = Color.Purple;
 			tsl.Text = "Verifying " + Step + " of " + NumberOfBlock + " blocks";
 			System.Windows.Forms.Application.DoEvents();
-			Length = DataSz - nblock;
+			Length = DataSz - BlockSize;
 			if (Length <= 0) Length = DataSz;
-			else Length = nblock;
+			else Length = BlockSize;
 			JL[0] = 0x01;
 			JL[1] = 0x00;
 			JL[2] = (byte)(Length / 4);
 			JL[3] = (byte)((Length / 4) >> 8);
-			long OffsetAddress = FlashProgBase + Step * nblock;
+			long OffsetAddress = FlashProgBase + Step * BlockSize;
 			JL[4] = (byte)OffsetAddress;
 			JL[5] = (byte)(OffsetAddress >> 8);
 			JL[6] = (byte)(OffsetAddress >> 16);
@@ -429,10 +429,10 @@ public class PicBoot
 
 			for (int i = 0; i < Length; i++)
 			{
-				if (TabRcv[i + 14] != gDataBfr[i + Step * nblock])
+				if (TabRcv[i + 14] != gDataBfr[i + Step * BlockSize])
 				{
 					// Only the first mismatching virtual address is queued before stopping.
-					ErrorList.Enqueue((int)(FlashProgBase + i + Step * nblock));
+					ErrorList.Enqueue((int)(FlashProgBase + i + Step * BlockSize));
 					gVerifyOk = false;
 					return false;
 				}
