@@ -526,19 +526,19 @@ public class PicBoot
 		int DataCount = 0;
 		int AddrCode = 0;
 		long Address = 0;
-		bool fg;
+		bool fgOk;
 
 		// Line ends at the end of the file are dropped. Lines are split on the platform newline, so
 		// files must use CRLF.
 		string FileString = Encoding.Default.GetString(FileByte).TrimEnd('\r', '\n');
 		List<string> lst = new List<string>(FileString.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
 
-		fg = true;
+		fgOk = true;
 		try
 		{
 			lst.ForEach(InFileLine => // CheckHexFileFormat
 			{
-				if (fg)
+				if (fgOk)
 				{
 					AddrCode = 0;
 					// An empty line throws in Substring and ends the check through the catch.
@@ -558,7 +558,7 @@ public class PicBoot
 								byt = InFileLine.Substring(j * 2 + 1, 2);
 								Checksum = Checksum + Convert.ToInt32(byt, 16);
 							}
-							if ((Checksum & 0xff) != 0) fg = false;
+							if ((Checksum & 0xff) != 0) fgOk = false;
 							break;
 						case " ": break;
 						case "\t": break;
@@ -569,12 +569,12 @@ public class PicBoot
 							tsl.Text = "Hex File Error... ???";
 							System.Windows.Forms.MessageBox.Show("Hex File Error... ???", "*** PicBoot Informations ***",
 							 MessageBoxButtons.OK, MessageBoxIcon.Error);
-							fg = false;
+							fgOk = false;
 							break;
 					}
 				}
 			});
-			return fg;
+			return fgOk;
 		}
 		catch (Exception e)
 		{
@@ -591,7 +591,7 @@ public class PicBoot
 		long LineAddr = 0;
 		long LineAddrHigh = 0;
 		long OutAddr = 0;
-		bool fg;
+		bool fgOk;
 
 		// The buffer is filled with 0xFF like erased flash, so gaps in the hex file read as blank.
 		for (int i = 0; i < gDataBfr.Length; i++) gDataBfr[i] = 0xff;
@@ -599,13 +599,13 @@ public class PicBoot
 		List<string> lst = new List<string>(FileString.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
 
 		gPeakAddr = 0;
-		fg = true;
+		fgOk = true;
 
 		try
 		{
 			lst.ForEach(InFileLine =>
 			{
-				if (fg)
+				if (fgOk)
 				{
 					LineCode = 0;
 					if (InFileLine.Substring(0, 1) == ":")
@@ -633,7 +633,7 @@ public class PicBoot
 								}
 								break;
 							case 1: // End Of File
-								fg = true;
+								fgOk = true;
 								break;
 							case 4: // Extended Linear Address
 								// A type 4 record sets the upper 16 address bits for the data
@@ -644,7 +644,7 @@ public class PicBoot
 					}
 				}
 			});
-			return fg;
+			return fgOk;
 		}
 		catch (Exception e)
 		{
