@@ -11,8 +11,7 @@ public class Jack {
         lrk.Close();
 		// The unboxing cast needs the value to be a DWORD; a missing key makes lrk null and
 		// throws.
-		int lvol = (int)CurrentClockSpeed;
-		return lvol;
+		return (int)CurrentClockSpeed;
     }
 
     public static ushort PicCRC16(byte[] buf, int offset, int len)
