@@ -255,7 +255,7 @@ public class Jack {
 			ss=ss.Substring(i,ss.Length-i);
 			i=ss.ToUpper().IndexOf("\"");
 			// A quoted value yields the code of its first character only, e.g. "\"AB\"" gives 65.
-			return((int)(ss[0]));
+			return(ss[0]);
 		}
 		else
 		{
