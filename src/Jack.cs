@@ -117,7 +117,7 @@ public class Jack {
 		int    i;
 		int    TmpCheckSum=0x00;
 		int    DataLen=0x00;
-		int    temp=0;
+		int    RecordType=0;
 		long   addr=0;
 		String Title="*** File Informations ***";
 
@@ -127,7 +127,7 @@ public class Jack {
 		    {
 				while((TmpStr=sr.ReadLine())!=null)
 				{
-					temp=0x00;
+					RecordType=0x00;
 					// An empty line makes Substring throw, and the catch reports it and returns
 					// false.
 					switch(TmpStr.Substring(0,1))
@@ -135,7 +135,7 @@ public class Jack {
 					case ":":
 						// The record type is read but never checked, so every type, including
 						// end-of-file, goes through the same checksum test.
-						temp=Convert.ToInt32(TmpStr.Substring(7, 2), 16);
+						RecordType=Convert.ToInt32(TmpStr.Substring(7, 2), 16);
 						DataLen=Convert.ToInt32(TmpStr.Substring(1, 2), 16);
 						addr=Convert.ToInt32(TmpStr.Substring(3, 4), 16);
 						
@@ -178,7 +178,7 @@ public class Jack {
 		int    i;
 		int    TmpCheckSum=0x00;
 		int    DataLen=0x00;
-		int    temp=0;
+		int    RecordType=0;
 		long   addr=0;
 		long   BaseAddr=0;
 		String Title="*** File Informations ***";
@@ -189,11 +189,11 @@ public class Jack {
 		    {
 				while((TmpStr=sr.ReadLine())!=null)
 				{
-					temp=0x00;
+					RecordType=0x00;
 					switch(TmpStr.Substring(0,1))
 					{
 					case ":":
-						temp=Convert.ToInt32(TmpStr.Substring(7, 2), 16);
+						RecordType=Convert.ToInt32(TmpStr.Substring(7, 2), 16);
 						DataLen=Convert.ToInt32(TmpStr.Substring(1, 2), 16);
 						addr=Convert.ToInt32(TmpStr.Substring(3, 4), 16);
 						
@@ -209,15 +209,15 @@ public class Jack {
 					
 						// Data records go to FlashBuf at the extended address plus their own;
 						// type 02 gives a segment (value*16), type 04 the upper 16 bits.
-						if(temp==0x00)
+						if(RecordType==0x00)
 						{
 							for(i=0x00;i<DataLen;i++)
 								FlashBuf[BaseAddr+addr+i]=(byte)Convert.ToInt32(TmpStr.Substring(2*i+9,2),16);
 							if(BaseAddr+addr+DataLen>PeakAddr) PeakAddr=BaseAddr+addr+DataLen;
 						}
-						if(temp==0x01) return(true);
-						if(temp==0x02) BaseAddr=(long)Convert.ToInt32(TmpStr.Substring(9,4),16)<<4;
-						if(temp==0x04) BaseAddr=(long)Convert.ToInt32(TmpStr.Substring(9,4),16)<<16;
+						if(RecordType==0x01) return(true);
+						if(RecordType==0x02) BaseAddr=(long)Convert.ToInt32(TmpStr.Substring(9,4),16)<<4;
+						if(RecordType==0x04) BaseAddr=(long)Convert.ToInt32(TmpStr.Substring(9,4),16)<<16;
 						break;
 					case " ":break;
 					case "\t":break;
