@@ -123,8 +123,7 @@ public class aFileDlg
     {
         try
         {
-            int cnt = myFile.Read(Point, Offset, Counter);
-            return cnt;
+            return myFile.Read(Point, Offset, Counter);
         }
         catch (Exception e)
         {
