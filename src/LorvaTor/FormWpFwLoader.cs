@@ -914,8 +914,8 @@ namespace LorvaTor
 
         private void toolStripCmbComPort_Selected(object sender, EventArgs e)
         {
-            RS232.PortName = (string)toolStripCmbComPort.Text;
-            toolStripStatusLabel1.Text = (string)toolStripCmbComPort.Text + ", " + (string)toolStripCmbBaudRate.Text + ", " + (string)toolStripCmbFormat.Text;
+            RS232.PortName = toolStripCmbComPort.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComPort.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbFormat.Text;
         }
 
         private void toolStripCmbComPort_Click(object sender, EventArgs e)
@@ -929,7 +929,7 @@ namespace LorvaTor
         private void toolStripCmbBaudRate_Selected(object sender, EventArgs e)
         {
             RS232.SetPortBaudRate(int.Parse(toolStripCmbBaudRate.Text));
-            toolStripStatusLabel1.Text = (string)toolStripCmbComPort.Text + ", " + (string)toolStripCmbBaudRate.Text + ", " + (string)toolStripCmbFormat.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComPort.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbFormat.Text;
         }
 
         private void toolStripCmbFormat_Selected(object sender, EventArgs e)
@@ -942,7 +942,7 @@ namespace LorvaTor
             RS232.SetPortDataBits(cs[2].ToString());
             RS232.SetPortStopBits(cs[4].ToString());
 
-            toolStripStatusLabel1.Text = (string)toolStripCmbComPort.Text + ", " + (string)toolStripCmbBaudRate.Text + ", " + (string)toolStripCmbFormat.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComPort.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbFormat.Text;
         }
 
         private void toolStripCmbCommand_Click(object sender, EventArgs e)
@@ -1630,8 +1630,8 @@ namespace LorvaTor
             }
             else
             {
-            RS232.PortName = (string)toolStripCmbComNo.Text;
-            toolStripStatusLabel1.Text = (string)toolStripCmbComNo.Text + ", " + (string)toolStripCmbComBr.Text + ", " + (string)toolStripCmbComFm.Text;
+            RS232.PortName = toolStripCmbComNo.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbComBr.Text + ", " + toolStripCmbComFm.Text;
             }
         }
 
