@@ -1030,8 +1030,7 @@ namespace LorvaTor
             {
                 if (openFile1.FileName != null)
                 {
-                    string FileName = openFile1.FileName;
-                    txtPicBootFileName.Text = FileName;
+                    txtPicBootFileName.Text = openFile1.FileName;
                 }
             }
         }
