@@ -1043,15 +1043,15 @@ namespace LorvaTor
 
             if (!CheckgLinkFlag()) return;
 
-            string msg = txtPicBootFileName.Text;
+            string PicFile = txtPicBootFileName.Text;
             // The same file-name rule as the automatic flow: the path must contain gModelName plus
             // "DFU". gModelName comes from the last successful connect.
-            if (msg.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
+            if (PicFile.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
             {
                 MessageBox.Show("The file name doesn't match model name ???", "*** PicBoot Informations ***", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (PicBoot.HexFileToByteArray(msg) == null) return;
+            if (PicBoot.HexFileToByteArray(PicFile) == null) return;
 
             toolStripStatusLabel3.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLabel3.Text = "Writing...";
@@ -1241,13 +1241,13 @@ namespace LorvaTor
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLblTime.Text = "Counting...";
             if (!CheckgLinkFlag()) return;
-            string msg = txtPicBootFileName.Text;
-            if (msg.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
+            string PicFile = txtPicBootFileName.Text;
+            if (PicFile.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
             {
                 MessageBox.Show("The file name doesn't match model name ???", "*** PicBoot Informations ***", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (PicBoot.HexFileToByteArray(msg) == null) return;
+            if (PicBoot.HexFileToByteArray(PicFile) == null) return;
             toolStripStatusLabel3.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLabel3.Text = "Verifying...";
             toolStripStatusLabel7.Text = "...";
@@ -1502,9 +1502,9 @@ namespace LorvaTor
                             buffer = System.IO.File.ReadAllBytes(PicFile);
                             // The file bytes are decoded with the system default code page and
                             // split on the platform newline.
-                            string s1 = System.Text.Encoding.Default.GetString(buffer).TrimEnd('\r', '\n');
+                            string fileText = System.Text.Encoding.Default.GetString(buffer).TrimEnd('\r', '\n');
                             // split lines
-                            System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>(s1.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
+                            System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>(fileText.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
                         }
                         else
                         {
