@@ -1086,7 +1086,7 @@ namespace LorvaTor
             // DateTime ticks are 100 ns each, so dividing by 10,000,000 gives seconds. For
             // example, 25,300,000 ticks becomes 2.53 and is shown as "2.53s". EndTime first holds
             // the start tick count, then the elapsed seconds.
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1132,7 +1132,7 @@ namespace LorvaTor
                 }
             }
 
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1227,7 +1227,7 @@ namespace LorvaTor
         // Reached both after a command write fails and after normal completion. Either way, the
         // elapsed time is shown and the port closed.
         Finish:
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1271,7 +1271,7 @@ namespace LorvaTor
                 }
             }
 
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1339,7 +1339,7 @@ namespace LorvaTor
                 }
             }
 
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1596,7 +1596,7 @@ namespace LorvaTor
                 }
             }
         Finish:
-            EndTime = (DateTime.Now.Ticks - TimeCounting) / 10000000;
+            EndTime = (DateTime.Now.Ticks - TimeCounting) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
             // Cleanup at Finish runs on every path, success or failure. It closes the port and
