@@ -1187,8 +1187,8 @@ namespace LorvaTor
                     WpPrn.AutoBaudrateToPrinter();
                     // The same command strings as in the automatic flow, except that only two are
                     // sent here and there is no port re-enumeration before sync.
-                    if ((!RS232.WriteString("\x1F" + "FR")) ||
-                        (!RS232.WriteString("\x1F" + "F@")))
+                    if ((!RS232.WriteString(WpPrn.comFlashRequest)) ||
+                        (!RS232.WriteString(WpPrn.comFlashRestart)))
                         goto Finish;
                     // The pauses let the printer switch modes before the rate changes to the boot
                     // speed.
@@ -1443,8 +1443,8 @@ namespace LorvaTor
                     // The four command strings are sent in this exact order. If any write fails,
                     // the rest are skipped and the port is closed at Finish without entering the
                     // boot sync step.
-                    if ((!RS232.WriteString("\x1F" + "FR")) || (!RS232.WriteString("\x1F" + "Fb")) ||
-                    (!RS232.WriteString("\x1F" + "FR")) || (!RS232.WriteString("\x1F" + "F@")))
+                    if ((!RS232.WriteString(WpPrn.comFlashRequest)) || (!RS232.WriteString("\x1F" + "Fb")) ||
+                    (!RS232.WriteString(WpPrn.comFlashRequest)) || (!RS232.WriteString(WpPrn.comFlashRestart)))
                         goto Finish;
                     // The port is closed and reopened around a device re-enumeration check. The
                     // printer is expected to come back on the same port name after the commands
