@@ -914,8 +914,8 @@ namespace LorvaTor
 
         private void toolStripCmbComPort_Selected(object sender, EventArgs e)
         {
-            RS232.PortName = (string)toolStripCmbComPort.Text;
-            toolStripStatusLabel1.Text = (string)toolStripCmbComPort.Text + ", " + (string)toolStripCmbBaudRate.Text + ", " + (string)toolStripCmbFormat.Text;
+            RS232.PortName = toolStripCmbComPort.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComPort.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbFormat.Text;
         }
 
         private void toolStripCmbComPort_Click(object sender, EventArgs e)
@@ -929,7 +929,7 @@ namespace LorvaTor
         private void toolStripCmbBaudRate_Selected(object sender, EventArgs e)
         {
             RS232.SetPortBaudRate(int.Parse(toolStripCmbBaudRate.Text));
-            toolStripStatusLabel1.Text = (string)toolStripCmbComPort.Text + ", " + (string)toolStripCmbBaudRate.Text + ", " + (string)toolStripCmbFormat.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComPort.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbFormat.Text;
         }
 
         private void toolStripCmbFormat_Selected(object sender, EventArgs e)
@@ -942,7 +942,7 @@ namespace LorvaTor
             RS232.SetPortDataBits(cs[2].ToString());
             RS232.SetPortStopBits(cs[4].ToString());
 
-            toolStripStatusLabel1.Text = (string)toolStripCmbComPort.Text + ", " + (string)toolStripCmbBaudRate.Text + ", " + (string)toolStripCmbFormat.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComPort.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbFormat.Text;
         }
 
         private void toolStripCmbCommand_Click(object sender, EventArgs e)
@@ -1030,8 +1030,7 @@ namespace LorvaTor
             {
                 if (openFile1.FileName != null)
                 {
-                    string FileName = openFile1.FileName;
-                    txtPicBootFileName.Text = FileName;
+                    txtPicBootFileName.Text = openFile1.FileName;
                 }
             }
         }
@@ -1044,15 +1043,15 @@ namespace LorvaTor
 
             if (!CheckgLinkFlag()) return;
 
-            string msg = txtPicBootFileName.Text;
+            string PicFile = txtPicBootFileName.Text;
             // The same file-name rule as the automatic flow: the path must contain gModelName plus
             // "DFU". gModelName comes from the last successful connect.
-            if (msg.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
+            if (PicFile.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
             {
                 MessageBox.Show("The file name doesn't match model name ???", "*** PicBoot Informations ***", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (PicBoot.HexFileToByteArray(msg) == null) return;
+            if (PicBoot.HexFileToByteArray(PicFile) == null) return;
 
             toolStripStatusLabel3.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLabel3.Text = "Writing...";
@@ -1087,7 +1086,7 @@ namespace LorvaTor
             // DateTime ticks are 100 ns each, so dividing by 10,000,000 gives seconds. For
             // example, 25,300,000 ticks becomes 2.53 and is shown as "2.53s". EndTime first holds
             // the start tick count, then the elapsed seconds.
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1133,7 +1132,7 @@ namespace LorvaTor
                 }
             }
 
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1188,8 +1187,8 @@ namespace LorvaTor
                     WpPrn.AutoBaudrateToPrinter();
                     // The same command strings as in the automatic flow, except that only two are
                     // sent here and there is no port re-enumeration before sync.
-                    if ((!RS232.WriteString("\x1F" + "FR")) ||
-                        (!RS232.WriteString("\x1F" + "F@")))
+                    if ((!RS232.WriteString(WpPrn.comFlashRequest)) ||
+                        (!RS232.WriteString(WpPrn.comFlashRestart)))
                         goto Finish;
                     // The pauses let the printer switch modes before the rate changes to the boot
                     // speed.
@@ -1228,7 +1227,7 @@ namespace LorvaTor
         // Reached both after a command write fails and after normal completion. Either way, the
         // elapsed time is shown and the port closed.
         Finish:
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1242,13 +1241,13 @@ namespace LorvaTor
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLblTime.Text = "Counting...";
             if (!CheckgLinkFlag()) return;
-            string msg = txtPicBootFileName.Text;
-            if (msg.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
+            string PicFile = txtPicBootFileName.Text;
+            if (PicFile.ToUpper().IndexOf(PicBoot.gModelName + "DFU") < 0)
             {
                 MessageBox.Show("The file name doesn't match model name ???", "*** PicBoot Informations ***", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            if (PicBoot.HexFileToByteArray(msg) == null) return;
+            if (PicBoot.HexFileToByteArray(PicFile) == null) return;
             toolStripStatusLabel3.ForeColor = System.Drawing.Color.Purple;
             toolStripStatusLabel3.Text = "Verifying...";
             toolStripStatusLabel7.Text = "...";
@@ -1272,7 +1271,7 @@ namespace LorvaTor
                 }
             }
 
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1340,7 +1339,7 @@ namespace LorvaTor
                 }
             }
 
-            EndTime = (DateTime.Now.Ticks - EndTime) / 10000000;
+            EndTime = (DateTime.Now.Ticks - EndTime) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
 
@@ -1444,8 +1443,8 @@ namespace LorvaTor
                     // The four command strings are sent in this exact order. If any write fails,
                     // the rest are skipped and the port is closed at Finish without entering the
                     // boot sync step.
-                    if ((!RS232.WriteString("\x1F" + "FR")) || (!RS232.WriteString("\x1F" + "Fb")) ||
-                    (!RS232.WriteString("\x1F" + "FR")) || (!RS232.WriteString("\x1F" + "F@")))
+                    if ((!RS232.WriteString(WpPrn.comFlashRequest)) || (!RS232.WriteString("\x1F" + "Fb")) ||
+                    (!RS232.WriteString(WpPrn.comFlashRequest)) || (!RS232.WriteString(WpPrn.comFlashRestart)))
                         goto Finish;
                     // The port is closed and reopened around a device re-enumeration check. The
                     // printer is expected to come back on the same port name after the commands
@@ -1503,9 +1502,9 @@ namespace LorvaTor
                             buffer = System.IO.File.ReadAllBytes(PicFile);
                             // The file bytes are decoded with the system default code page and
                             // split on the platform newline.
-                            string s1 = System.Text.Encoding.Default.GetString(buffer).TrimEnd('\r', '\n');
+                            string fileText = System.Text.Encoding.Default.GetString(buffer).TrimEnd('\r', '\n');
                             // split lines
-                            System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>(s1.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
+                            System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>(fileText.Split(new string[] { Environment.NewLine }, StringSplitOptions.None));
                         }
                         else
                         {
@@ -1597,7 +1596,7 @@ namespace LorvaTor
                 }
             }
         Finish:
-            EndTime = (DateTime.Now.Ticks - TimeCounting) / 10000000;
+            EndTime = (DateTime.Now.Ticks - TimeCounting) / TimeSpan.TicksPerSecond;
             toolStripStatusLblTime.ForeColor = System.Drawing.Color.Blue;
             toolStripStatusLblTime.Text = string.Format("{0:F2}", EndTime) + "s";
             // Cleanup at Finish runs on every path, success or failure. It closes the port and
@@ -1630,8 +1629,8 @@ namespace LorvaTor
             }
             else
             {
-            RS232.PortName = (string)toolStripCmbComNo.Text;
-            toolStripStatusLabel1.Text = (string)toolStripCmbComNo.Text + ", " + (string)toolStripCmbComBr.Text + ", " + (string)toolStripCmbComFm.Text;
+            RS232.PortName = toolStripCmbComNo.Text;
+            toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbComBr.Text + ", " + toolStripCmbComFm.Text;
             }
         }
 
