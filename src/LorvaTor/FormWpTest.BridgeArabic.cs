@@ -8,8 +8,8 @@ namespace LorvaTor
     {
         private void buttonUsb2UartBridge_Click(object sender, EventArgs e)
         {
-            double num = (double)DateTime.Now.Ticks;
-            double num2 = (double)DateTime.Now.Ticks;
+            double dStart = DateTime.Now.Ticks;
+            double dEnd = DateTime.Now.Ticks;
             toolStripProgressBar1.Maximum = 3;
             toolStripProgressBar1.Minimum = 0;
             toolStripProgressBar1.Value = 0;
@@ -30,8 +30,8 @@ namespace LorvaTor
             }
             // Ticks are 100 ns units, so dividing by 10,000,000 gives seconds; 25,000,000 ticks
             // shows as "2.50s".
-            num2 = (double)(DateTime.Now.Ticks - (long)num) / 10000000.0;
-            toolStripStatusTime.Text = string.Format("{0:F2}", num2) + "s";
+            dEnd = (DateTime.Now.Ticks - (long)dStart) / 10000000.0;
+            toolStripStatusTime.Text = string.Format("{0:F2}", dEnd) + "s";
             // Runs on every path, including a failed open or a port that was already open before
             // the click.
             RS232.PortClose();
@@ -41,15 +41,13 @@ namespace LorvaTor
         private void buttonArabic_Click(object sender, EventArgs e)
         {
             Queue<byte> queue = new Queue<byte>();
-            string text = "";
-            text += "\u001bt%";
-            text += "\u001d!\0";
-            string text2 = text;
-            for (int i = 0; i < text2.Length; i++)
+            string strCmdCode = "";
+            strCmdCode += "\u001bt%";
+            strCmdCode += "\u001d!\0";
+            for (int i = 0; i < strCmdCode.Length; i++)
             {
                 // The cast keeps only the low byte of each char.
-                byte item = (byte)text2[i];
-                queue.Enqueue(item);
+                queue.Enqueue((byte)strCmdCode[i]);
             }
             queue.Enqueue(168);
             queue.Enqueue(200);
