@@ -36,7 +36,7 @@ namespace LorvaTor
             SetToolTip();
             WpPrn.ShowStatus = toolStripStatusLabel1;
             LoadDefaultSettings();
-            RS232.InitialPort((string)toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), (string)toolStripCmbComFm.Text);
+            RS232.InitialPort(toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), toolStripCmbComFm.Text);
             toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbComFm.Text;
         }
         private void SetToolTip()
@@ -81,14 +81,14 @@ namespace LorvaTor
             string[] PortNameArray = RS232.GetPortNameArray();
             for (int i = 0; i < PortNameArray.Length; i++)
             {
-                port = (string)PortNameArray[i];
+                port = PortNameArray[i];
                 toolStripCmbComNo.Items.Add(port);
             }
         }
         private void toolStripCmbBaudRate_Selected(object sender, EventArgs e)
         {
             if (RS232.IsPortOpen()) return; // an exchange writes the found rate back here
-            RS232.InitialPort((string)toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), (string)toolStripCmbComFm.Text);
+            RS232.InitialPort(toolStripCmbComNo.Text, int.Parse(toolStripCmbBaudRate.Text), toolStripCmbComFm.Text);
             toolStripStatusLabel1.Text = toolStripCmbComNo.Text + ", " + toolStripCmbBaudRate.Text + ", " + toolStripCmbComFm.Text;
             Baudrate = 0;
         }
