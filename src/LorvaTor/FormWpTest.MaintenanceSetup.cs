@@ -458,7 +458,7 @@ namespace LorvaTor
             if (Baudrate == 0) goto ErrorProc;
             toolStripCmbBaudRate.Text = Baudrate.ToString();
 
-            string s = "\u001D(C\u0005\0\0\0\0" + cboUserNvmKey.Text;
+            string s = MivolixCom.PrnDeleteDataOfNvUserMemory + cboUserNvmKey.Text;
 
             byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
             RS232.WriteByte(bUserNVM, 0, bUserNVM.Length);
@@ -743,14 +743,14 @@ namespace LorvaTor
         private void btnTestPrint_Click(object sender, EventArgs e)
         {
             string s = MivolixCom.ExecuteTestPrintStatus;
-            byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
-            SendCommandByte_DisableButtom_ShowStatus(bUserNVM);
+            byte[] bCommand = Encoding.GetEncoding("Big5").GetBytes(s);
+            SendCommandByte_DisableButtom_ShowStatus(bCommand);
         }
         private void btnHexDumpTest_Click(object sender, EventArgs e)
         {
             string s = MivolixCom.ExecuteTestHexDump;
-            byte[] bUserNVM = Encoding.GetEncoding("Big5").GetBytes(s);
-            SendCommandByte_DisableButtom_ShowStatus(bUserNVM);
+            byte[] bCommand = Encoding.GetEncoding("Big5").GetBytes(s);
+            SendCommandByte_DisableButtom_ShowStatus(bCommand);
         }
     }
 }
