@@ -29,18 +29,18 @@ public class MivolixCom
     public static readonly string SetLineSpaceDotsN = "" + ((char) 0x1B) + "3";               //Set Line Space n Dots
 
     //Printing Setting Commands
-    public static readonly string FullCut = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '0');               //Full Cut
-    public static readonly string PartialCut1 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '1');           //Partial Cut
-    public static readonly string PartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) '2');           //Partial Cut
-    public static readonly string FeedFullCut = "" + ((char) 0x1D) + ((char) 0x56) + ((char) 'A') + ((char) 0x00); //Feed and Full Cut
-    public static readonly string FeedPartialCut1 = "" + ((char) 0x1D) + "V" + ((char) 'B') + ((char) 0x00);    //Feed and Partial Cut
-    public static readonly string FeedPartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + ((char) 'C') + ((char) 0x00);    //Feed and Partial Cut
-    public static readonly string DrawOut1 = "" + ((char) 0x1B) + "p" + ((char) '0') + ((char) '0') + ((char) '0');
-    public static readonly string DrawOut2 = "" + ((char) 0x1B) + "p" + ((char) '1') + ((char) '0') + ((char) '0');
+    public static readonly string FullCut = "" + ((char) 0x1D) + ((char) 0x56) + '0';               //Full Cut
+    public static readonly string PartialCut1 = "" + ((char) 0x1D) + ((char) 0x56) + '1';           //Partial Cut
+    public static readonly string PartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + '2';           //Partial Cut
+    public static readonly string FeedFullCut = "" + ((char) 0x1D) + ((char) 0x56) + 'A' + ((char) 0x00); //Feed and Full Cut
+    public static readonly string FeedPartialCut1 = "" + ((char) 0x1D) + "V" + 'B' + ((char) 0x00);    //Feed and Partial Cut
+    public static readonly string FeedPartialCut2 = "" + ((char) 0x1D) + ((char) 0x56) + 'C' + ((char) 0x00);    //Feed and Partial Cut
+    public static readonly string DrawOut1 = "" + ((char) 0x1B) + "p" + '0' + '0' + '0';
+    public static readonly string DrawOut2 = "" + ((char) 0x1B) + "p" + '1' + '0' + '0';
 
     //Printing Setting commands
-    public static readonly string SelectPrintColorRed = ""  + ((char) 0x1B) + "r" + ((char) '1');
-    public static readonly string SelectPrintColorBlack = ""  + ((char) 0x1B) + "r" + ((char) '0');
+    public static readonly string SelectPrintColorRed = ""  + ((char) 0x1B) + "r" + '1';
+    public static readonly string SelectPrintColorBlack = ""  + ((char) 0x1B) + "r" + '0';
 
     //Code Setting Commands
     public static readonly string SelectCodePage = "" + ((char) 0x1B) + "t" + ((char) 0x00);
@@ -104,9 +104,9 @@ public class MivolixCom
     public static readonly string SelectAscii2DotUnderLine = "" + ((char) 0x1B) + "-" + ((char) 0x02);    // (n & 0000 0011) = (0000 0010)    : //Select Mode (2-Dot-Thick Underline
 
     //Ascii Char Rotate
-    public static readonly string CancelCharRotate = "" + ((char) 0x1B) + "V" + ((char) '0');            // Cancel Mode:
-    public static readonly string SelectCharRotateRight = "" + ((char) 0x1B) + "V" + ((char) '1');
-    public static readonly string SelectCharRotateLeft = "" + ((char) 0x1B) + "V" + ((char) '2');
+    public static readonly string CancelCharRotate = "" + ((char) 0x1B) + "V" + '0';            // Cancel Mode:
+    public static readonly string SelectCharRotateRight = "" + ((char) 0x1B) + "V" + '1';
+    public static readonly string SelectCharRotateLeft = "" + ((char) 0x1B) + "V" + '2';
 
 
     //Kanji Function Commands
@@ -132,70 +132,70 @@ public class MivolixCom
     public static byte KanjiRightSpace = 0;
 
     //Hright,Barcode Character Commands
-    public static readonly string SelectAlignLeft = "" + ((char) 0x1B) + "a" + ((char) '0');
-    public static readonly string SelectAlignCenter = "" + ((char) 0x1B) + "a" + ((char) '1');
-    public static readonly string SelectAlignRight = "" + ((char) 0x1B) + "a" + ((char) '2');
-    public static readonly string SelectPrintUnidirection = "" + ((char) 0x1B) + "U" + ((char) '1');
-    public static readonly string SelectPrintBidirection = "" + ((char) 0x1B) + "U" + ((char) '0');
-    public static readonly string CancelPrintUnidirection = "" + ((char) 0x1B) + "U" + ((char) '0');
+    public static readonly string SelectAlignLeft = "" + ((char) 0x1B) + "a" + '0';
+    public static readonly string SelectAlignCenter = "" + ((char) 0x1B) + "a" + '1';
+    public static readonly string SelectAlignRight = "" + ((char) 0x1B) + "a" + '2';
+    public static readonly string SelectPrintUnidirection = "" + ((char) 0x1B) + "U" + '1';
+    public static readonly string SelectPrintBidirection = "" + ((char) 0x1B) + "U" + '0';
+    public static readonly string CancelPrintUnidirection = "" + ((char) 0x1B) + "U" + '0';
 
     //Bit Image Commands
     public static readonly string PrnBitImageMode = "" + ((char) 0x1B) + "*";
-    public static readonly string DlImageDefine = "" + ((char) 0x1D) + "*" + ((char)'x') + ((char) 'y');        // n = x,y
-    public static readonly string DlImagePrintNormal = "" + ((char) 0x1D) + "/" + ((char) '0');
-    public static readonly string DlImagePrintDoubleWidth = "" + ((char) 0x1D) + "/" + ((char) '1');
-    public static readonly string DlImagePrintDoubleHeight = "" + ((char) 0x1D) + "/" + ((char) '2');
-    public static readonly string DlImagePrintQuadruple = "" + ((char) 0x1D) + "/" + ((char) '3');
+    public static readonly string DlImageDefine = "" + ((char) 0x1D) + "*" + 'x' + 'y';        // n = x,y
+    public static readonly string DlImagePrintNormal = "" + ((char) 0x1D) + "/" + '0';
+    public static readonly string DlImagePrintDoubleWidth = "" + ((char) 0x1D) + "/" + '1';
+    public static readonly string DlImagePrintDoubleHeight = "" + ((char) 0x1D) + "/" + '2';
+    public static readonly string DlImagePrintQuadruple = "" + ((char) 0x1D) + "/" + '3';
     public static readonly string NvImageErase = "" + ((char) 0x1C) + "q" + ((char) 0x00);
-    public static readonly string NvImageDefine = "" + ((char) 0x1C) + "q" + ((char) 'n');
-    public static readonly string NvImagePrint = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '0');
-    public static readonly string NvImagePrintNormal = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '0');
-    public static readonly string NvImagePrintDoubleWidth = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '1');
-    public static readonly string NvImagePrintDoubleHeight = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '2');
-    public static readonly string NvImagePrintQuadruple = "" + ((char) 0x1C) + "p" + ((char) 0x01) + ((char) '3');
+    public static readonly string NvImageDefine = "" + ((char) 0x1C) + "q" + 'n';
+    public static readonly string NvImagePrint = "" + ((char) 0x1C) + "p" + ((char) 0x01) + '0';
+    public static readonly string NvImagePrintNormal = "" + ((char) 0x1C) + "p" + ((char) 0x01) + '0';
+    public static readonly string NvImagePrintDoubleWidth = "" + ((char) 0x1C) + "p" + ((char) 0x01) + '1';
+    public static readonly string NvImagePrintDoubleHeight = "" + ((char) 0x1C) + "p" + ((char) 0x01) + '2';
+    public static readonly string NvImagePrintQuadruple = "" + ((char) 0x1C) + "p" + ((char) 0x01) + '3';
 
-    public static readonly string PanelEnable = "" + ((char) 0x1B) + "c" + ((char) '5') + ((char) '0');
-    public static readonly string PanelDisable = "" + ((char) 0x1B) + "c" + ((char) '5') + ((char) '1');
+    public static readonly string PanelEnable = "" + ((char) 0x1B) + "c" + '5' + '0';
+    public static readonly string PanelDisable = "" + ((char) 0x1B) + "c" + '5' + '1';
 
     //Barcode Setting
-    public static readonly string SelectBarCodeWidth = "" + ((char) 0x1D) + "w" + ((char) '0');    //0x1D77(w) 0x30(0) n = 2 to 6 ( Default 3 100 mm : 3.0in(76.2mm)/Inch Type )
+    public static readonly string SelectBarCodeWidth = "" + ((char) 0x1D) + "w" + '0';    //0x1D77(w) 0x30(0) n = 2 to 6 ( Default 3 100 mm : 3.0in(76.2mm)/Inch Type )
     public static readonly string SelectBarCodeWidthNoParameter = "" + ((char) 0x1D) + "w";
-    public static readonly string SelectBarCodeHigh = "" + ((char) 0x1D) + "h" + ((char) '0');    //0x1D68(h) 0x30(0) n =1to 255 ( Default 100 mm : 3.94 in / Inch Type )
+    public static readonly string SelectBarCodeHigh = "" + ((char) 0x1D) + "h" + '0';    //0x1D68(h) 0x30(0) n =1to 255 ( Default 100 mm : 3.94 in / Inch Type )
     public static readonly string SelectBarCodeHighNoParameter = "" + ((char) 0x1D) + "h";
-    public static readonly string SelectHriNotPrinted = "" + ((char) 0x1D) + "H" + ((char) '0');    //0x1D48 0x300x00
-    public static readonly string SelectHriAboveBarCode = "" + ((char) 0x1D) + "H" + ((char) '1');    //0x1D48 0x310x01
-    public static readonly string SelectHriBelowBarCode = "" + ((char) 0x1D) + "H" + ((char) '2');    //0x1D48 0x320x02
-    public static readonly string SelectHriAboveAndBelowBarCode = "" + ((char) 0x1D) + "H" + ((char) '3');    //0x1D48 0x330x03
-    public static readonly string SelectBarCodeHriFontA = "" + ((char) 0x1D) + "f" + ((char) '0');    //0x1D66 0x300x00
-    public static readonly string SelectBarCodeHriFontB = "" + ((char) 0x1D) + "f" + ((char) '1');    //0x1D66 0x310x01
+    public static readonly string SelectHriNotPrinted = "" + ((char) 0x1D) + "H" + '0';    //0x1D48 0x300x00
+    public static readonly string SelectHriAboveBarCode = "" + ((char) 0x1D) + "H" + '1';    //0x1D48 0x310x01
+    public static readonly string SelectHriBelowBarCode = "" + ((char) 0x1D) + "H" + '2';    //0x1D48 0x320x02
+    public static readonly string SelectHriAboveAndBelowBarCode = "" + ((char) 0x1D) + "H" + '3';    //0x1D48 0x330x03
+    public static readonly string SelectBarCodeHriFontA = "" + ((char) 0x1D) + "f" + '0';    //0x1D66 0x300x00
+    public static readonly string SelectBarCodeHriFontB = "" + ((char) 0x1D) + "f" + '1';    //0x1D66 0x310x01
     public static byte[] SelectBarCodeHriPosition = { 0x1D, (byte) 'H', 0 };            //HRI rendering
     public static byte[] SelectBarCodeHriFont = { 0x1D, (byte) 'f', 0 };            //HRI rendering
 
     //Barcode Output
-    public static readonly string PrnBarCode39EndByCount = "" + ((char) 0x1D) + "k" + ((char) 'E'); 
+    public static readonly string PrnBarCode39EndByCount = "" + ((char) 0x1D) + "k" + 'E'; 
 
-    public static readonly string BarCode128SampleA = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{ACODE128A";
-    public static readonly string BarCode128SampleB = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{BCode128B";
-    public static readonly string BarCode128SampleC = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + ((char) 7) + "{" + ((char) 'C') + ((char) (0xC)) + "\"8NZ";
-    public static readonly string BarCode128Sample1 = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('I')) + '\n' + "{BNo." + "{" + ((char) 'C') + ((char) (0xC)) + "\"8";
+    public static readonly string BarCode128SampleA = "" + ((char) 0x1D) + 'k' + 'I' + '\n' + "{ACODE128A";
+    public static readonly string BarCode128SampleB = "" + ((char) 0x1D) + 'k' + 'I' + '\n' + "{BCode128B";
+    public static readonly string BarCode128SampleC = "" + ((char) 0x1D) + 'k' + 'I' + ((char) 7) + "{" + 'C' + ((char) (0xC)) + "\"8NZ";
+    public static readonly string BarCode128Sample1 = "" + ((char) 0x1D) + 'k' + 'I' + '\n' + "{BNo." + "{" + 'C' + ((char) (0xC)) + "\"8";
 
-    public static readonly string BarCode93Sample1 = "" + ((char) 0x1D) + ((char) 'k') + ((char) ('H')) + ((char) 7) + "Code" + "\r" + "93";
+    public static readonly string BarCode93Sample1 = "" + ((char) 0x1D) + 'k' + 'H' + ((char) 7) + "Code" + "\r" + "93";
 
     //User-define character Command
-    public static readonly string EnableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + ((char) '1');
-    public static readonly string DisableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + ((char) '0');
-    public static readonly string CancelUserDefinedChar = "" + ((char) 0x1B) + "?" + ((char) '0');
+    public static readonly string EnableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + '1';
+    public static readonly string DisableUserDefinedCharSet = "" + ((char) 0x1B) + "%" + '0';
+    public static readonly string CancelUserDefinedChar = "" + ((char) 0x1B) + "?" + '0';
 
     public static byte[] bDeviceInitial = { 0x1B, 0x40 };
-    public static byte[] bReadDeviceId =            { (byte)0x1D, (byte)'I', 0x01 };
-    public static byte[] ReadTypeId =               { (byte)0x1D, (byte)'I', 0x02 };
-    public static byte[] ReadRomId =                { (byte)0x1D, (byte)'I', 0x03 };
-    public static byte[] bReadFirmwareVersion =     { (byte)0x1D, (byte)'I', 0x41 };
-    public static byte[] ReadManufacturer =         { (byte)0x1D, (byte)'I', 0x42 };
-    public static byte[] bReadDeviceName =          { (byte)0x1D, (byte)'I', 0x43 };
+    public static byte[] bReadDeviceId =            { 0x1D, (byte)'I', 0x01 };
+    public static byte[] ReadTypeId =               { 0x1D, (byte)'I', 0x02 };
+    public static byte[] ReadRomId =                { 0x1D, (byte)'I', 0x03 };
+    public static byte[] bReadFirmwareVersion =     { 0x1D, (byte)'I', 0x41 };
+    public static byte[] ReadManufacturer =         { 0x1D, (byte)'I', 0x42 };
+    public static byte[] bReadDeviceName =          { 0x1D, (byte)'I', 0x43 };
     public static String sReadDeviceName = "" + (char)0x1D + 'I' + 'C';
-    public static byte[] ReadSerialNumber =         { (byte)0x1D, (byte)'I', 0x44 };
-    public static byte[] ReadKanjiFontId =          { (byte)0x1D, (byte)'I', 0x45 };
+    public static byte[] ReadSerialNumber =         { 0x1D, (byte)'I', 0x44 };
+    public static byte[] ReadKanjiFontId =          { 0x1D, (byte)'I', 0x45 };
 
     public static readonly string ExecuteTestHexDump = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x01 + 'A';
     public static readonly string ExecuteTestPrintStatus = "" + (char)0x1D + (char)0x28 + (char)0x41 + (char)0x02 + (char)0x00 + (char)0x00 + (char)0x02 + 'A';
@@ -240,8 +240,8 @@ public class MivolixCom
     public static readonly string PrnSelectLeftMarginNoParameter = "" + ((char)0x1D) + ((char)0x4C);
     public static readonly string PrnSetAbsVerticalPrintPositionInPageModeNoParameter = "" + ((char)0x1D) + ((char)0x24);
     public static readonly string PrnSetAbsHorizontalPrintPositionNoParameter = "" + ((char)0x1B) + ((char)0x24);
-    public static readonly string PrnSetAbsPrintPosition120Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'x') + ((char)0);
-    public static readonly string PrnSetAbsPrintPosition64Dots = "" + ((char)0x1B) + ((char)0x24) + ((char)'@') + ((char)0);
+    public static readonly string PrnSetAbsPrintPosition120Dots = "" + ((char)0x1B) + ((char)0x24) + 'x' + ((char)0);
+    public static readonly string PrnSetAbsPrintPosition64Dots = "" + ((char)0x1B) + ((char)0x24) + '@' + ((char)0);
     public static readonly string PrnSelectSpeed = "" + ((char)0x1D) + ((char)0x28) + ((char)0x4B) + ((char)0x02) + ((char)0) + ((char)50) + ((char)109);
     public static readonly string PrnDeleteDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x05) + ((char)0) + ((char)0) + ((char)0) + ((char)0);
     public static readonly string PrnStoreDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0) + ((char)0) + ((char)0) + ((char)0x01) + ((char)0);
@@ -249,46 +249,46 @@ public class MivolixCom
     public static readonly string PrnGetUsedCapacityOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x03) + ((char)0) + ((char)0) + ((char)0x03) + ((char)0);
     public static readonly string PrnGetRemainingCapacityOfUserNvMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x03) + ((char)0) + ((char)0) + ((char)0x04) + ((char)0);
     public static readonly string PrnGetKeyCodeListOfUserNvMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x03) + ((char)0) + ((char)0) + ((char)0x05) + ((char)0);
-    public static readonly string PrnDeleteAllDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x06) + ((char)0) + ((char)0) + ((char)0x06) + ((char)0) + ((char)'C') + ((char)'L') + ((char)'R');
+    public static readonly string PrnDeleteAllDataOfNvUserMemory = "" + ((char)0x1D) + ((char)0x28) + ((char)0x43) + ((char)0x06) + ((char)0) + ((char)0) + ((char)0x06) + ((char)0) + 'C' + 'L' + 'R';
 
-    public static byte[] TripOdo_nLinePaperFeed = { (byte)0x1D, (byte)'g', 50, 0, 148, 0 };
-    public static byte[] TripOdo_nStrobThermalHead = { (byte)0x1D, (byte)'g', 50, 0, 149, 0 };
-    public static byte[] TripOdo_nCuts = { (byte)0x1D, (byte)'g', 50, 0, 178, 0 };
-    public static byte[] TripOdo_nHours = { (byte)0x1D, (byte)'g', 50, 0, 198, 0 };
-    public static byte[] TripOdo_Cover = { (byte)0x1D, (byte)'g', 50, 0, 240, 0 };
-    public static byte[] TripOdo_HighVoltageInput = { (byte)0x1D, (byte)'g', 50, 0, 241, 0 };
-    public static byte[] TripSegmentIndex = { (byte)0x1D, (byte)'g', 50, 0, 250, 0 };
-    public static byte[] TripA_nLinePaperFeed = { (byte)0x1D, (byte)'g', 50, 0, 20, 0 };
-    public static byte[] TripA_nStrobThermalHead = { (byte)0x1D, (byte)'g', 50, 0, 21, 0 };
-    public static byte[] TripA_nCuts = { (byte)0x1D, (byte)'g', 50, 0, 50, 0 };
-    public static byte[] TripA_nHours = { (byte)0x1D, (byte)'g', 50, 0, 70, 0 };
-    public static byte[] TripA_Cover = { (byte)0x1D, (byte)'g', 50, 0, 120, 0 };
-    public static byte[] TripA_HighVoltageInput = { (byte)0x1D, (byte)'g', 50, 0, 121, 0 };
+    public static byte[] TripOdo_nLinePaperFeed = { 0x1D, (byte)'g', 50, 0, 148, 0 };
+    public static byte[] TripOdo_nStrobThermalHead = { 0x1D, (byte)'g', 50, 0, 149, 0 };
+    public static byte[] TripOdo_nCuts = { 0x1D, (byte)'g', 50, 0, 178, 0 };
+    public static byte[] TripOdo_nHours = { 0x1D, (byte)'g', 50, 0, 198, 0 };
+    public static byte[] TripOdo_Cover = { 0x1D, (byte)'g', 50, 0, 240, 0 };
+    public static byte[] TripOdo_HighVoltageInput = { 0x1D, (byte)'g', 50, 0, 241, 0 };
+    public static byte[] TripSegmentIndex = { 0x1D, (byte)'g', 50, 0, 250, 0 };
+    public static byte[] TripA_nLinePaperFeed = { 0x1D, (byte)'g', 50, 0, 20, 0 };
+    public static byte[] TripA_nStrobThermalHead = { 0x1D, (byte)'g', 50, 0, 21, 0 };
+    public static byte[] TripA_nCuts = { 0x1D, (byte)'g', 50, 0, 50, 0 };
+    public static byte[] TripA_nHours = { 0x1D, (byte)'g', 50, 0, 70, 0 };
+    public static byte[] TripA_Cover = { 0x1D, (byte)'g', 50, 0, 120, 0 };
+    public static byte[] TripA_HighVoltageInput = { 0x1D, (byte)'g', 50, 0, 121, 0 };
 
-    public static byte[] ClrTripA_nLinePaperFeed = { (byte)0x1D, (byte)'g', 48, 0, 20, 0 };
-    public static byte[] ClrTripA_nStrobThermalHead = { (byte)0x1D, (byte)'g', 48, 0, 21, 0 };
-    public static byte[] ClrTripA_nCuts = { (byte)0x1D, (byte)'g', 48, 0, 50, 0 };
-    public static byte[] ClrTripA_nHours = { (byte)0x1D, (byte)'g', 48, 0, 70, 0 };
-    public static byte[] ClrTripA_Cover = { (byte)0x1D, (byte)'g', 48, 0, 120, 0 };
+    public static byte[] ClrTripA_nLinePaperFeed = { 0x1D, (byte)'g', 48, 0, 20, 0 };
+    public static byte[] ClrTripA_nStrobThermalHead = { 0x1D, (byte)'g', 48, 0, 21, 0 };
+    public static byte[] ClrTripA_nCuts = { 0x1D, (byte)'g', 48, 0, 50, 0 };
+    public static byte[] ClrTripA_nHours = { 0x1D, (byte)'g', 48, 0, 70, 0 };
+    public static byte[] ClrTripA_Cover = { 0x1D, (byte)'g', 48, 0, 120, 0 };
 
-    public static byte[] TripfSave = { (byte)0x1D, (byte)'g', (byte)'S', 0, 20, 0 };
+    public static byte[] TripfSave = { 0x1D, (byte)'g', (byte)'S', 0, 20, 0 };
 
     public static string DspInit = sDeviceInitial;
     public static byte[] DspClearPage = { 0x0C };
-    public static byte[] DspClearCursorLine = { (byte)0x18 };
-    public static byte[] DspCursorOn = { (byte)0x1F, (byte)'C', (byte)'1' };
-    public static byte[] DspCursorOff = { (byte)0x1F, (byte)'C', (byte)'0' };
-    public static byte[] DspCursorRight = { (byte)0x09 };
-    public static byte[] DspCursorLeft = { (byte)0x08 };
-    public static byte[] DspCursorUp = { (byte)0x1F, (byte)0x0A };
-    public static byte[] DspCursorDown = { (byte)0x0A };
-    public static byte[] DspCursorRightMost = { (byte)0x1F, (byte)0x0D };
-    public static byte[] DspCursorLeftMost = { (byte)0x0D };
-    public static byte[] DspCursorHome = { (byte)0x0B };
-    public static byte[] DspCursorRightUpMost = { (byte)0x0B, (byte)0x1F, (byte)0x0D };
-    public static byte[] DspCursorBottom = { (byte)0x1F, (byte)'B' };
-    public static byte[] DspCursorLeftDownMost = { (byte)0x1F, (byte)'B', (byte)0x0D };
-    public static byte[] DspCursorGoto = { (byte)0x1F, (byte)'$', (byte)0x0A, (byte)0x02 };
+    public static byte[] DspClearCursorLine = { 0x18 };
+    public static byte[] DspCursorOn = { 0x1F, (byte)'C', (byte)'1' };
+    public static byte[] DspCursorOff = { 0x1F, (byte)'C', (byte)'0' };
+    public static byte[] DspCursorRight = { 0x09 };
+    public static byte[] DspCursorLeft = { 0x08 };
+    public static byte[] DspCursorUp = { 0x1F, 0x0A };
+    public static byte[] DspCursorDown = { 0x0A };
+    public static byte[] DspCursorRightMost = { 0x1F, 0x0D };
+    public static byte[] DspCursorLeftMost = { 0x0D };
+    public static byte[] DspCursorHome = { 0x0B };
+    public static byte[] DspCursorRightUpMost = { 0x0B, 0x1F, 0x0D };
+    public static byte[] DspCursorBottom = { 0x1F, (byte)'B' };
+    public static byte[] DspCursorLeftDownMost = { 0x1F, (byte)'B', 0x0D };
+    public static byte[] DspCursorGoto = { 0x1F, (byte)'$', 0x0A, 0x02 };
     public static string DspMode_OverWrite = "" + (char)0x1F + (char)0x01;
     public static string DspMode_VerticalScroll = "" + (char)0x1F + (char)0x02;
     public static string DspMode_HorizontalScroll = "" + (char)0x1F + (char)0x03;
