@@ -108,38 +108,38 @@ namespace LorvaTor
             // 16-bit values (X1, Y1, Xs, Ys), each with the low byte first. For example, 256 is
             // sent as 0x00, 0x01.
             sc[6] = byte.Parse(cmbUsDefWinLayer.Text);
-            sc[7] = (byte)0x00;
+            sc[7] = 0x00;
             // An unlisted mode text leaves 0x00 in byte 7 and the command is still sent. The
             // current-window handler instead returns without sending.
             switch (cmbUsDefWinDspMode.Text)
             {
                 case "256 x 64 dots":
-                    sc[7] = (byte)0x41;
+                    sc[7] = 0x41;
                     break;
                 case "32 x 4 lines":
-                    sc[7] = (byte)0x61;
+                    sc[7] = 0x61;
                     break;
                 case "42 x 8 lines":
-                    sc[7] = (byte)0x62;
+                    sc[7] = 0x62;
                     break;
                 case "32 x 3 lines":
-                    sc[7] = (byte)0x63;
+                    sc[7] = 0x63;
                     break;
                 case "32 x 2 lines":
-                    sc[7] = (byte)0x64;
+                    sc[7] = 0x64;
                     break;
                 case "20 x 2 lines":
-                    sc[7] = (byte)0x65;
+                    sc[7] = 0x65;
                     break;
             }
 
             // The flag is inverted relative to the check box: checked (transparent) sends 0,
             // unchecked sends 1.
             if (chkUsDefWinTransparent.Checked)
-                sc[8] = (byte)0x00;
+                sc[8] = 0x00;
             else
-                sc[8] = (byte)0x01;
-            sc[9] = (byte)0x02;
+                sc[8] = 0x01;
+            sc[9] = 0x02;
             sc[10] = (byte)int.Parse(cmbUsDefWinX1.Text);
             // Shifting by 8 gives the high byte. Values above 65535 lose their upper bits in the
             // byte casts.
@@ -165,35 +165,35 @@ namespace LorvaTor
         private void btnUsCurrentWinDefine_Click(object sender, EventArgs e)
         {
             byte[] sc = MivolixCom.DspUsDefineCurrentWindowDspMode;
-            sc[6] = (byte)0x00;
+            sc[6] = 0x00;
             switch (cmbUsDefCurrentWinDspMode.Text)
             {
                 case "256 x 64 dots":
-                    sc[6] = (byte)0x41;
+                    sc[6] = 0x41;
                     break;
                 case "32 x 4 lines":
-                    sc[6] = (byte)0x61;
+                    sc[6] = 0x61;
                     break;
                 case "42 x 8 lines":
-                    sc[6] = (byte)0x62;
+                    sc[6] = 0x62;
                     break;
                 case "32 x 3 lines":
-                    sc[6] = (byte)0x63;
+                    sc[6] = 0x63;
                     break;
                 case "32 x 2 lines":
-                    sc[6] = (byte)0x64;
+                    sc[6] = 0x64;
                     break;
                 case "20 x 2 lines":
-                    sc[6] = (byte)0x65;
+                    sc[6] = 0x65;
                     break;
                 default:
                     return;
             }
             if (chkUsDefCurrentWinTransparent.Checked)
-                sc[7] = (byte)0x00;
+                sc[7] = 0x00;
             else
-                sc[7] = (byte)0x01;
-            sc[8] = (byte)0x02;
+                sc[7] = 0x01;
+            sc[8] = 0x02;
             SendCommandByte_DisableButtom_ShowStatus(sc, false, true);
         }
 
@@ -213,7 +213,7 @@ namespace LorvaTor
         private void btnDspFillPage_Click(object sender, EventArgs e)
         {
             // A clear byte followed by 40 copies of one fill character.
-            byte[] ba = { 0x0C, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219 };
+            byte[] ba = { 0x0C, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219 };
             SendCommandByte_DisableButtom_ShowStatus(ba, false, true);
         }
 
@@ -335,7 +335,7 @@ namespace LorvaTor
                 byte[] tempALine = AdjByteCode16(StartCode);
                 foreach (byte s in tempALine)
                 {
-                    tempByte = (byte)s;
+                    tempByte = s;
                     qByte.Enqueue(tempByte);
                 }
                 // StartCode is a byte, so after the last page it wraps (0xE0 + 0x20 becomes 0x00).
@@ -344,7 +344,7 @@ namespace LorvaTor
                 tempALine = AdjByteCode16(StartCode);
                 foreach (byte s in tempALine)
                 {
-                    tempByte = (byte)s;
+                    tempByte = s;
                     qByte.Enqueue(tempByte);
                 }
                 StartCode += 0x10;
@@ -493,7 +493,7 @@ namespace LorvaTor
 
         private void button7300FillDsp_Click(object sender, EventArgs e)
         {
-            byte[] ba = { 0x0C, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219 };
+            byte[] ba = { 0x0C, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219 };
             SendCommandByte_DisableButtom_ShowStatus(ba, false, true);
         }
 
@@ -786,7 +786,7 @@ namespace LorvaTor
 
         private void buttonLd9000FillDsp_Click(object sender, EventArgs e)
         {
-            byte[] ba = { 0x1f, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219, (byte)219 };
+            byte[] ba = { 0x1f, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219, 219 };
             SendCommandByte_DisableButtom_ShowStatus(ba, false, true);
         }
 
@@ -937,7 +937,7 @@ namespace LorvaTor
                 qByte.Enqueue(tByte);
             }
             qByte.Enqueue(Ld9000Com.DspCursorGoto[0]);
-            qByte.Enqueue((byte)20);
+            qByte.Enqueue(20);
 
             foreach (char s in ("        #$@[\\]^`{|}~"))
             {
