@@ -222,7 +222,7 @@ namespace LorvaTor
             // The "0" is only a placeholder. The first character of the text box replaces byte 2.
             // An empty text box makes cBuffer[0] throw, and the char cast keeps only its low 8
             // bits.
-            string Buffer = "\u001f.0";
+            string Buffer = MivolixCom.DisplayPeriod;
             byte[] Command = System.Text.Encoding.GetEncoding("Big5").GetBytes(Buffer);
             char[] cBuffer = textBoxPeriod.Text.ToCharArray();
             Command[2] = (byte)cBuffer[0];
@@ -231,7 +231,7 @@ namespace LorvaTor
 
         private void buttonDspComma_Click(object sender, EventArgs e)
         {
-            string Buffer = "\u001f,0";
+            string Buffer = MivolixCom.DisplayComma;
             byte[] Command = System.Text.Encoding.GetEncoding("Big5").GetBytes(Buffer);
             char[] cBuffer = textBoxComma.Text.ToCharArray();
             Command[2] = (byte)cBuffer[0];
@@ -240,7 +240,7 @@ namespace LorvaTor
 
         private void buttonDspSemicolon_Click(object sender, EventArgs e)
         {
-            string Buffer = "\u001f;0";
+            string Buffer = MivolixCom.DisplaySemicolon;
             byte[] Command = System.Text.Encoding.GetEncoding("Big5").GetBytes(Buffer);
             char[] cBuffer = textBoxSemicolon.Text.ToCharArray();
             Command[2] = (byte)cBuffer[0];
@@ -367,9 +367,9 @@ namespace LorvaTor
 
         private void comboBoxSelCodePage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Byte 2 is overwritten with the selected number. The "\x00" only reserves its place
-            // in the array.
-            string Buffer = "\u001bt\x00";
+            // Byte 2 is overwritten with the selected number. The trailing 0x00 only reserves its
+            // place in the array.
+            string Buffer = MivolixCom.SelectCodePage;
             byte[] Command = System.Text.Encoding.GetEncoding("Big5").GetBytes(Buffer);
             Command[2] = byte.Parse(comboBoxSelCodePage.Text);
             SendCommandByte_DisableButtom_ShowStatus(Command, false, true);
@@ -680,7 +680,7 @@ namespace LorvaTor
 
         private void buttonLd9000InitialDsp_Click(object sender, EventArgs e)
         {
-            string Buffer = "\u001F";
+            string Buffer = Ld9000Com.sDeviceInitial;
             byte[] Command = System.Text.Encoding.GetEncoding("Big5").GetBytes(Buffer);
             SendCommandByte_DisableButtom_ShowStatus(Command, false, true);
             // Resets the screen-mode and cursor controls to match the display after the reset
