@@ -198,8 +198,7 @@ namespace LorvaTor
             {
                 iii = s1.ToUpper().IndexOf(ks);
                 if (iii < 0) continue;
-                string s2 = s1.Substring(iii + ks.Length);
-                return s2;
+                return s1.Substring(iii + ks.Length);
             }
 
             return null;
@@ -614,7 +613,7 @@ namespace LorvaTor
                         for (int y222 = 0; y222 < 8; y222++)
                         {
                             www--;
-                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += (int)(1 << www);
+                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += 1 << www;
                         }
                         sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
                     }
@@ -653,7 +652,7 @@ namespace LorvaTor
                         for (int y222 = 0; y222 < 8; y222++)
                         {
                             www--;
-                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += (int)(1 << www);
+                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += 1 << www;
                         }
                         sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
                         // Counting emitted bytes, not columns, decides where each chunk ends.
@@ -691,7 +690,7 @@ namespace LorvaTor
                         int vvv = 0;
                         for (int x222 = 0; x222 < 8 && xBin * 8 + x222 < xx; x222++)
                         {
-                            if (dArray[y, xBin * 8 + x222] == 'O') vvv += (int)(0x80 >> x222);
+                            if (dArray[y, xBin * 8 + x222] == 'O') vvv += 0x80 >> x222;
                         }
                         sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
                     }

@@ -593,7 +593,7 @@ namespace LorvaTor
 				//set index
 				int eCnt = 0;
 				FoutName = txtQrDat2CFileOutName.Text;
-				BufferToFileInC_Format(bb, FoutName, eCnt, (int)bb.Length);
+				BufferToFileInC_Format(bb, FoutName, eCnt, bb.Length);
 			}
 			//Finish ----------------------------
 			if (string.IsNullOrEmpty(txtQrDat2CFileOutName.Text))
