@@ -33,26 +33,26 @@ namespace LorvaTor
             //位元機碼計數器
             uint codeValue = 0x00;
             //來源位元 High-Byte 遞增下限
-            byte X81 = 0x40;
+            byte Byte1Start = 0x40;
             //來源位元 High-Byte 遞增上限
-            byte X84 = 0x7E;
+            byte Byte1End = 0x7E;
             //來源位元 Low- Byte 遞增下限
-            byte Y30 = 0xA1;
+            byte Byte2Start = 0xA1;
             //來源位元 Low- Byte 遞增上限
-            byte Y39 = 0xFE;
+            byte Byte2End = 0xFE;
             //For GB 4-Bytes 's 3rd/4th Bytes
             //來源位元 High-Byte 遞增下限
-            byte X3rd82 = 0x00;
+            byte Byte3Start = 0x00;
             //來源位元 High-Byte 遞增上限
-            byte X3rdFF = 0x00;
+            byte Byte3End = 0x00;
             //來源位元 Low- Byte 遞增下限
-            byte Y4th82 = 0x00;
+            byte Byte4Start1 = 0x00;
             //來源位元 Low- Byte 遞增上限
-            byte Y4thFF = 0x00;
+            byte Byte4End1 = 0x00;
             //來源位元 Low- Byte 遞增下限
-            byte Y4th81 = 0x00;
+            byte Byte4Start2 = 0x00;
             //來源位元 Low- Byte 遞增上限
-            byte E4th82 = 0x00;
+            byte Byte4End2 = 0x00;
 
             if (codepageName == "SHIFT_JIS")
             {
@@ -60,79 +60,79 @@ namespace LorvaTor
                  outfileFile    = "C:\\Users\\Operator\\Desktop\\Sjis_UnicodeTable_E040_FCFC.x51";
                 // The first two bytes stay 0x00, so the two outer loops run once. The lead byte
                 // goes in the third byte and the trail byte in the fourth.
-                X81 = 0x00;
+                Byte1Start = 0x00;
 
-                X84 = 0x00;
-                Y30 = 0x00;
+                Byte1End = 0x00;
+                Byte2Start = 0x00;
 
-                Y39 = 0x00;
-                X3rd82 = 0xE0;
+                Byte2End = 0x00;
+                Byte3Start = 0xE0;
 
-                X3rdFF = 0xFC;
-                Y4th82 = 0x40;
+                Byte3End = 0xFC;
+                Byte4Start1 = 0x40;
 
-                Y4thFF = 0x7E;
-                Y4th81 = 0x80;
+                Byte4End1 = 0x7E;
+                Byte4Start2 = 0x80;
 
-                E4th82 = 0xFC;
+                Byte4End2 = 0xFC;
             }
 
             if (codepageName == "BIG5E")
             {
                  dstCodepageName= "BIG5";
                  outfileFile    = "C:\\Users\\Operator\\Desktop\\Big5e_UnicodeTable.x51";
-                X81 = 0x00;
+                Byte1Start = 0x00;
 
-                X84 = 0x00;
-                Y30 = 0x00;
+                Byte1End = 0x00;
+                Byte2Start = 0x00;
 
-                Y39 = 0x00;
-                X3rd82 = 0x88;
+                Byte2End = 0x00;
+                Byte3Start = 0x88;
 
-                X3rdFF = 0xFE;
-                Y4th82 = 0x40;
+                Byte3End = 0xFE;
+                Byte4Start1 = 0x40;
 
-                Y4thFF = 0x7E;
-                Y4th81 = 0xA1;
+                Byte4End1 = 0x7E;
+                Byte4Start2 = 0xA1;
 
-                E4th82 = 0xFE;
+                Byte4End2 = 0xFE;
             }
 
             if (codepageName == "KSC5601")
             {
                  dstCodepageName= "KSC5601";
                  outfileFile    = "C:\\Users\\Operator\\Desktop\\Ksc5601_UnicodeTable_A1A1_FEFE.x51";
-                X81 = 0x00;
+                Byte1Start = 0x00;
 
-                X84 = 0x00;
-                Y30 = 0x00;
+                Byte1End = 0x00;
+                Byte2Start = 0x00;
 
-                Y39 = 0x00;
-                X3rd82 = 0xA1;
+                Byte2End = 0x00;
+                Byte3Start = 0xA1;
 
-                X3rdFF = 0xFE;
-                Y4th82 = 0x00;
+                Byte3End = 0xFE;
+                Byte4Start1 = 0x00;
 
-                Y4thFF = 0;
-                Y4th81 = 0xA1;
+                Byte4End1 = 0;
+                Byte4Start2 = 0xA1;
 
-                E4th82 = 0xFE;
+                Byte4End2 = 0xFE;
             }
 
             if (codepageName == "GB18030")
             {
                  dstCodepageName= "GB18030";
                  outfileFile    = "C:\\Users\\Operator\\Desktop\\Gb18k_UnicodeTable_81308130_8439A439.x51";
-                X81 = 0x81;
-                X84 = 0x84;
-                Y30 = 0x30;
-                Y39 = 0x39;
-                X3rd82 = 0x81;
-                X3rdFF = 0xA4;
-                Y4th82 = 0x30; //30 39
-                Y4thFF = 0x39;
-                Y4th81 = 0x00;
-                E4th82 = 0x00;
+                Byte1Start = 0x81;
+                Byte1End = 0x84;
+                Byte2Start = 0x30;
+                Byte2End = 0x39;
+                Byte3Start = 0x81;
+                Byte3End = 0xA4;
+                Byte4Start1 = 0x30; //30 39
+                Byte4End1 = 0x39;
+                Byte4Start2 = 0x00;
+                Byte4End2 = 0x00;
             }
 
             // Six placeholder lines are reserved first so indexes 0 to 5 of the array hold the
@@ -147,7 +147,7 @@ namespace LorvaTor
             QueueCodepage2Unicode.Enqueue(";");
 
             //位元機碼計數器
-            uint CharacterCounter = 0x00000000;
+            uint SrcCode = 0x00000000;
             //最小字碼
             int SmallestCharCode = 0xFFFF;
             // Smallest starts at 0xFFFF and largest at 0x0000, so the first converted value sets
@@ -159,41 +159,41 @@ namespace LorvaTor
 
             byte[] CharSrc = new byte[4];
             byte[] CharDst = new byte[4];
-            string debug_str = null;
+            string dwLine = null;
             bool bAddress = true;
 
             // Each byte loop counter would wrap from 0xFF back to 0x00, so an upper bound must
             // stay below 0xFF for the loop to end. For GB18030 the loops cover 4 x 10 x 36 x 10 =
             // 14400 codes.
-            for (byte x81 = X81; x81 <= X84; x81++)
+            for (byte byte1 = Byte1Start; byte1 <= Byte1End; byte1++)
             {
-                for (byte y30 = Y30; y30 <= Y39; y30++)
+                for (byte byte2 = Byte2Start; byte2 <= Byte2End; byte2++)
                 {
-                    for (byte x3rd82 = X3rd82; x3rd82 <= X3rdFF; x3rd82++)
+                    for (byte byte3 = Byte3Start; byte3 <= Byte3End; byte3++)
                     {
-                        debug_str = "  DW  ";
-                        for (byte y4th82 = Y4th82; y4th82 <= Y4thFF; y4th82++)
+                        dwLine = "  DW  ";
+                        for (byte byte4 = Byte4Start1; byte4 <= Byte4End1; byte4++)
                         {
                             // The code is packed big-endian. For example, bytes 81 30 81 30 give
                             // 0x81308130.
-                            CharacterCounter = (uint)x81 << 24;
-                            CharacterCounter |= (uint)y30 << 16;
-                            CharacterCounter |= (uint)x3rd82 << 8;
-                            CharacterCounter |= y4th82;
+                            SrcCode = (uint)byte1 << 24;
+                            SrcCode |= (uint)byte2 << 16;
+                            SrcCode |= (uint)byte3 << 8;
+                            SrcCode |= byte4;
 
                             if (bAddress)
                             {
                                 // The "x4" format gives at least four hex digits, so a four-byte
                                 // code prints all eight. This address line opens each lead-byte
                                 // group because bAddress is set again after every trail range.
-                                QueueCodepage2Unicode.Enqueue(";0x" + CharacterCounter.ToString("x4").ToUpper());
+                                QueueCodepage2Unicode.Enqueue(";0x" + SrcCode.ToString("x4").ToUpper());
                                 bAddress = false;
                             }
 
-                            CharSrc[0] = x81;
-                            CharSrc[1] = y30;
-                            CharSrc[2] = x3rd82;
-                            CharSrc[3] = y4th82;
+                            CharSrc[0] = byte1;
+                            CharSrc[1] = byte2;
+                            CharSrc[2] = byte3;
+                            CharSrc[3] = byte4;
 
                             // The lookup uses dstCodepageName, not codepageName, so BIG5E converts
                             // with BIG5. A codepageName that matches no branch leaves this name
@@ -206,7 +206,7 @@ namespace LorvaTor
                             // Reads the first UTF-16LE code unit of the converted bytes.
                             ushort nSingleChar = System.BitConverter.ToUInt16(CharDst, 0);
 
-                            debug_str += nSingleChar.ToString("x4").ToUpper() + "H,";
+                            dwLine += nSingleChar.ToString("x4").ToUpper() + "H,";
 
                             if (nSingleChar > LargestCharCode)
                                 LargestCharCode = nSingleChar;
@@ -219,8 +219,8 @@ namespace LorvaTor
                             // Eight words per DW line.
                             if (RowCharCnt >= 0x08)
                             {
-                                QueueCodepage2Unicode.Enqueue(debug_str);
-                                debug_str = "  DW  ";
+                                QueueCodepage2Unicode.Enqueue(dwLine);
+                                dwLine = "  DW  ";
                                 RowCharCnt = 0x00;
                             }
 
@@ -232,33 +232,33 @@ namespace LorvaTor
                         // Flushes the partial row after each lead byte. A trail range 0x40 to 0x7E
                         // gives 63 entries: seven full rows and a row of seven. If the count is an
                         // exact multiple of eight, a bare "  DW  " line is written.
-                        QueueCodepage2Unicode.Enqueue(debug_str);
-                        debug_str = "  DW  ";
+                        QueueCodepage2Unicode.Enqueue(dwLine);
+                        dwLine = "  DW  ";
                         bAddress = true;
                         RowCharCnt = 0x00;
 
-                        // A second trail-byte range runs only when E4th82 > Y4th81. For GB18030
-                        // both are 0x00, so it is skipped.
-                        if (E4th82 > Y4th81)
+                        // A second trail-byte range runs only when Byte4End2 > Byte4Start2. For
+                        // GB18030 both are 0x00, so it is skipped.
+                        if (Byte4End2 > Byte4Start2)
                         {
                             #region STEP2:
-                            for (byte y4th82 = Y4th81; y4th82 <= E4th82; y4th82++)
+                            for (byte byte4 = Byte4Start2; byte4 <= Byte4End2; byte4++)
                             {
-                                CharacterCounter = (uint)x81 << 24;
-                                CharacterCounter |= (uint)y30 << 16;
-                                CharacterCounter |= (uint)x3rd82 << 8;
-                                CharacterCounter |= y4th82;
+                                SrcCode = (uint)byte1 << 24;
+                                SrcCode |= (uint)byte2 << 16;
+                                SrcCode |= (uint)byte3 << 8;
+                                SrcCode |= byte4;
 
                                 if (bAddress)
                                 {
-                                    QueueCodepage2Unicode.Enqueue(";0x" + CharacterCounter.ToString("x4").ToUpper());
+                                    QueueCodepage2Unicode.Enqueue(";0x" + SrcCode.ToString("x4").ToUpper());
                                     bAddress = false;
                                 }
 
-                                CharSrc[0] = x81;
-                                CharSrc[1] = y30;
-                                CharSrc[2] = x3rd82;
-                                CharSrc[3] = y4th82;
+                                CharSrc[0] = byte1;
+                                CharSrc[1] = byte2;
+                                CharSrc[2] = byte3;
+                                CharSrc[3] = byte4;
 
                                 CharDst = Encoding.Convert(Encoding.GetEncoding(dstCodepageName), Encoding.Unicode, CharSrc);
                                 int nSingleChar = 0;
@@ -276,7 +276,7 @@ namespace LorvaTor
                                     }
                                 }
 
-                                debug_str += nSingleChar.ToString("x4").ToUpper() + "H,";
+                                dwLine += nSingleChar.ToString("x4").ToUpper() + "H,";
 
                                 if (nSingleChar > LargestCharCode)
                                     LargestCharCode = nSingleChar;
@@ -288,8 +288,8 @@ namespace LorvaTor
 
                                 if (RowCharCnt >= 0x08)
                                 {
-                                    QueueCodepage2Unicode.Enqueue(debug_str);
-                                    debug_str = "  DW  ";
+                                    QueueCodepage2Unicode.Enqueue(dwLine);
+                                    dwLine = "  DW  ";
                                     RowCharCnt = 0x00;
                                 }
 
@@ -298,8 +298,8 @@ namespace LorvaTor
                                 System.Windows.Forms.Application.DoEvents();
                             }
 
-                            QueueCodepage2Unicode.Enqueue(debug_str);
-                            debug_str = "  DW  ";
+                            QueueCodepage2Unicode.Enqueue(dwLine);
+                            dwLine = "  DW  ";
                             bAddress  = true;
                             RowCharCnt = 0x00;
                             #endregion STEP2:
@@ -308,23 +308,23 @@ namespace LorvaTor
                 }
             }
 
-            string[] array1 = QueueCodepage2Unicode.ToArray();
+            string[] lines = QueueCodepage2Unicode.ToArray();
 
             // The header is filled only after the loops, so its counts cover every emitted entry.
-            array1[0] = ";";
-            array1[1] = ";Character Counter = " + CodeCnt.ToString().ToUpper();
+            lines[0] = ";";
+            lines[1] = ";Character Counter = " + CodeCnt.ToString().ToUpper();
             // Each DW entry is a 16-bit word, so 14400 entries give 28800 bytes, 0x7080.
-            array1[2] = ";Byte Counter = 0x" + (CodeCnt * 2).ToString("x4").ToUpper(); ;
-            array1[3] = ";Character Code Smallest = 0x" + SmallestCharCode.ToString("x4").ToUpper(); ;
-            array1[4] = ";Character Code Largest = 0x" + LargestCharCode.ToString("x4").ToUpper(); ;
-            array1[5] = ";";
+            lines[2] = ";Byte Counter = 0x" + (CodeCnt * 2).ToString("x4").ToUpper(); ;
+            lines[3] = ";Character Code Smallest = 0x" + SmallestCharCode.ToString("x4").ToUpper(); ;
+            lines[4] = ";Character Code Largest = 0x" + LargestCharCode.ToString("x4").ToUpper(); ;
+            lines[5] = ";";
 
             FileStream StreamOutput = new FileStream(outfileFile, FileMode.Create);
             StreamWriter writerOutput = new StreamWriter(StreamOutput);
 
-            foreach (string item1 in array1)
+            foreach (string line in lines)
             {
-                writerOutput.WriteLine(item1);
+                writerOutput.WriteLine(line);
             }
             writerOutput.WriteLine(";");
             writerOutput.Close();
