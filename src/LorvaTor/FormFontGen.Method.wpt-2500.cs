@@ -28,7 +28,7 @@ namespace LorvaTor
 
             if (FontName == "微軟正黑體") OutName = "C:\\Users\\Alex\\Desktop\\Big5B_24.F";
             if (FontName == "細明體_HKSCS") OutName = "C:\\Users\\Alex\\Desktop\\Big5M_24.F";
-            UInt32 FontEnd = 0x0000;
+            UInt32 FontStart = 0x0000;
             UInt32 FontTop = 0xffff;
 
             UInt32 SecondCodeEnd = 0x0000;
@@ -51,7 +51,7 @@ namespace LorvaTor
                 if (FontName == "細明體_HKSCS") OutName = "C:\\Users\\Alex\\Desktop\\SJISHKM_24.F";
                 if (FontName == "細明體") OutName = "C:\\Users\\Alex\\Desktop\\SJISM_26.F";
                 OutName = "C:\\Users\\Alex\\Desktop\\" + FontName + "_SJIS23.F";
-                FontEnd = 0x8100;
+                FontStart = 0x8100;
                 FontTop = 0x9FFF;
 
                 SecondCodeEnd = 0xE000;
@@ -82,7 +82,7 @@ namespace LorvaTor
                 OutEncode = "BIG5";
                 OutName = "C:\\Users\\Alex\\Desktop\\Big5EM_24x24_" + FontName + ".F";
 
-                FontEnd = 0x8840;
+                FontStart = 0x8840;
                 FontTop = 0xA5FF;
 
                 MissFormStart1 = 0x00;
@@ -104,7 +104,7 @@ namespace LorvaTor
                 OutEncode = "utf-16";
                 OutName = "C:\\Users\\Alex\\Desktop\\Utf16_24x24_FB00_FFFF_" + FontName + ".F";
 
-                FontEnd = 0xfb00;
+                FontStart = 0xfb00;
                 FontTop = 0xffff;
 
                 SecondCodeStart1 = 0x00;
@@ -119,7 +119,7 @@ namespace LorvaTor
             {
                 if (FontName == "微軟正黑體") OutName = "C:\\Users\\Alex\\Desktop\\GB18030_24x24" + FontName + ".F";
                 if (FontName == "細明體_HKSCS") OutName = "C:\\Users\\Alex\\Desktop\\GB18030_24x24" + FontName + ".F";
-                FontEnd = 0x8100; FontTop = 0xfefe;
+                FontStart = 0x8100; FontTop = 0xfefe;
                 SecondCodeEnd = 0x81308130; SecondCodeTop = 0xfe39fe39;
                 SecondCodeStart1 = 0x40;
                 SecondCodeEnd1 = 0x7e;
@@ -149,7 +149,7 @@ namespace LorvaTor
             string[] MyDotByteStringResult = null;
             // xCode is a UInt32 stepped by one each pass. If FontTop were 0xFFFFFFFF the test
             // would stay true forever, and when FontTop is 0xFFFF the loop ends at 0x10000.
-            for (xCode = FontEnd; xCode <= FontTop; xCode++)
+            for (xCode = FontStart; xCode <= FontTop; xCode++)
             {
                 // The code is stored low byte first, so the bytes passed to StringToImage are in
                 // little-endian order.
@@ -203,7 +203,7 @@ namespace LorvaTor
                 }
 
                 // The skip logic runs only when both trail ranges are nonzero. UTF-16 sets them to
-                // zero, so every code from FontEnd to FontTop is rendered.
+                // zero, so every code from FontStart to FontTop is rendered.
                 if (SecondCodeStart1 != 0)
                 {
                     if ((byte)xCode == SecondCodeEnd1)
@@ -822,13 +822,13 @@ namespace LorvaTor
 
             // Each template glyph is 24 rows of 12 blank dots. For the UTF16 range 0xFB00 to
             // 0xFDFF that is 768 entries.
-            string DotByte = "............";
-            int FirstDotWidth = 24;
+            string DotRow = "............";
+            int DotRowCount = 24;
             for (int xCode = FirstCode; xCode <= EndCode; xCode++)
             {
                 MyWrite.WriteLine(";" + xCode.ToString("x4").ToUpper() + "H");
-                for (int y = 0; y < FirstDotWidth; y++)
-                    MyWrite.WriteLine(DotByte);
+                for (int y = 0; y < DotRowCount; y++)
+                    MyWrite.WriteLine(DotRow);
             }
             MessageBox.Show("Completely!!");
 
@@ -879,13 +879,13 @@ namespace LorvaTor
         {
             string MyWikiUniCodePage = textBoxCp2UniCodeFileOpen2.Text;
             FileStream MyWikiUniCodePageFileIn = new FileStream(MyWikiUniCodePage, FileMode.Open, FileAccess.Read);
-            StreamReader MyWikiUniCodePageReadOut = new StreamReader(MyWikiUniCodePageFileIn);
+            StreamReader MyWikiUniCodePageReadIn = new StreamReader(MyWikiUniCodePageFileIn);
 
             string MyUniCodePage = textBoxCp2UniCodeFileOpen2.Text;
             MyUniCodePage = MyUniCodePage.Substring(0, MyUniCodePage.ToUpper().IndexOf(".WIKI")) + ".x51";
             File.WriteAllText(MyUniCodePage, String.Empty);
             FileStream MyUniCodeFileOut = new FileStream(MyUniCodePage, FileMode.OpenOrCreate, FileAccess.Write);
-            StreamWriter MyUniCodeReadIn = new StreamWriter(MyUniCodeFileOut);
+            StreamWriter MyUniCodeWriteOut = new StreamWriter(MyUniCodeFileOut);
             int x = 0;
             int y = 0;
 
@@ -909,14 +909,14 @@ namespace LorvaTor
                         // Each DW line holds eight 16-bit values. The trailing comment gives the
                         // code of the first value on the line.
                         OutString += "    ;" + (x).ToString("x2").ToUpper() + "H";
-                        MyUniCodeReadIn.WriteLine(OutString);
+                        MyUniCodeWriteOut.WriteLine(OutString);
                     }
                 }
             }
-            MyWikiUniCodePageReadOut.Close();
+            MyWikiUniCodePageReadIn.Close();
             MyWikiUniCodePageFileIn.Close();
 
-            MyUniCodeReadIn.Close();
+            MyUniCodeWriteOut.Close();
             MyUniCodeFileOut.Close();
         }
         /// <summary>
@@ -974,11 +974,11 @@ namespace LorvaTor
             TabPage1.Enabled = false;
             string MyWikiUniCodePage = textBoxCp2UniCodeFileOpen2.Text;
             FileStream MyWikiUniCodePageFileIn = new FileStream(MyWikiUniCodePage, FileMode.Open, FileAccess.Read);
-            StreamReader MyWikiUniCodePageReadOut = new StreamReader(MyWikiUniCodePageFileIn);
+            StreamReader MyWikiUniCodePageReadIn = new StreamReader(MyWikiUniCodePageFileIn);
             Queue<int> CpVsUnicode = new Queue<int>();
-            while (!MyWikiUniCodePageReadOut.EndOfStream)
+            while (!MyWikiUniCodePageReadIn.EndOfStream)
             {
-                String MyWikiUniCodePageLine = MyWikiUniCodePageReadOut.ReadLine().Trim();
+                String MyWikiUniCodePageLine = MyWikiUniCodePageReadIn.ReadLine().Trim();
 
                 // Lines that contain ";" are skipped as comments, and blank lines too. Every other
                 // line must be a hex number, or Convert throws.
@@ -997,7 +997,7 @@ namespace LorvaTor
             // longer output.
             File.WriteAllText(MyUniCodePage, String.Empty);
             FileStream MyUniCodeFileOut = new FileStream(MyUniCodePage, FileMode.OpenOrCreate, FileAccess.Write);
-            StreamWriter MyUniCodeReadIn = new StreamWriter(MyUniCodeFileOut);
+            StreamWriter MyUniCodeWriteOut = new StreamWriter(MyUniCodeFileOut);
             int x = 0;
             int y = 0;
 
@@ -1019,14 +1019,14 @@ namespace LorvaTor
                     {
                         OutString += "H";
                         OutString += "    ;" + (x).ToString("x2").ToUpper() + "H";
-                        MyUniCodeReadIn.WriteLine(OutString);
+                        MyUniCodeWriteOut.WriteLine(OutString);
                     }
                 }
             }
-            MyWikiUniCodePageReadOut.Close();
+            MyWikiUniCodePageReadIn.Close();
             MyWikiUniCodePageFileIn.Close();
 
-            MyUniCodeReadIn.Close();
+            MyUniCodeWriteOut.Close();
             MyUniCodeFileOut.Close();
 
             TabPage1.Enabled = true;

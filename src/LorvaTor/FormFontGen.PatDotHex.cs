@@ -820,12 +820,12 @@ namespace LorvaTor
                 sr = Convert.ToInt32(AfterIndexOfFile(srFI, "COLUMN="));
                 si = Convert.ToInt32(AfterIndexOfFile(srFI, "ROW="));
                 string Bracket = AfterIndexOfFile(srFI, "BRACKET=");
-                bool bBit = true;
-                string sBit = AfterIndexOfFile(srFI, "START CODE=");
+                bool bStartCode = true;
+                string sStartCode = AfterIndexOfFile(srFI, "START CODE=");
                 // START CODE is read here as decimal, whereas the other conversions read it as
                 // hex. If it is empty, each glyph is labelled with its own separator line instead.
-                if (sBit != "") { ihigh = Convert.ToInt32(sBit); }
-                else { bBit = false; }
+                if (sStartCode != "") { ihigh = Convert.ToInt32(sStartCode); }
+                else { bStartCode = false; }
                 if (sText != "" && sr >= 1 && si >= 1)
                 {
                     string sChar = "";
@@ -855,7 +855,7 @@ namespace LorvaTor
                         {
                             break;
                         }
-                        if (bBit == true)
+                        if (bStartCode == true)
                         {
                             toolStripStatusLabel1.Text = "Code: " + ihigh.ToString("X2");
                             swFO.WriteLine("  //0x" + ihigh.ToString("X2"));

@@ -394,8 +394,8 @@ namespace LorvaTor
 						for (int ln = 0; ln < 7; ln++)  //source code count
 						{
 							//read dot data from .ddt and trans to .h
-							char[] text = R.ReadLine().Trim().ToCharArray();
-							foreach (char c in text)
+							char[] dots = R.ReadLine().Trim().ToCharArray();
+							foreach (char c in dots)
 							{
 								if (c == 'O') value += (byte)(1 << bit);
 								if (bit == 0)
@@ -672,24 +672,24 @@ namespace LorvaTor
 				StreamWriter W = new StreamWriter(fs);
 				try
 				{
-					string ss1 = AfterIndexOfFile(R, "TITLE=");
-					int ss2 = Convert.ToInt32(AfterIndexOfFile(R, "COLUMN="));
-					int rr1 = Convert.ToInt32(AfterIndexOfFile(R, "ROW="));
-					string ss3 = AfterIndexOfFile(R, "BRACKET=");
+					string title = AfterIndexOfFile(R, "TITLE=");
+					int columns = Convert.ToInt32(AfterIndexOfFile(R, "COLUMN="));
+					int rows = Convert.ToInt32(AfterIndexOfFile(R, "ROW="));
+					string bracket = AfterIndexOfFile(R, "BRACKET=");
 					start_code = Convert.ToInt32(AfterIndexOfFile(R, "START CODE="));
 					bool bPrintStartCode = true;
 					// Start code 0x23 turns off the trailing code comment on every output line.
 					if (start_code == 0x23) bPrintStartCode = false;
 					int line_sp = Convert.ToInt32(AfterIndexOfFile(R, "LINE SPACE="));
-					if (ss2 > 0 && rr1 > 0)
+					if (columns > 0 && rows > 0)
 					{
 						// Skips ahead to the line holding the start code in hex, so glyph data
 						// begins on the next line.
 						AfterIndexOfFile(R, start_code.ToString("X2")); //skip text of title 
 
-						if (ss3 == "1") W.WriteLine("{"); //add "{" can appned to pat.h file
+						if (bracket == "1") W.WriteLine("{"); //add "{" can appned to pat.h file
 
-						char[][] aa = new char[rr1][];
+						char[][] aa = new char[rows][];
 						while (R.EndOfStream == false)
 						{   //read dot data from .ddt and trans to .h
 							str = "  {";
@@ -698,19 +698,19 @@ namespace LorvaTor
 							// bit, and more rows than that give wrong values.
 							byte bit = 6;
 							byte value = 0;
-							for (int aRow = 0; aRow < rr1; aRow++)
+							for (int aRow = 0; aRow < rows; aRow++)
 							{
 								aa[aRow] = R.ReadLine().Trim().ToCharArray();   //line source, read text and trim to char array
 								cnt++;
 							}
-							for (int aCol = 0; aCol < ss2; aCol++) //source colum (bits count)
+							for (int aCol = 0; aCol < columns; aCol++) //source colum (bits count)
 							{
 								//set parameter
 								bit = 6;
 								value = 0;
-								for (int aRow = 0; aRow < rr1; aRow++)
+								for (int aRow = 0; aRow < rows; aRow++)
 								{
-									// Every row must have at least ss2 characters after trimming,
+									// Every row must hold at least one character per column after trimming,
 									// or this throws and ends the conversion.
 									if (aa[aRow][aCol] == 'O')
 										value += (byte)(1 << bit);
@@ -732,7 +732,7 @@ namespace LorvaTor
 						}
 						message = ("File transfer Successful.");
 						MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
-						if (ss3 == "1") W.WriteLine("},"); //add "}" can appned to pat.h file
+						if (bracket == "1") W.WriteLine("},"); //add "}" can appned to pat.h file
 						W.WriteLine("//");
 					}
 				}
@@ -783,27 +783,27 @@ namespace LorvaTor
 				StreamWriter W = new StreamWriter(fs);
 				try
 				{
-					string ss1 = AfterIndexOfFile(R, "TITLE="); //no use
-					int ss2 = Convert.ToInt32(AfterIndexOfFile(R, "COLUMN="));
-					int rr1 = Convert.ToInt32(AfterIndexOfFile(R, "ROW="));
-					string ss3 = AfterIndexOfFile(R, "BRACKET=");
+					string title = AfterIndexOfFile(R, "TITLE="); //no use
+					int columns = Convert.ToInt32(AfterIndexOfFile(R, "COLUMN="));
+					int rows = Convert.ToInt32(AfterIndexOfFile(R, "ROW="));
+					string bracket = AfterIndexOfFile(R, "BRACKET=");
 					start_code = Convert.ToInt32(AfterIndexOfFile(R, "START CODE="));
 					int line_sp = Convert.ToInt32(AfterIndexOfFile(R, "LINE SPACE="));
-					if (ss2 > 0 && rr1 > 0)
+					if (columns > 0 && rows > 0)
 					{
 						AfterIndexOfFile(R, start_code.ToString("X2"));
 						// Any BRACKET value other than empty adds the braces here, while
 						// btnDdt202x adds them only for "1".
-						if (ss3 != "") W.WriteLine("{");
+						if (bracket != "") W.WriteLine("{");
 						while (R.EndOfStream == false)
 						{   //read dot data from .ddt and trans to .h
 							str = "  {";
 							byte bit = 0;
 							byte value = 0;
-							for (int aRow = 0; aRow < rr1; aRow++)
+							for (int aRow = 0; aRow < rows; aRow++)
 							{
-								char[] text = R.ReadLine().Trim().ToCharArray();
-								foreach (char c in text)
+								char[] dots = R.ReadLine().Trim().ToCharArray();
+								foreach (char c in dots)
 								{
 									// Unlike btnDdt2029, bits are packed LSB first and run on
 									// across rows, so a byte can span two rows; after the last row
@@ -834,7 +834,7 @@ namespace LorvaTor
 						string caption = "File Status";
 						string message = "File is transfered.";
 						MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
-						if (ss3 != "") W.WriteLine("},");
+						if (bracket != "") W.WriteLine("},");
 						W.WriteLine("//");
 					}
 				}
