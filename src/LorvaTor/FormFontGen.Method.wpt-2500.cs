@@ -557,7 +557,7 @@ namespace LorvaTor
                 strMessage = "The file type error ???";
                 strError = "*** File Informations ***";
                 MessageBox.Show(strMessage, strError, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                UsedTime = (System.DateTime.Now.Ticks - FileBeforeTime) / 10000000.0;
+                UsedTime = (System.DateTime.Now.Ticks - FileBeforeTime) / TimeSpan.TicksPerSecond;
                 toolStripStatusTime.Text = string.Format("{0:F2}", UsedTime) + "s";
                 TabPage1.Enabled = true;
                 return;
@@ -692,7 +692,7 @@ namespace LorvaTor
             MyReadFileIn.Close();
             FileFullNameIn.Close();
             MyTaskFileOut.Close();
-            UsedTime = (System.DateTime.Now.Ticks - FileBeforeTime) / 10000000.0;
+            UsedTime = (System.DateTime.Now.Ticks - FileBeforeTime) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", UsedTime) + "s";
             TabPage1.Enabled = true;
         }

@@ -161,7 +161,7 @@ namespace LorvaTor
             }
 
             // DateTime ticks are 100 ns, so dividing by 10,000,000 gives seconds.
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             srin.Close();
             swout.Close();
@@ -319,7 +319,7 @@ namespace LorvaTor
                 MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             srin.Close();
             swout.Close();
@@ -446,7 +446,7 @@ namespace LorvaTor
                 MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             srin.Close();
             swout.Close();
@@ -545,7 +545,7 @@ namespace LorvaTor
                 MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             swout.Close();
             aFin.Close();
@@ -968,7 +968,7 @@ namespace LorvaTor
                     MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             TabPage1.Enabled = true;
         }

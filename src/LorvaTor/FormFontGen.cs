@@ -201,7 +201,7 @@ namespace LorvaTor
 						}
 					}
 			}
-			Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+			Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 			toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 			RS232.PortClose();
 			toolStripStatusCom.Text = "Closed"; //Status
@@ -274,7 +274,7 @@ namespace LorvaTor
 				string message = "The file name doesn't match model name ???";
 				string caption = "*** FIle Informations ***";
 				MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 				TabPage1.Enabled = true;  //Enabled UI
 				return;
@@ -319,7 +319,7 @@ namespace LorvaTor
 				{
 					MessageBox.Show(ex.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 
 				r.Close();
@@ -430,7 +430,7 @@ namespace LorvaTor
 				{
 					MessageBox.Show(ex.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 
 				R.Close();
@@ -601,13 +601,13 @@ namespace LorvaTor
 				string message = "The file name doesn't match model name ???";
 				string caption = "*** FIle Informations ***";
 				MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 				TabPage1.Enabled = true; //Enabled UI
 			}
 			else
 			{
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 				TabPage1.Enabled = true; //Enabled UI
 			}
@@ -740,7 +740,7 @@ namespace LorvaTor
 				{
 					MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 				R.Close();
 				W.Close();
@@ -842,7 +842,7 @@ namespace LorvaTor
 				{
 					MessageBox.Show(ex.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
-				Finis = (System.DateTime.Now.Ticks - Start) / 1e7; //Cuculate time of transfer
+				Finis = (System.DateTime.Now.Ticks - Start) / TimeSpan.TicksPerSecond; //Cuculate time of transfer
 				toolStripStatusTime.Text = string.Format("{0:F2}", Finis) + "s";
 				R.Close();
 				W.Close();
