@@ -161,7 +161,7 @@ namespace LorvaTor
             }
 
             // DateTime ticks are 100 ns, so dividing by 10,000,000 gives seconds.
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             srin.Close();
             swout.Close();
@@ -198,8 +198,7 @@ namespace LorvaTor
             {
                 iii = s1.ToUpper().IndexOf(ks);
                 if (iii < 0) continue;
-                string s2 = s1.Substring(iii + ks.Length);
-                return s2;
+                return s1.Substring(iii + ks.Length);
             }
 
             return null;
@@ -320,7 +319,7 @@ namespace LorvaTor
                 MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             srin.Close();
             swout.Close();
@@ -447,7 +446,7 @@ namespace LorvaTor
                 MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             srin.Close();
             swout.Close();
@@ -546,7 +545,7 @@ namespace LorvaTor
                 MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             swout.Close();
             aFin.Close();
@@ -614,7 +613,7 @@ namespace LorvaTor
                         for (int y222 = 0; y222 < 8; y222++)
                         {
                             www--;
-                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += (int)(1 << www);
+                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += 1 << www;
                         }
                         sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
                     }
@@ -653,7 +652,7 @@ namespace LorvaTor
                         for (int y222 = 0; y222 < 8; y222++)
                         {
                             www--;
-                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += (int)(1 << www);
+                            if (dArray[yBin * 8 + y222, xBin] == 'O') vvv += 1 << www;
                         }
                         sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
                         // Counting emitted bytes, not columns, decides where each chunk ends.
@@ -691,7 +690,7 @@ namespace LorvaTor
                         int vvv = 0;
                         for (int x222 = 0; x222 < 8 && xBin * 8 + x222 < xx; x222++)
                         {
-                            if (dArray[y, xBin * 8 + x222] == 'O') vvv += (int)(0x80 >> x222);
+                            if (dArray[y, xBin * 8 + x222] == 'O') vvv += 0x80 >> x222;
                         }
                         sText = sText + "0x" + vvv.ToString("x2").ToUpper() + ",";
                     }
@@ -821,12 +820,12 @@ namespace LorvaTor
                 sr = Convert.ToInt32(AfterIndexOfFile(srFI, "COLUMN="));
                 si = Convert.ToInt32(AfterIndexOfFile(srFI, "ROW="));
                 string Bracket = AfterIndexOfFile(srFI, "BRACKET=");
-                bool bBit = true;
-                string sBit = AfterIndexOfFile(srFI, "START CODE=");
+                bool bStartCode = true;
+                string sStartCode = AfterIndexOfFile(srFI, "START CODE=");
                 // START CODE is read here as decimal, whereas the other conversions read it as
                 // hex. If it is empty, each glyph is labelled with its own separator line instead.
-                if (sBit != "") { ihigh = Convert.ToInt32(sBit); }
-                else { bBit = false; }
+                if (sStartCode != "") { ihigh = Convert.ToInt32(sStartCode); }
+                else { bStartCode = false; }
                 if (sText != "" && sr >= 1 && si >= 1)
                 {
                     string sChar = "";
@@ -856,7 +855,7 @@ namespace LorvaTor
                         {
                             break;
                         }
-                        if (bBit == true)
+                        if (bStartCode == true)
                         {
                             toolStripStatusLabel1.Text = "Code: " + ihigh.ToString("X2");
                             swFO.WriteLine("  //0x" + ihigh.ToString("X2"));
@@ -969,7 +968,7 @@ namespace LorvaTor
                     MessageBox.Show(ef.Message, "File Status", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            ept = (DateTime.Now.Ticks - spt) / 10000000;
+            ept = (DateTime.Now.Ticks - spt) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0:F2}", ept) + "s";
             TabPage1.Enabled = true;
         }
