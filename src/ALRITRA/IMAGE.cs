@@ -20,13 +20,11 @@ namespace ALRITRA
             Bitmap new_MyImage = MyImage.Clone(rect, System.Drawing.Imaging.PixelFormat.Format1bppIndexed);
 
             byte[] btimage = (byte[])ic.ConvertTo(new_MyImage, typeof(byte[]));
-            // Despite the names, height holds the pixel width and width the pixel height; _x is
-            // the number of bytes per row.
-            int height = new_MyImage.Width; //图片的像素宽度
-            int _x = height / 8;
-            if ((height % 8) != 0)  //补齐不足像素
-                _x++;
-            int width = new_MyImage.Height; //图片的像素高度
+            int pixelWidth = new_MyImage.Width; //图片的像素宽度
+            int bytesPerRow = pixelWidth / 8;
+            if ((pixelWidth % 8) != 0)  //补齐不足像素
+                bytesPerRow++;
+            int pixelHeight = new_MyImage.Height; //图片的像素高度
             const byte b1 = 0x80;
             const byte b2 = 0x40;
             const byte b3 = 0x20;
@@ -37,9 +35,9 @@ namespace ALRITRA
             const byte b8 = 0x01;
             byte[] CharArray = { b1, b2, b3, b4, b5, b6, b7, b8 };
             //取图片中每个像素点的颜色值
-            for (int i = 0; i < width; i++)
+            for (int i = 0; i < pixelHeight; i++)
             {
-                for (int j = 0; j < _x; j++)
+                for (int j = 0; j < bytesPerRow; j++)
                 {
                     byte m = 0;
                     for (byte n = 0; n < 8; n++)
