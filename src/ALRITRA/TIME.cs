@@ -13,16 +13,15 @@ namespace ALRITRA
         {
             //返回CPU频率（主频）
             RegistryKey r = Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\CentralProcessor\\0");
-            object obj = r.GetValue("~MHz");
+            object mhzValue = r.GetValue("~MHz");
             r.Close();
-            int fCCPUMz = (int)obj;
-            return fCCPUMz;
+            return (int)mhzValue;
         }
         public static int GetMillisecondCounter()
         {
             // Ticks are 100 ns units, so dividing by 10000 gives milliseconds; the cast to int
             // wraps, so only differences between readings are meaningful.
-            return (int)(DateTime.Now.Ticks / 10000);
+            return (int)(DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
         }
     }
 }
