@@ -46,8 +46,7 @@ namespace ALRITRA
         public static uint SJIS_To_GBK(uint CodeIn)
         {
             uint CodeOut = 0;            
-            byte[] bytes = new byte[4];
-            byte[] bytepn = bytes;
+            byte[] bytepn;
 
             // Only the low 16 bits are used and are put in big-endian order, so 0x82A0 is sent as
             // bytes 82 A0.
@@ -115,8 +114,7 @@ namespace ALRITRA
         public static uint BIG5_To_GBK(uint CodeIn)
         {
             uint CodeOut = 0;
-            byte[] bytes = new byte[4];
-            byte[] bytepn = bytes;
+            byte[] bytepn;
 
             byte[] byteSource = BitConverter.GetBytes((UInt16)CodeIn);
             if (BitConverter.IsLittleEndian)
@@ -165,16 +163,15 @@ namespace ALRITRA
         public static uint UTF16_To_GBK(uint CodeIn)
         {
             uint CodeOut = 0;
-            byte[] bytes = new byte[4];
-            byte[] bytepn = bytes;
+            byte[] bytepn;
 
             byte[] byteSource = BitConverter.GetBytes((UInt16)CodeIn);
             if (BitConverter.IsLittleEndian)
                 Array.Reverse(byteSource);
             // The source bytes are built big-endian, so they are read as UTF-16 big-endian.
-            Encoding BIG5 = Encoding.GetEncoding("unicodeFFFE");
+            Encoding utf16BE = Encoding.GetEncoding("unicodeFFFE");
             Encoding gb = Encoding.GetEncoding("gb18030");
-            bytepn = Encoding.Convert(BIG5, gb, byteSource);
+            bytepn = Encoding.Convert(utf16BE, gb, byteSource);
             int n = 0;
             for (int i = 0; i < bytepn.Length; i++)
             {
@@ -190,9 +187,9 @@ namespace ALRITRA
             byte[] byteSource = BitConverter.GetBytes((UInt16)CodeIn);
             if (BitConverter.IsLittleEndian)
                 Array.Reverse(byteSource);
-            Encoding BIG5 = Encoding.GetEncoding("unicodeFFFE");
-            Encoding gb = Encoding.GetEncoding("big5");
-            byte[] bytepn = Encoding.Convert(BIG5, gb, byteSource);
+            Encoding utf16BE = Encoding.GetEncoding("unicodeFFFE");
+            Encoding big5 = Encoding.GetEncoding("big5");
+            byte[] bytepn = Encoding.Convert(utf16BE, big5, byteSource);
             int n = 0;
             for (int i = 0; i < bytepn.Length; i++)
             {
@@ -220,8 +217,7 @@ namespace ALRITRA
                     j = su.ToUpper().IndexOf("U+");
                     if (j >= 0)
                     {
-                        string ssk = su.Substring(j + 2, 4);
-                        UTF16 = Convert.ToInt32(ssk, 16);
+                        UTF16 = Convert.ToInt32(su.Substring(j + 2, 4), 16);
                     }
                     else
                     {
