@@ -42,8 +42,7 @@ namespace ALRITRA
                     j++;
                     if (j == 2)
                     {
-                        int t = Convert.ToInt32(com, 16);
-                        qt.Enqueue((byte)t);
+                        qt.Enqueue((byte)Convert.ToInt32(com, 16));
                         com = "";
                         j = 0;
                     }
