@@ -74,7 +74,7 @@ namespace LorvaTor
         {
             int[] isoBaudRate = { 115200, 9600, 19200, 38400 };
             int i;
-            int lcBaud100ms=0;
+            int baudRate=0;
 
             RS232.ClearReceiveBuffer();
             RS232.SetDataModeHex();
@@ -82,8 +82,8 @@ namespace LorvaTor
 
             for (i = 0; i < isoBaudRate.Length; i++)
             {
-                lcBaud100ms = isoBaudRate[i];
-                RS232.SetPortBaudRate(lcBaud100ms);
+                baudRate = isoBaudRate[i];
+                RS232.SetPortBaudRate(baudRate);
                 // Lets the port settle at the new rate before the probe goes out.
                 System.Threading.Thread.Sleep(50);
                 byte[] ReadData = { 0x02, 0x05, 0x04, 0x01, 0x03 };
@@ -93,12 +93,12 @@ namespace LorvaTor
                     break;
             }
             // Only true when the loop ran to the end with no 0x12 reply, because break leaves i
-            // below 4. The check is tied to the four-entry rate list.
-            if (i == 4)
-                lcBaud100ms = 0;
+            // below the list length.
+            if (i == isoBaudRate.Length)
+                baudRate = 0;
 
             RS232.MsgBoxDisplay = true;
-            return lcBaud100ms;
+            return baudRate;
         }
         public static string InquireDeviceName()
         {
@@ -165,9 +165,7 @@ namespace LorvaTor
             cmdReadWindowRam[4] = (byte)cnt; //lobyte
             cmdReadWindowRam[5] = (byte)(cnt>>8); //hibyte
             RS232.WriteByte(cmdReadWindowRam, 0, cmdReadWindowRam.Length);
-            byte[] recString = RS232.CheckRxBufferToArrayCheckEndByCnt(cnt);
-                        
-            return recString;
+            return RS232.CheckRxBufferToArrayCheckEndByCnt(cnt);
         }
         public static byte[] SetupRead()
         {
@@ -176,8 +174,7 @@ namespace LorvaTor
             byte[] cmdSetupRead = { 0x1f, 0x46, 0x4F };
             RS232.WriteByte(cmdSetupRead, 0, cmdSetupRead.Length);
             // The setup block is read as a fixed 64 bytes.
-            byte[] recString = RS232.CheckRxBufferToArrayCheckEndByCnt(64);
-            return recString;
+            return RS232.CheckRxBufferToArrayCheckEndByCnt(64);
         }
         public static bool SetupWrite(byte[] sb)
         {
