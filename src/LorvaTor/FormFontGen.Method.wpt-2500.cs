@@ -28,7 +28,7 @@ namespace LorvaTor
 
             if (FontName == "微軟正黑體") OutName = "C:\\Users\\Alex\\Desktop\\Big5B_24.F";
             if (FontName == "細明體_HKSCS") OutName = "C:\\Users\\Alex\\Desktop\\Big5M_24.F";
-            UInt32 FontStart = 0x0000;
+            UInt32 FontEnd = 0x0000;
             UInt32 FontTop = 0xffff;
 
             UInt32 SecondCodeEnd = 0x0000;
@@ -51,7 +51,7 @@ namespace LorvaTor
                 if (FontName == "細明體_HKSCS") OutName = "C:\\Users\\Alex\\Desktop\\SJISHKM_24.F";
                 if (FontName == "細明體") OutName = "C:\\Users\\Alex\\Desktop\\SJISM_26.F";
                 OutName = "C:\\Users\\Alex\\Desktop\\" + FontName + "_SJIS23.F";
-                FontStart = 0x8100;
+                FontEnd = 0x8100;
                 FontTop = 0x9FFF;
 
                 SecondCodeEnd = 0xE000;
@@ -82,7 +82,7 @@ namespace LorvaTor
                 OutEncode = "BIG5";
                 OutName = "C:\\Users\\Alex\\Desktop\\Big5EM_24x24_" + FontName + ".F";
 
-                FontStart = 0x8840;
+                FontEnd = 0x8840;
                 FontTop = 0xA5FF;
 
                 MissFormStart1 = 0x00;
@@ -104,7 +104,7 @@ namespace LorvaTor
                 OutEncode = "utf-16";
                 OutName = "C:\\Users\\Alex\\Desktop\\Utf16_24x24_FB00_FFFF_" + FontName + ".F";
 
-                FontStart = 0xfb00;
+                FontEnd = 0xfb00;
                 FontTop = 0xffff;
 
                 SecondCodeStart1 = 0x00;
@@ -119,7 +119,7 @@ namespace LorvaTor
             {
                 if (FontName == "微軟正黑體") OutName = "C:\\Users\\Alex\\Desktop\\GB18030_24x24" + FontName + ".F";
                 if (FontName == "細明體_HKSCS") OutName = "C:\\Users\\Alex\\Desktop\\GB18030_24x24" + FontName + ".F";
-                FontStart = 0x8100; FontTop = 0xfefe;
+                FontEnd = 0x8100; FontTop = 0xfefe;
                 SecondCodeEnd = 0x81308130; SecondCodeTop = 0xfe39fe39;
                 SecondCodeStart1 = 0x40;
                 SecondCodeEnd1 = 0x7e;
@@ -149,7 +149,7 @@ namespace LorvaTor
             string[] MyDotByteStringResult = null;
             // xCode is a UInt32 stepped by one each pass. If FontTop were 0xFFFFFFFF the test
             // would stay true forever, and when FontTop is 0xFFFF the loop ends at 0x10000.
-            for (xCode = FontStart; xCode <= FontTop; xCode++)
+            for (xCode = FontEnd; xCode <= FontTop; xCode++)
             {
                 // The code is stored low byte first, so the bytes passed to StringToImage are in
                 // little-endian order.
@@ -203,7 +203,7 @@ namespace LorvaTor
                 }
 
                 // The skip logic runs only when both trail ranges are nonzero. UTF-16 sets them to
-                // zero, so every code from FontStart to FontTop is rendered.
+                // zero, so every code from FontEnd to FontTop is rendered.
                 if (SecondCodeStart1 != 0)
                 {
                     if ((byte)xCode == SecondCodeEnd1)
