@@ -52,14 +52,14 @@ public class Jack {
     {
         // Ticks are 100 ns units, so dividing by 10000 gives milliseconds; the cast to int keeps
         // only the low 32 bits, so the value wraps.
-        return ((int)(System.DateTime.Now.Ticks/10000));
+        return ((int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond));
     }
 
     public static int CalTick_ms(int Tick1)
     {
         int tempTick;
 
-        tempTick = ((int)(System.DateTime.Now.Ticks / 10000)) - Tick1;
+        tempTick = ((int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond)) - Tick1;
 
         // After the counter wraps, the difference goes negative; the bitwise complement turns, for
         // example, -5 into 4.

@@ -38,7 +38,7 @@ public class RS232
         // DateTime.Now ticks are 100 ns, so dividing by 10000 gives milliseconds. The int cast
         // wraps, but subtracting two values taken close together still gives the right elapsed
         // time.
-        return (int)(System.DateTime.Now.Ticks / 10000L);
+        return (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
     }
 
     static RS232()
@@ -460,15 +460,15 @@ public class RS232
     /// </summary>
     static public void WaitRxEndByTimeOut()
     {
-        int _StartTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
-        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+        int _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
         int _lastCount = 0;
 
         while (true)
         {
             if (_lastCount == RxBuffer.Count)
             {
-                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
                 int _TimeSpan = _CurrentTickCount - _StartTickCount;
                 if (_TimeSpan > RS232.RxEndWaitTimeOut)
                 {
@@ -478,7 +478,7 @@ public class RS232
             else
             {
                 _lastCount = RxBuffer.Count;
-                _StartTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+                _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
             }
         }
     }
@@ -489,8 +489,8 @@ public class RS232
     /// </summary>
     static public bool WaitRxEndByNull()
     {
-        int _StartTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
-        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+        int _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
         int _lastCount = 0;
 
         while (true)
@@ -500,7 +500,7 @@ public class RS232
 
             if (_lastCount == RxBuffer.Count)
             {
-                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
                 int _TimeSpan = _CurrentTickCount - _StartTickCount;
                 if (_TimeSpan > RS232.RxEndWaitTimeOut)
                 {
@@ -510,7 +510,7 @@ public class RS232
             else
             {
                 _lastCount = RxBuffer.Count;
-                _StartTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+                _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
             }
         }
         return false;
@@ -522,8 +522,8 @@ public class RS232
     /// </summary>
     static public bool WaitRxEndByCnt(int cnt)
     {
-        int _StartTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
-        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+        int _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
         int _lastCount = 0;
 
         while (true)
@@ -533,7 +533,7 @@ public class RS232
 
             if (_lastCount == RxBuffer.Count)
             {
-                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
                 int _TimeSpan = _CurrentTickCount - _StartTickCount;
                 if (_TimeSpan > RS232.RxEndWaitTimeOut)
                 {
@@ -543,7 +543,7 @@ public class RS232
             else
             {
                 _lastCount = RxBuffer.Count;
-                _StartTickCount = (int)(System.DateTime.Now.Ticks / 10000L);
+                _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
             }
         }
         return false;
@@ -737,7 +737,7 @@ public class RS232
     {
         // The timeout is 3 s and counts only while no new bytes arrive: each new byte moves
         // _LastRxTickCount.
-        long _NowTickCount = System.DateTime.Now.Ticks / 10000L;
+        long _NowTickCount = System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
         long _LastRxTickCount = _NowTickCount;
         int intCount = 0;
         byte[] ss = new byte[1024];
@@ -746,7 +746,7 @@ public class RS232
         {
             while (RxBuffer.Count == intCount)
             {
-                _NowTickCount = System.DateTime.Now.Ticks / 10000L;
+                _NowTickCount = System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 TimeOut = Math.Abs(_LastRxTickCount - _NowTickCount);
                 if (TimeOut > 3000)
                 {
@@ -756,7 +756,7 @@ public class RS232
                 _NowTickCount = _LastRxTickCount;
             }
             intCount = RxBuffer.Count;
-            _LastRxTickCount = System.DateTime.Now.Ticks / 10000L;
+            _LastRxTickCount = System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
             try
             {
                 lock (RxBuffer)

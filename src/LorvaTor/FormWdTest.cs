@@ -497,7 +497,7 @@ namespace LorvaTor
 
             // The elapsed time is shown even when nothing was sent, so the status bar also reports
             // the time of failed attempts.
-            DeltaTime = (System.DateTime.Now.Ticks - StatTime) / 10000000;
+            DeltaTime = (System.DateTime.Now.Ticks - StatTime) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = String.Format("{0,3:F2}", DeltaTime) + "s";
 
             // The 50 ms pause before closing gives the last bytes time to leave before PortClose

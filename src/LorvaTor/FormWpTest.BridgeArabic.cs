@@ -30,7 +30,7 @@ namespace LorvaTor
             }
             // Ticks are 100 ns units, so dividing by 10,000,000 gives seconds; 25,000,000 ticks
             // shows as "2.50s".
-            dEnd = (DateTime.Now.Ticks - (long)dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", dEnd) + "s";
             // Runs on every path, including a failed open or a port that was already open before
             // the click.

@@ -95,7 +95,7 @@ namespace LorvaTor
                 }
             }
         end:
-            s2 = (DateTime.Now.Ticks - s1) / 10000000;
+            s2 = (DateTime.Now.Ticks - s1) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", s2) + "s";
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";
@@ -173,7 +173,7 @@ namespace LorvaTor
                 }
             }
         end:
-            s2 = (DateTime.Now.Ticks - s1) / 10000000;
+            s2 = (DateTime.Now.Ticks - s1) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", s2) + "s";
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";
@@ -267,7 +267,7 @@ namespace LorvaTor
                 }
             }
         end:
-            s2 = (DateTime.Now.Ticks - s1) / 10000000;
+            s2 = (DateTime.Now.Ticks - s1) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", s2) + "s";
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";

@@ -140,7 +140,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -276,7 +276,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -323,7 +323,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -361,7 +361,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -396,7 +396,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -467,7 +467,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -504,7 +504,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -553,7 +553,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -600,7 +600,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -648,7 +648,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -695,7 +695,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();
@@ -729,7 +729,7 @@ namespace LorvaTor
             toolStripProgressBar1.Value = 3;
 
         ErrorProc:
-            dEnd = (DateTime.Now.Ticks - dStart) / 10000000.0;
+            dEnd = (DateTime.Now.Ticks - dStart) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = dEnd.ToString("F2") + "s";
 
             RS232.PortClose();

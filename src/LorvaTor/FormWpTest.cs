@@ -130,7 +130,7 @@ namespace LorvaTor
                     }
                 }
             }
-            te = (DateTime.Now.Ticks - td) / 10000000.0;
+            te = (DateTime.Now.Ticks - td) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", te) + "s";
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";
@@ -246,7 +246,7 @@ namespace LorvaTor
                     }
                 }
             }
-            te = (DateTime.Now.Ticks - td) / 10000000.0;
+            te = (DateTime.Now.Ticks - td) / TimeSpan.TicksPerSecond;
             toolStripStatusTime.Text = string.Format("{0:F2}", te) + "s";
             RS232.PortClose();
             toolStripStatusCom.Text = "Closed";
