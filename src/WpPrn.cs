@@ -101,7 +101,7 @@ public class WpPrn
             byte bt = RealTimeRequestPrinter1();
             if (bt==0x12 || bt==0x16 || bt==0x1e || bt==0x1a) break;
         }
-        if (i==4) baudrate = 0;
+        if (i==baud.Length) baudrate = 0;
         RS232.MsgBoxDisplay = true;
         return baudrate;
     }
