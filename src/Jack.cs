@@ -59,7 +59,7 @@ public class Jack {
     {
         int tempTick;
 
-        tempTick = ((int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond)) - Tick1;
+        tempTick = GetTick_ms() - Tick1;
 
         // After the counter wraps, the difference goes negative; the bitwise complement turns, for
         // example, -5 into 4.

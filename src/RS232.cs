@@ -460,15 +460,15 @@ public class RS232
     /// </summary>
     static public void WaitRxEndByTimeOut()
     {
-        int _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
-        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+        int _StartTickCount = RS232.GetMillisecondCounter();
+        int _CurrentTickCount = RS232.GetMillisecondCounter();
         int _lastCount = 0;
 
         while (true)
         {
             if (_lastCount == RxBuffer.Count)
             {
-                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+                _CurrentTickCount = RS232.GetMillisecondCounter();
                 int _TimeSpan = _CurrentTickCount - _StartTickCount;
                 if (_TimeSpan > RS232.RxEndWaitTimeOut)
                 {
@@ -478,7 +478,7 @@ public class RS232
             else
             {
                 _lastCount = RxBuffer.Count;
-                _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+                _StartTickCount = RS232.GetMillisecondCounter();
             }
         }
     }
@@ -489,8 +489,8 @@ public class RS232
     /// </summary>
     static public bool WaitRxEndByNull()
     {
-        int _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
-        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+        int _StartTickCount = RS232.GetMillisecondCounter();
+        int _CurrentTickCount = RS232.GetMillisecondCounter();
         int _lastCount = 0;
 
         while (true)
@@ -500,7 +500,7 @@ public class RS232
 
             if (_lastCount == RxBuffer.Count)
             {
-                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+                _CurrentTickCount = RS232.GetMillisecondCounter();
                 int _TimeSpan = _CurrentTickCount - _StartTickCount;
                 if (_TimeSpan > RS232.RxEndWaitTimeOut)
                 {
@@ -510,7 +510,7 @@ public class RS232
             else
             {
                 _lastCount = RxBuffer.Count;
-                _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+                _StartTickCount = RS232.GetMillisecondCounter();
             }
         }
         return false;
@@ -522,8 +522,8 @@ public class RS232
     /// </summary>
     static public bool WaitRxEndByCnt(int cnt)
     {
-        int _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
-        int _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+        int _StartTickCount = RS232.GetMillisecondCounter();
+        int _CurrentTickCount = RS232.GetMillisecondCounter();
         int _lastCount = 0;
 
         while (true)
@@ -533,7 +533,7 @@ public class RS232
 
             if (_lastCount == RxBuffer.Count)
             {
-                _CurrentTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+                _CurrentTickCount = RS232.GetMillisecondCounter();
                 int _TimeSpan = _CurrentTickCount - _StartTickCount;
                 if (_TimeSpan > RS232.RxEndWaitTimeOut)
                 {
@@ -543,7 +543,7 @@ public class RS232
             else
             {
                 _lastCount = RxBuffer.Count;
-                _StartTickCount = (int)(System.DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond);
+                _StartTickCount = RS232.GetMillisecondCounter();
             }
         }
         return false;
